@@ -223,6 +223,7 @@ namespace L
         {
             try
             {
+                return System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable();
             }
             catch (Exception)
             {
