@@ -371,8 +371,8 @@ namespace AutoUpdate
 
         }
 
-        private static string currentPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('\\');
-        private static string parentPath = currentPath.Substring(0, currentPath.LastIndexOf('\\'));
+        private static string currentPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
+        private static string parentPath = currentPath.Substring(0, currentPath.LastIndexOf(Path.DirectorySeparatorChar));
         private static string updatingExe = "喜来在线.exe";
         private static string parentExePath = string.Empty;
         private SynchronizationContext current;
