@@ -220,12 +220,12 @@ namespace F {
     /// <summary>
     /// Null means absent: a null nested message is not written, counted, hashed or merged from.
     /// </summary>
-    private global::F.D.DO bluetoothList_;
+    private global::D.RangeValues bluetoothList_;
     /// <summary>
     /// 蓝牙小夜灯展示列表
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::F.D.DO WWX {
+    public global::D.RangeValues WWX {
       get { return bluetoothList_; }
       set {
         bluetoothList_ = value;
@@ -234,9 +234,9 @@ namespace F {
 
     /// <summary>Field number for the "es_bluetooth_list" field.</summary>
     public const int EsBluetoothListFieldNumber = 26;
-    private global::F.D.DO esBluetoothList_;
+    private global::D.RangeValues esBluetoothList_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::F.D.DO WWY {
+    public global::D.RangeValues WWY {
       get { return esBluetoothList_; }
       set {
         esBluetoothList_ = value;
@@ -384,17 +384,17 @@ namespace F {
     /// In the entry codec for field 38, key tag 10 is field 1 and value tag 18 is field 2, both
     /// length-delimited. Tag 306 = 38*8 + 2 marks each whole entry.
     /// </summary>
-    private static readonly pbc::MapField<string, global::F.D.DP>.Codec _map_componentConfig_codec = new pbc::MapField<string, global::F.D.DP>.Codec(pb::FieldCodec.ForString(10, a.ld.DUG()), pb::FieldCodec.ForMessage(18, global::F.D.DP.WEC), 306);
+    private static readonly pbc::MapField<string, global::D.DP>.Codec _map_componentConfig_codec = new pbc::MapField<string, global::D.DP>.Codec(pb::FieldCodec.ForString(10, a.ld.DUG()), pb::FieldCodec.ForMessage(18, global::D.DP.Parser), 306);
     /// <summary>
     /// The field is read-only and the property has no setter, so callers change the map's contents,
     /// never the map itself.
     /// </summary>
-    private readonly pbc::MapField<string, global::F.D.DP> componentConfig_ = new pbc::MapField<string, global::F.D.DP>();
+    private readonly pbc::MapField<string, global::D.DP> componentConfig_ = new pbc::MapField<string, global::D.DP>();
     /// <summary>
     /// 小猴灯版本、性能等级组件对应的开关和默认值列表
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::MapField<string, global::F.D.DP> WXJ {
+    public pbc::MapField<string, global::D.DP> WXJ {
       get { return componentConfig_; }
     }
 
@@ -531,9 +531,9 @@ namespace F {
 
     /// <summary>Field number for the "reset_wifi_config" field.</summary>
     public const int ResetWifiConfigFieldNumber = 49;
-    private global::F.E.EV resetWifiConfig_;
+    private global::E.EV resetWifiConfig_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::F.E.EV WXU {
+    public global::E.EV WXU {
       get { return resetWifiConfig_; }
       set {
         resetWifiConfig_ = value;
@@ -610,12 +610,12 @@ namespace F {
 
     /// <summary>Field number for the "homepage_notification" field.</summary>
     public const int HomepageNotificationFieldNumber = 55;
-    private global::F.K.KQ homepageNotification_;
+    private global::K.KQ homepageNotification_;
     /// <summary>
     /// 首页的弹窗的展示优先级
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::F.K.KQ WYA {
+    public global::K.KQ WYA {
       get { return homepageNotification_; }
       set {
         homepageNotification_ = value;
@@ -624,12 +624,12 @@ namespace F {
 
     /// <summary>Field number for the "limit_speed" field.</summary>
     public const int LimitSpeedFieldNumber = 56;
-    private global::F.K.KS limitSpeed_;
+    private global::K.KS limitSpeed_;
     /// <summary>
     /// 限速列表
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::F.K.KS WYB {
+    public global::K.KS WYB {
       get { return limitSpeed_; }
       set {
         limitSpeed_ = value;
@@ -1146,13 +1146,13 @@ namespace F {
         // An empty instance is created and merged into instead of taking other's instance, so this
         // message does not hold other's nested object.
         if (bluetoothList_ == null) {
-          WWX = new global::F.D.DO();
+          WWX = new global::D.RangeValues();
         }
         WWX.MergeFrom(other.WWX);
       }
       if (other.esBluetoothList_ != null) {
         if (esBluetoothList_ == null) {
-          WWY = new global::F.D.DO();
+          WWY = new global::D.RangeValues();
         }
         WWY.MergeFrom(other.WWY);
       }
@@ -1223,7 +1223,7 @@ namespace F {
       }
       if (other.resetWifiConfig_ != null) {
         if (resetWifiConfig_ == null) {
-          WXU = new global::F.E.EV();
+          WXU = new global::E.EV();
         }
         WXU.MergeFrom(other.WXU);
       }
@@ -1250,13 +1250,13 @@ namespace F {
       }
       if (other.homepageNotification_ != null) {
         if (homepageNotification_ == null) {
-          WYA = new global::F.K.KQ();
+          WYA = new global::K.KQ();
         }
         WYA.MergeFrom(other.WYA);
       }
       if (other.limitSpeed_ != null) {
         if (limitSpeed_ == null) {
-          WYB = new global::F.K.KS();
+          WYB = new global::K.KS();
         }
         WYB.MergeFrom(other.WYB);
       }
@@ -1335,14 +1335,14 @@ namespace F {
           // across several records combines into one.
           case 202: {
             if (bluetoothList_ == null) {
-              WWX = new global::F.D.DO();
+              WWX = new global::D.RangeValues();
             }
             input.ReadMessage(WWX);
             break;
           }
           case 210: {
             if (esBluetoothList_ == null) {
-              WWY = new global::F.D.DO();
+              WWY = new global::D.RangeValues();
             }
             input.ReadMessage(WWY);
             break;
@@ -1442,7 +1442,7 @@ namespace F {
           }
           case 394: {
             if (resetWifiConfig_ == null) {
-              WXU = new global::F.E.EV();
+              WXU = new global::E.EV();
             }
             input.ReadMessage(WXU);
             break;
@@ -1475,14 +1475,14 @@ namespace F {
           }
           case 442: {
             if (homepageNotification_ == null) {
-              WYA = new global::F.K.KQ();
+              WYA = new global::K.KQ();
             }
             input.ReadMessage(WYA);
             break;
           }
           case 450: {
             if (limitSpeed_ == null) {
-              WYB = new global::F.K.KS();
+              WYB = new global::K.KS();
             }
             input.ReadMessage(WYB);
             break;

@@ -20,7 +20,7 @@ namespace G {
       // This index selects the descriptor for this message among the file's message types. It must
       // match this message's position in the schema, or reflection and JSON output will describe a
       // different message.
-      get { return global::A.D.Descriptor.MessageTypes[164]; }
+      get { return global::A.D.A().MessageTypes[164]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -117,9 +117,9 @@ namespace G {
 
     /// <summary>Field number for the "ui_config" field.</summary>
     public const int UiConfigFieldNumber = 6;
-    private global::F.FD uiConfig_;
+    private global::F.ConfigParams uiConfig_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::F.FD UiConfig {
+    public global::F.ConfigParams UiConfig {
       get { return uiConfig_; }
       set {
         uiConfig_ = value;
@@ -512,7 +512,7 @@ namespace G {
       pluginIds_.Add(other.pluginIds_);
       if (other.uiConfig_ != null) {
         if (uiConfig_ == null) {
-          UiConfig = new global::F.FD();
+          UiConfig = new global::F.ConfigParams();
         }
         UiConfig.MergeFrom(other.UiConfig);
       }
@@ -628,7 +628,7 @@ namespace G {
           }
           case 50: {
             if (uiConfig_ == null) {
-              UiConfig = new global::F.FD();
+              UiConfig = new global::F.ConfigParams();
             }
             input.ReadMessage(UiConfig);
             break;

@@ -45,9 +45,9 @@ namespace K {
     }
 
     public const int EstablishSessionFieldNumber = 1;
-    private F.FD establishSession_;
+    private F.ConfigParams establishSession_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public F.FD EstablishSession {
+    public F.ConfigParams EstablishSession {
       get { return establishSession_; }
       set {
         establishSession_ = value;
@@ -161,7 +161,7 @@ namespace K {
       }
       if (other.establishSession_ != null) {
         if (establishSession_ == null) {
-          EstablishSession = new F.FD();
+          EstablishSession = new F.ConfigParams();
         }
         EstablishSession.MergeFrom(other.EstablishSession);
       }
@@ -184,7 +184,7 @@ namespace K {
       while ((tag = input.ReadTag()) != 0) {
       if(tag == 10) {
         if (establishSession_ == null) {
-          EstablishSession = new F.FD();
+          EstablishSession = new F.ConfigParams();
         }
         input.ReadMessage(EstablishSession);
         continue;
