@@ -147,10 +147,12 @@ namespace Tests
         }
 
         [Fact]
-        public void Map_RoundTrips()
+        public void Map_RoundTrips_AndMergeTakesTheLaterValue()
         {
             var c = new F.ConfigParams { WXJ = { ["x"] = new D.DP { Url = "u" }, ["y"] = new D.DP() } };
             Assert.Contains("\"componentConfig\": { \"x\": { \"url\": \"u\" }, \"y\": { } }", RoundTrip(c, F.ConfigParams.Parser));
+            c.MergeFrom(new F.ConfigParams { WXJ = { ["x"] = new D.DP { Url = "v" } } });
+            Assert.Equal("v", c.WXJ["x"].Url);
             var kt = new K.KT { WebAccountSetting = { ["k"] = new WebAccountSettingProtoMessage() } };
             Assert.Contains("\"webAccountSetting\": { \"k\": { } }", RoundTrip(kt, K.KT.Parser));
         }

@@ -1189,8 +1189,8 @@ namespace F {
       if (other.WXI != false) {
         WXI = other.WXI;
       }
-      // Entries from other are added to this map.
-      WXJ.Add(other.WXJ);
+      // Entries from other are added to this map; a key in both takes other's value.
+      WXJ.MergeFrom(other.WXJ);
       if (other.WXK != false) {
         WXK = other.WXK;
       }

@@ -165,16 +165,16 @@ namespace K {
         }
         EstablishSession.MergeFrom(other.EstablishSession);
       }
-      // Maps gain the other message's entries rather than being replaced wholesale. Message
-      // fields, by contrast, merge recursively.
-      webAccountSetting_.Add(other.webAccountSetting_);
+      // Maps gain the other message's entries (a key in both takes other's value) rather than
+      // being replaced wholesale. Message fields, by contrast, merge recursively.
+      webAccountSetting_.MergeFrom(other.webAccountSetting_);
       if (other.refreshAnalyticInfo_ != null) {
         if (refreshAnalyticInfo_ == null) {
           RefreshAnalyticInfo = new G.GV();
         }
         RefreshAnalyticInfo.MergeFrom(other.RefreshAnalyticInfo);
       }
-      refreshAnalyticInfo_2.Add(other.refreshAnalyticInfo_2);
+      refreshAnalyticInfo_2.MergeFrom(other.refreshAnalyticInfo_2);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
