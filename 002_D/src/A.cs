@@ -5,8 +5,10 @@ using GI = global::Google.Protobuf.Reflection.GeneratedClrTypeInfo;
 namespace A {
 
   /// <summary>
-  /// The one file descriptor of the message classes: each class's Descriptor is the entry at its
-  /// index in MessageTypes.
+  /// The one file descriptor of the message classes, with the enums and the Duration and Timestamp
+  /// files as dependencies. Entry i of MessageTypes describes the class whose Descriptor names
+  /// index i, field by field as the class writes them; an index no class names holds an empty
+  /// message named by the scheme (i + 4 in base 26, A = 0).
   /// </summary>
   internal static partial class D {
     private static pbr::FileDescriptor descriptor;

@@ -2,10 +2,10 @@ using pb = global::Google.Protobuf;
 using pbr = global::Google.Protobuf.Reflection;
 
 namespace B {
-  // Messages with no known fields: each keeps whatever it reads as unknown fields, and writes,
-  // merges, clones and compares them.
-
-  /// <summary>Reply to the login request A.R, with no known fields.</summary>
+  /// <summary>
+  /// Reply to the login request A.R, with no known fields: it keeps whatever it reads as unknown fields, and writes,
+  /// merges, clones and compares them.
+  /// </summary>
   internal sealed class BB : pb::IMessage<BB> {
     private static readonly pb::MessageParser<BB> _parser = new pb::MessageParser<BB>(() => new BB());
     private pb::UnknownFieldSet _unknownFields;

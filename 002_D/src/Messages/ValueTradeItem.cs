@@ -2,10 +2,10 @@ using pb = global::Google.Protobuf;
 using pbr = global::Google.Protobuf.Reflection;
 
 namespace Protos {
-  // Messages with no known fields: each keeps whatever it reads as unknown fields, and writes,
-  // merges, clones and compares them.
-
-  /// <summary>Item of ValueTradeResult, with no known fields.</summary>
+  /// <summary>
+  /// Item of ValueTradeResult, with no known fields: it keeps whatever it reads as unknown
+  /// fields, and writes, merges, clones and compares them.
+  /// </summary>
   internal sealed class ValueTradeItem : pb::IMessage<ValueTradeItem> {
     private static readonly pb::MessageParser<ValueTradeItem> _parser = new pb::MessageParser<ValueTradeItem>(() => new ValueTradeItem());
     private pb::UnknownFieldSet _unknownFields;
