@@ -3,8 +3,8 @@ using pbr = global::Google.Protobuf.Reflection;
 
 namespace B {
   /// <summary>
-  /// Reply to the login request A.R, with no known fields: it keeps whatever it reads as unknown fields, and writes,
-  /// merges, clones and compares them.
+  /// Reply to the login request A.R, with no known fields: it keeps whatever it reads as unknown
+  /// fields, and writes, merges, clones and compares them.
   /// </summary>
   internal sealed class BB : pb::IMessage<BB> {
     private static readonly pb::MessageParser<BB> _parser = new pb::MessageParser<BB>(() => new BB());
