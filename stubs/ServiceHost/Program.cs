@@ -55,11 +55,11 @@ namespace ServiceHost
         }
 
         /// <summary>
-        /// "user:password" of a body that reads as A.R, else null.
+        /// "user:password" of a body that reads as A.R (a field left off is empty), else null.
         /// </summary>
         private static string ReadLogin(Stream body)
         {
-            string user = null, password = null;
+            string user = "", password = "";
             try
             {
                 var input = new CodedInputStream(body);
@@ -79,7 +79,7 @@ namespace ServiceHost
                 return null;
             }
 
-            return user == null || password == null ? null : user + ":" + password;
+            return user + ":" + password;
         }
     }
 }

@@ -45,9 +45,9 @@ namespace K {
     }
 
     public const int EstablishSessionFieldNumber = 1;
-    private F.FD establishSession_;
+    private F.ConfigParams establishSession_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public F.FD EstablishSession {
+    public F.ConfigParams EstablishSession {
       get { return establishSession_; }
       set {
         establishSession_ = value;
@@ -161,20 +161,20 @@ namespace K {
       }
       if (other.establishSession_ != null) {
         if (establishSession_ == null) {
-          EstablishSession = new F.FD();
+          EstablishSession = new F.ConfigParams();
         }
         EstablishSession.MergeFrom(other.EstablishSession);
       }
-      // Maps gain the other message's entries rather than being replaced wholesale. Message
-      // fields, by contrast, merge recursively.
-      webAccountSetting_.Add(other.webAccountSetting_);
+      // Maps gain the other message's entries (a key in both takes other's value) rather than
+      // being replaced wholesale. Message fields, by contrast, merge recursively.
+      webAccountSetting_.MergeFrom(other.webAccountSetting_);
       if (other.refreshAnalyticInfo_ != null) {
         if (refreshAnalyticInfo_ == null) {
           RefreshAnalyticInfo = new G.GV();
         }
         RefreshAnalyticInfo.MergeFrom(other.RefreshAnalyticInfo);
       }
-      refreshAnalyticInfo_2.Add(other.refreshAnalyticInfo_2);
+      refreshAnalyticInfo_2.MergeFrom(other.refreshAnalyticInfo_2);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
@@ -184,7 +184,7 @@ namespace K {
       while ((tag = input.ReadTag()) != 0) {
       if(tag == 10) {
         if (establishSession_ == null) {
-          EstablishSession = new F.FD();
+          EstablishSession = new F.ConfigParams();
         }
         input.ReadMessage(EstablishSession);
         continue;

@@ -1,11 +1,10 @@
+using pbr = global::Google.Protobuf.Reflection;
+
 namespace Ralvirix.Common.Protos {
+  // The login mode LK.getV is given. No caller names a member: only the zero value, named like
+  // its siblings' in Enums.cs.
 
-  /// <summary>
-  /// The login mode LK.getV is given. No caller names a member: only the zero value, named like
-  /// its siblings'.
-  /// </summary>
-  public enum LoginModeProtoEnum {
-    UnUsed = 0,
+  internal enum LoginModeProtoEnum {
+    [pbr::OriginalName("Unspecified")] Unspecified = 0,
   }
-
 }
