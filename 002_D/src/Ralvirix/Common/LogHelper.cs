@@ -1,0 +1,16 @@
+using Common.Logging;
+
+namespace Ralvirix.Common
+{
+    public static class LogHelper
+    {
+        /// <summary>
+        /// The program's logger, taken from Common.Logging's adapter on every call so that it
+        /// follows the adapter LL.ConfigureLog sets.
+        /// </summary>
+        public static ILog GetLogger()
+        {
+            return LogManager.GetLogger(typeof(LogHelper));
+        }
+    }
+}
