@@ -8,6 +8,9 @@ using AutoUpdate;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
 
+// Mono's Windows Forms and the registry are shared by the whole process: test classes run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     public class AutoUpdateTests
