@@ -2,8 +2,9 @@
 // client L/LK.cs calls it. Started as:
 //     mono ServiceHost.exe PORT FOLDER USERS
 // it listens on http://127.0.0.1:PORT/ and
-// - answers GET /NAME with the file FOLDER/NAME, found by its exact name (the probe, the version
-//   text, downloads), or 404 when there is none;
+// - answers GET /NAME with the file of FOLDER whose name is the longest that NAME starts with (the
+//   exact name, or BzC for the version text's URL, which ends in the caller's MAC address; the
+//   probe, downloads), or 404 when there is none;
 // - answers a POST whose body reads as the login request A.R (protobuf: field 1 user name, field 2
 //   password) 200 with an empty B.BB (an empty body) when the line "user:password" is in the file
 //   USERS, else 403;
@@ -14,6 +15,7 @@ using Google.Protobuf;
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 
 namespace ServiceHost
@@ -36,8 +38,10 @@ namespace ServiceHost
                 var status = 403;
                 if (request.HttpMethod == "GET")
                 {
-                    var file = Path.Combine(args[1], Path.GetFileName(Uri.UnescapeDataString(request.Url.AbsolutePath)));
-                    status = File.Exists(file) ? 200 : 404;
+                    var name = Path.GetFileName(Uri.UnescapeDataString(request.Url.AbsolutePath));
+                    var file = Directory.GetFiles(args[1]).Where(f => name.StartsWith(Path.GetFileName(f), StringComparison.Ordinal))
+                        .OrderByDescending(f => f.Length).FirstOrDefault();
+                    status = file != null ? 200 : 404;
                     if (status == 200)
                         body = File.ReadAllBytes(file);
                 }
