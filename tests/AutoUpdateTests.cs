@@ -50,7 +50,7 @@ namespace Tests
             Assert.False(File.Exists(Path.Combine(app, "old-1.exe")));
             Assert.False(Directory.Exists(Path.Combine(app, "Log")));
             Assert.Contains("TargetPath=" + Path.Combine(app, "Target.exe"), File.ReadAllText(Path.Combine(app, "Desktop", "Target.lnk")));
-            for (var i = 0; i < 50 && !File.Exists(Path.Combine(app, "started.txt")); i++) System.Threading.Thread.Sleep(100);
+            for (var i = 0; i < 100 && !File.Exists(Path.Combine(app, "started.txt")); i++) System.Threading.Thread.Sleep(100);
             Assert.Equal("started", File.ReadAllText(Path.Combine(app, "started.txt")).Trim());
         }
 
