@@ -45,4 +45,9 @@ namespace Ralvirix.Common.Protos {
   internal enum SimpleMenuProtoEnum {
     [pbr::OriginalName("Unspecified")] Unspecified = 0,
   }
+
+  // The login mode LK.getV is given: no caller names a member either.
+  internal enum LoginModeProtoEnum {
+    [pbr::OriginalName("Unspecified")] Unspecified = 0,
+  }
 }
