@@ -157,7 +157,8 @@ namespace AutoUpdate
                 }
 
                 // Top-level executables with a hyphen in their name count as outdated. Processes
-                // with a matching name are killed first, and kill failures are ignored.
+                // with a matching name are killed and waited for first, and kill failures are
+                // ignored.
                 var exes = Directory.GetFiles(parentPath, "*-*.exe", SearchOption.TopDirectoryOnly);
                 if (exes != null && exes.Length > 0)
                 {
@@ -170,6 +171,7 @@ namespace AutoUpdate
                             try
                             {
                                 ps.Kill();
+                                ps.WaitForExit();
                             }
                             catch { }
                         }

@@ -27,10 +27,11 @@ namespace L
             uint ieV = GetBrowserEmulationVersionCode(iev);
 
             string BE_Key = m.nHO;
-            var regKey = Registry.LocalMachine.OpenSubKey(BE_Key, true);
+            var regKey = Registry.LocalMachine.OpenSubKey(BE_Key);
             // A missing key gives null here, which never equals eVersion and forces the write
             // below.
             var value = regKey?.GetValue(exeName, m.mHO, RegistryValueOptions.None);
+            regKey?.Close();
 
             var registryKey = value?.ToString();
             var eVersion = ieV.ToString();
@@ -45,8 +46,9 @@ namespace L
 
             // Same compare-then-write for the second key, with the same value.
             string Main_Key = m.oHO;
-            var regKey2 = Registry.LocalMachine.OpenSubKey(Main_Key, true);
+            var regKey2 = Registry.LocalMachine.OpenSubKey(Main_Key);
             var value2 = regKey2?.GetValue(exeName, m.mHO, RegistryValueOptions.None);
+            regKey2?.Close();
             var registryKey2 = value2?.ToString();
             if (registryKey2 != eVersion)
             {

@@ -60,7 +60,7 @@ namespace L
                 try
                 {
                     var request = WebRequestHelper.GetWebRequest(host + a.ld.EBX(), null, 3000, null);
-                    request.GetResponse();
+                    request.GetResponse().Close();
 
                     // Host changes only here, after a response arrived.
                     Host = host;
