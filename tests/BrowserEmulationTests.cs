@@ -46,6 +46,9 @@ namespace Tests
             SetVersion(null, null);
             Assert.Throws<ApplicationException>(() => LI.GetBrowserEmulationVersion());
 
+            Registry.LocalMachine.DeleteSubKeyTree(m.qHO, false);
+            Assert.Throws<ApplicationException>(() => LI.GetBrowserEmulationVersion());
+
             SetVersion(m.rHO, "6.0");
             Assert.Throws<ApplicationException>(() => LI.GetBrowserEmulationVersion());
         }

@@ -63,11 +63,12 @@ namespace L
             int ieVersion = 0;
             using (RegistryKey key = Registry.LocalMachine.OpenSubKey(m.qHO, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.QueryValues))
             {
-                // Falls back to the second value name; when neither is present it throws.
-                var value = key.GetValue(m.rHO);
+                // Falls back to the second value name; when neither is present, or the key itself is
+                // missing, it throws.
+                var value = key?.GetValue(m.rHO);
                 if (value == null)
                 {
-                    value = key.GetValue(m.qME);
+                    value = key?.GetValue(m.qME);
                     if (value == null)
                     {
                         throw new ApplicationException(m.rLO);
