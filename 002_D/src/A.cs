@@ -224,42 +224,42 @@ namespace A {
             null, null, null,
             /* 3 */ new GI(typeof(global::A.H), global::A.H.Parser, null, null, null, null, null),
             null, null, null, null, null, null, null, null, null,
-            /* 13 */ new GI(typeof(global::A.R), global::A.R.Parser, new[] { "VAO", "VAP", "VAQ", "VAR", "VAS", "VAT", "VAU", "VAV", "VAW" }, null, null, null, null),
+            /* 13 */ new GI(typeof(global::A.R), global::A.R.Parser, new[] { "UserName", "Password", "DiskVolumeSerialNumber", "DeviceId", "CpuProcessorId", "MotherboardSerialNumber", "SystemUuid", "MacAddress", "VAW" }, null, null, null, null),
             null, null, null, null, null, null, null, null, null,
-            /* 23 */ new GI(typeof(global::B.BB), global::B.BB.VDQ, null, null, null, null, null),
+            /* 23 */ new GI(typeof(global::B.BB), global::B.BB.Parser, null, null, null, null, null),
             null, null, null, null, null, null, null, null, null, null, null, null, null,
             /* 37 */ new GI(typeof(global::B.BP), global::B.BP.Parser, new[] { "ProductVersion", "VersionBombVersion", "IpAddress", "Mac", "MachineName", "OsDes", "OsPlatform" }, null, null, null, null),
             /* 38 */ new GI(typeof(global::B.BQ), global::B.BQ.Parser, new[] { "ResponseCode", "ProductVersion", "IsUpgrade", "UpgradeDownloadUrl" }, null, null, null, null),
             /* 39 */ new GI(typeof(global::B.BR), global::B.BR.Parser, new[] { "Level", "Content", "Sn", "NickName", "BadgeName", "BadgeUrl", "ProductName", "PlayState" }, null, null, null, null),
             null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,
             null, null, null, null, null, null, null, null,
-            /* 64 */ new GI(typeof(global::C.CQ), global::C.CQ.VUF, null, null, null, null, null),
-            /* 65 */ new GI(typeof(global::C.CR), global::C.CR.VUR, null, null, null, null, null),
-            /* 66 */ new GI(typeof(global::C.CS), global::C.CS.VVE, null, null, null, null, null),
-            /* 67 */ new GI(typeof(global::C.CT), global::C.CT.VVM, null, null, null, null, null),
-            /* 68 */ new GI(typeof(global::C.CU), global::C.CU.VVU, null, null, null, null, null),
-            /* 69 */ new GI(typeof(global::C.CV), global::C.CV.VWC, null, null, null, null, null),
-            /* 70 */ new GI(typeof(global::C.CW), global::C.CW.VWK, null, null, null, null, null),
-            /* 71 */ new GI(typeof(global::C.CX), global::C.CX.VWS, null, null, null, null, null),
-            /* 72 */ new GI(typeof(global::C.CY), global::C.CY.VXF, null, null, null, null, null),
-            /* 73 */ new GI(typeof(global::C.CZ), global::C.CZ.VXP, null, null, null, null, null),
-            /* 74 */ new GI(typeof(global::D.DA), global::D.DA.VXZ, null, null, null, null, null),
+            /* 64 */ new GI(typeof(global::C.CQ), global::C.CQ.Parser, null, null, null, null, null),
+            /* 65 */ new GI(typeof(global::C.CR), global::C.CR.Parser, null, null, null, null, null),
+            /* 66 */ new GI(typeof(global::C.CS), global::C.CS.Parser, null, null, null, null, null),
+            /* 67 */ new GI(typeof(global::C.CT), global::C.CT.Parser, null, null, null, null, null),
+            /* 68 */ new GI(typeof(global::C.CU), global::C.CU.Parser, null, null, null, null, null),
+            /* 69 */ new GI(typeof(global::C.CV), global::C.CV.Parser, null, null, null, null, null),
+            /* 70 */ new GI(typeof(global::C.CW), global::C.CW.Parser, null, null, null, null, null),
+            /* 71 */ new GI(typeof(global::C.CX), global::C.CX.Parser, null, null, null, null, null),
+            /* 72 */ new GI(typeof(global::C.CY), global::C.CY.Parser, null, null, null, null, null),
+            /* 73 */ new GI(typeof(global::C.CZ), global::C.CZ.Parser, null, null, null, null, null),
+            /* 74 */ new GI(typeof(global::D.DA), global::D.DA.Parser, null, null, null, null, null),
             null,
-            /* 76 */ new GI(typeof(global::D.DC), global::D.DC.VZG, new[] { "VZJ", "VZK", "VZL", "VZM", "VZN", "VZO", "VZP", "VZQ", "VZR", "VZS", "VZT", "VZU", "VZV", "VZW", "VZX", "VZY", "VZZ", "WAA", "WAB" }, null, null, null, null),
-            /* 77 */ new GI(typeof(global::D.DD), global::D.DD.WAC, new[] { "WAF", "WAG" }, null, null, null, null),
+            /* 76 */ new GI(typeof(global::D.DC), global::D.DC.Parser, new[] { "Field1", "Field2", "Field3", "Field4", "Field5", "Field6", "Field7", "Field8", "Field9", "Field10", "Field11", "Field12", "Field13", "Field14", "Field15", "Field16", "Field17", "Field18", "Field19" }, null, null, null, null),
+            /* 77 */ new GI(typeof(global::D.DD), global::D.DD.Parser, new[] { "Code", "Text" }, null, null, null, null),
             /* 78 */ new GI(typeof(global::D.DE), global::D.DE.Parser, null, null, null, null, null),
             null, null,
-            /* 81 */ new GI(typeof(global::D.DH), global::D.DH.WBJ, new[] { "WBM", "WBN", "WBO", "WBP", "WBQ", "WBR", "WBS", "WBT", "WBU", "WBV" }, null, null, null, null),
-            /* 82 */ new GI(typeof(global::D.DI), global::D.DI.WBW, new[] { "WBZ", "WCA" }, null, null, null, null),
-            /* 83 */ new GI(typeof(global::D.DJ), global::D.DJ.WCB, new[] { "WCE", "WCF", "WCG", "WCH", "WCI", "WCJ", "WCK", "WCL", "WCM" }, null, null, null, null),
+            /* 81 */ new GI(typeof(global::D.DH), global::D.DH.Parser, new[] { "Ctrl", "Identifier", "PassportId", "Ip", "AppId", "AppResourceVersion", "DeviceToken", "CellTowerInfo", "WifiInfo", "Mod" }, null, null, null, null),
+            /* 82 */ new GI(typeof(global::D.DI), global::D.DI.Parser, new[] { "Code", "Message" }, null, null, null, null),
+            /* 83 */ new GI(typeof(global::D.DJ), global::D.DJ.Parser, new[] { "Ctrl", "Identifier", "PassportId", "Ip", "AppId", "AppResourceVersion", "DeviceToken", "CellTowerInfo", "Mod" }, null, null, null, null),
             null, null, null,
             /* 87 */ new GI(typeof(global::D.FriendTokenRange), global::D.FriendTokenRange.Parser, new[] { "FriendId", "Version", "FromToken", "ToToken", "FromTime", "ToTime", "SecretId" }, null, null, null, null),
             /* 88 */ new GI(typeof(global::D.RangeValues), global::D.RangeValues.Parser, new[] { "rf1", "rf2", "rf3", "rf4" }, null, null, null, null),
             /* 89 */ new GI(typeof(global::D.DP), global::D.DP.Parser, new[] { "Url", "Position", "Duration", "PlaybackTime", "AdBlockRefreshTime", "RefreshWebsite", "SkippableAdFormat", "VideoAdFormat", "LinearSkippableInLine", "ImageOverlayAdFormat", "ImageOverlayAdShowMuteButton", "TvAdOrientation", "EnableMediaSrcPlayer", "EnableUrlStitching", "PrefetchMediaEnabled", "MatchSkipBtnPosBandwidth", "ManualDisableQuirkSpammyClicks", "EnableEs6AdjsSourceDefenseHooking", "TestClasses", "AdPlaybackRechargeDelay", "RefreshWebsiteWhenPlayPause", "EnableMutationObserver", "EnableShadowRootObservation", "EnableIframeObservation", "NavObserveEnableAttrFilter", "MutationObSkipBtnDetectionRecheck", "MutationObCounters", "MutationObSkipBtnResponsiveIdChange", "DisableMutationObserver", "MutationObUpdateSkipBtnPos", "MutationObSkipBtnDetectionUrlChange", "MutationObCheckAdEnd", "MutationObSkipBtnDetection", "MutationObSkipBtnDetectionOmnicheck", "MutationObSkipBtnDetectionWallposRecheck", "MutationObStartParam", "CounterId", "GetcoverCounterId", "CounterShouldStop", "CounterRaiseErrorIfStopped", "CounterDisableGetcover", "PrefetchMediaPreset", "PrefetchMediaAmount", "PrefetchMediaTrigger", "PrefetchMediaRequestTimeLimit", "PrefetchDisableSmartGetSegment", "PrefetchMediaWaitingTimeLimit", "PrefetchRespectLoadTime", "PrefetchDisableReset", "PrefetchMediaGetStartIndexProtoOption", "PrefetchMediaGetNextRandomIdProtoOption", "PrefetchMediaTimeBaseProtoOption", "PrefetchMediaIndexBaseProtoOption", "PrefetchGetSegmentSkipBlock", "PrefetchMediaGetMediaRequestGapProtoOption", "PrefetchMediaGetPlayheadPositionProtoOption", "PrefetchMediaMediaRequestGapProtoAtion", "PrefetchMediaDestroyMediaRequestProtoOption", "PrefetchMediaManualResetPrototypeOption", "PrefetchMediaStartIndex", "PrefetchMediaNullVmap", "NewAbDestroyer", "KillswitchPlaybackObserver", "SkipButtonIdChangeObserverExecution", "MoviePlayerRemoveBlocks", "NewEndlessDetection", "ReqStreamSourceDetection", "EnableWatchtimeDoomsday", "SpfplDro", "NewVideoDetection", "UseManualFetching", "ManualGetFix", "ManualGetNewPage", "SolveChainError", "LiarShieldFix", "LiarShieldFxing" }, null, null, null, null),
             null, null, null, null, null, null, null,
-            /* 97 */ new GI(typeof(global::D.DX), global::D.DX.WLV, new[] { "WLY", "WLZ", "WMA", "WMB", "WMC", "WMD", "WME", "WMF", "WMG", "WMH" }, null, null, null, null),
-            /* 98 */ new GI(typeof(global::D.DY), global::D.DY.WMI, new[] { "WML", "WMM", "WMN", "WMO", "WMP", "WMQ", "WMR", "WMS", "WMT", "WMU", "WMV", "WMW", "WMX", "WMY", "WMZ", "WNA", "WNB", "WNC", "WND", "WNE" }, null, null, null, null),
-            /* 99 */ new GI(typeof(global::D.DZ), global::D.DZ.WNF, null, null, null, null, null),
+            /* 97 */ new GI(typeof(global::D.DX), global::D.DX.Parser, new[] { "Field1", "Field2", "Field3", "Field4", "Field5", "Field6", "Field7", "Field8", "Field9", "Field10" }, null, null, null, null),
+            /* 98 */ new GI(typeof(global::D.DY), global::D.DY.Parser, new[] { "Field1", "Items", "Field3", "Field4", "Field5", "Field6", "Field7", "Field10", "Field11", "Field12", "Field13", "Field14", "Field15", "Field16", "Field17", "Field18", "Field19", "Field20", "Field21", "Field22" }, null, null, null, null),
+            /* 99 */ new GI(typeof(global::D.DZ), global::D.DZ.Parser, null, null, null, null, null),
             /* 100 */ new GI(typeof(global::E.EA), global::E.EA.Parser, null, null, null, null, null),
             null,
             /* 102 */ new GI(typeof(global::E.EC), global::E.EC.Parser, null, null, null, null, null),
@@ -276,12 +276,12 @@ namespace A {
             /* 114 */ new GI(typeof(global::E.EO), global::E.EO.Parser, new[] { "Spring", "LegWinBet", "PlayType", "FbCode", "MusicalSet", "WP", "WP2", "SP", "SP2", "TP", "TP2", "BballCentimeterSet", "StartVolume", "BballRadianSet", "AngleMode", "UpDownBall", "FbCode2", "ExchangeTeamSet", "Pair1", "Pair2", "Pair3", "SportTypeSet", "Pair4", "WP3" }, null, null, null, null),
             null, null, null,
             /* 118 */ new GI(typeof(global::E.ES), global::E.ES.Parser, null, null, null, null, null),
-            /* 119 */ new GI(typeof(global::E.ET), global::E.ET.WTB, new[] { "WTE", "WTF", "WTG", "WTH", "WTI", "WTJ", "WTK", "WTL", "WTM", "WTN", "WTO", "WTP", "WTQ", "WTR", "WTS", "WTT", "WTU", "WTV", "WTW", "WTX" }, null, null, null, null),
-            /* 120 */ new GI(typeof(global::E.EU), global::E.EU.WTY, new[] { "WUB", "WUC" }, null, null, null, null),
+            /* 119 */ new GI(typeof(global::E.ET), global::E.ET.Parser, new[] { "IsAbleToDouble", "ApprovedOddValue", "ApprovedScore", "ApprovedIsBetRunning", "ApprovedLine", "ApprovedBetType", "CurrentIsBetRunning", "ResultSameLine", "ResultSameOddItem", "UnavailableBetTeams", "CurrentMarketRate", "ApprovedMarketRate", "CurrentTargetLayStake", "TargetParlayMatchId", "CurrentIsStable", "CurrentAutoHandicap", "ApprovedAutoHandicap", "ApprovedBetSameLine", "BetSameOddItem", "IsMatchScoreSameOddItem" }, null, null, null, null),
+            /* 120 */ new GI(typeof(global::E.EU), global::E.EU.Parser, new[] { "SaoHuoRequest", "SaoHuoInformation" }, null, null, null, null),
             /* 121 */ new GI(typeof(global::E.EV), global::E.EV.Parser, null, null, null, null, null),
             null, null, null, null, null, null,
             /* 128 */ new GI(typeof(global::F.FC), global::F.FC.Parser, null, null, null, null, null),
-            /* 129 */ new GI(typeof(global::F.ConfigParams), global::F.ConfigParams.Parser, new[] { "WWN", "WWO", "WWP", "WWQ", "WWR", "WWS", "WWT", "WWU", "WWV", "WWW", "WWX", "WWY", "WWZ", "WXA", "WXB", "WXC", "WXD", "WXE", "WXF", "WXG", "WXH", "WXI", "WXJ", "WXK", "WXL", "WXM", "WXN", "WXO", "WXP", "WXQ", "WXR", "WXS", "WXT", "WXU", "WXV", "WXW", "WXX", "WXY", "WXZ", "WYA", "WYB" }, null, null, null, new GI[] { null }),
+            /* 129 */ new GI(typeof(global::F.ConfigParams), global::F.ConfigParams.Parser, new[] { "WifiSwitch", "SleepModeBeginTime", "SleepModeEndTime", "SpeedLimit", "DeauthFreq", "RoomLockEnable", "GrayMembershipDowngradeList", "SpeedLimitOffMbb", "SimpleMenuList", "AcShowConfig", "BluetoothList", "EsBluetoothList", "ModalProcessTimeout", "RefreshPolicy", "MiniProgramHaoBridgeEnable", "GrayLightDepartureInfo", "LayoutPosConfig", "NetworkDiagnosisVersion", "SpeedLimit011Button", "DefaultSportLevel", "HomeAmount", "DnsRedirectAdEnable", "ComponentConfig", "RouterTestNpsDisable", "HasCableAndWifi", "TomtomEventCreateToast", "TomtomEventSubmitToast", "EnableIpuse", "GalaxyShouldShowLuckyTurnTable", "GalaxyShouldShowPairActivity", "GalaxyRouterWeeklyReport", "MpHaoCert", "DeviceUseDurationActivity", "ResetWifiConfig", "TomtomGameRankLink", "ModelBanSwitch", "NeedConverApToApiOnlyHomePage", "SportType", "SportList", "HomepageNotification", "LimitSpeed" }, null, null, null, new GI[] { null }),
             /* 130 */ new GI(typeof(global::F.FE), global::F.FE.Parser, null, null, null, null, null),
             /* 131 */ new GI(typeof(global::F.FF), global::F.FF.Parser, null, null, null, null, null),
             null, null, null, null,
@@ -316,7 +316,7 @@ namespace A {
             /* 257 */ new GI(typeof(global::Evvevex.Protos.AccountRequest), global::Evvevex.Protos.AccountRequest.Parser, new[] { "Value1", "Value2", "Value3", "Value4", "Value5", "Value6", "Value7", "Value8", "Value9", "Flag" }, null, null, null, null),
             /* 258 */ new GI(typeof(global::Evvevex.Protos.AccountResponse), global::Evvevex.Protos.AccountResponse.Parser, new[] { "Code", "Message" }, null, null, null, null),
             /* 259 */ new GI(typeof(global::Evvevex.Protos.AccountInfo), global::Evvevex.Protos.AccountInfo.Parser, new[] { "Value1", "Value2", "Value3", "Value4", "Value5", "Value6", "Value7", "Accounts" }, null, null, null, null),
-            /* 260 */ new GI(typeof(global::K.KE), global::K.KE.YWM, null, null, null, null, null),
+            /* 260 */ new GI(typeof(global::K.KE), global::K.KE.Parser, null, null, null, null, null),
             null, null, null, null, null, null, null, null, null, null, null,
             /* 272 */ new GI(typeof(global::K.KQ), global::K.KQ.Parser, null, null, null, null, null),
             null,
@@ -347,43 +347,43 @@ namespace A {
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public R() { }
     public R(R other) : this() {
-      vao_ = other.vao_;
-      vap_ = other.vap_;
-      vaq_ = other.vaq_;
-      var_ = other.var_;
-      vas_ = other.vas_;
-      vat_ = other.vat_;
-      vau_ = other.vau_;
-      vav_ = other.vav_;
+      userName_ = other.userName_;
+      password_ = other.password_;
+      diskVolumeSerialNumber_ = other.diskVolumeSerialNumber_;
+      deviceId_ = other.deviceId_;
+      cpuProcessorId_ = other.cpuProcessorId_;
+      motherboardSerialNumber_ = other.motherboardSerialNumber_;
+      systemUuid_ = other.systemUuid_;
+      macAddress_ = other.macAddress_;
       vaw_ = other.vaw_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
     public R Clone() { return new R(this); }
 
-    private string vao_ = a.ld.DUG();
+    private string userName_ = a.ld.DUG();
     /// <summary>Field 1: user name.</summary>
-    public string VAO { get { return vao_; } set { vao_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH()); } }
-    private string vap_ = a.ld.DUG();
+    public string UserName { get { return userName_; } set { userName_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH()); } }
+    private string password_ = a.ld.DUG();
     /// <summary>Field 2: password.</summary>
-    public string VAP { get { return vap_; } set { vap_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH()); } }
-    private string vaq_ = a.ld.DUG();
+    public string Password { get { return password_; } set { password_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH()); } }
+    private string diskVolumeSerialNumber_ = a.ld.DUG();
     /// <summary>Field 3: disk volume serial number.</summary>
-    public string VAQ { get { return vaq_; } set { vaq_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH()); } }
-    private string var_ = a.ld.DUG();
+    public string DiskVolumeSerialNumber { get { return diskVolumeSerialNumber_; } set { diskVolumeSerialNumber_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH()); } }
+    private string deviceId_ = a.ld.DUG();
     /// <summary>Field 4: device id.</summary>
-    public string VAR { get { return var_; } set { var_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH()); } }
-    private string vas_ = a.ld.DUG();
+    public string DeviceId { get { return deviceId_; } set { deviceId_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH()); } }
+    private string cpuProcessorId_ = a.ld.DUG();
     /// <summary>Field 5: CPU id.</summary>
-    public string VAS { get { return vas_; } set { vas_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH()); } }
-    private string vat_ = a.ld.DUG();
+    public string CpuProcessorId { get { return cpuProcessorId_; } set { cpuProcessorId_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH()); } }
+    private string motherboardSerialNumber_ = a.ld.DUG();
     /// <summary>Field 6: motherboard serial number.</summary>
-    public string VAT { get { return vat_; } set { vat_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH()); } }
-    private string vau_ = a.ld.DUG();
+    public string MotherboardSerialNumber { get { return motherboardSerialNumber_; } set { motherboardSerialNumber_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH()); } }
+    private string systemUuid_ = a.ld.DUG();
     /// <summary>Field 7: system UUID.</summary>
-    public string VAU { get { return vau_; } set { vau_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH()); } }
-    private string vav_ = a.ld.DUG();
+    public string SystemUuid { get { return systemUuid_; } set { systemUuid_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH()); } }
+    private string macAddress_ = a.ld.DUG();
     /// <summary>Field 8: MAC address.</summary>
-    public string VAV { get { return vav_; } set { vav_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH()); } }
+    public string MacAddress { get { return macAddress_; } set { macAddress_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH()); } }
     private bool vaw_;
     /// <summary>Field 9.</summary>
     public bool VAW { get { return vaw_; } set { vaw_ = value; } }
@@ -392,60 +392,60 @@ namespace A {
     public bool Equals(R other) {
       if (ReferenceEquals(other, null)) return false;
       if (ReferenceEquals(other, this)) return true;
-      if (VAO != other.VAO || VAP != other.VAP || VAQ != other.VAQ || VAR != other.VAR || VAS != other.VAS || VAT != other.VAT || VAU != other.VAU || VAV != other.VAV || VAW != other.VAW) return false;
+      if (UserName != other.UserName || Password != other.Password || DiskVolumeSerialNumber != other.DiskVolumeSerialNumber || DeviceId != other.DeviceId || CpuProcessorId != other.CpuProcessorId || MotherboardSerialNumber != other.MotherboardSerialNumber || SystemUuid != other.SystemUuid || MacAddress != other.MacAddress || VAW != other.VAW) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
     public override int GetHashCode() {
       int hash = 1;
-      if (VAO.Length != 0) hash ^= VAO.GetHashCode();
-      if (VAP.Length != 0) hash ^= VAP.GetHashCode();
-      if (VAQ.Length != 0) hash ^= VAQ.GetHashCode();
-      if (VAR.Length != 0) hash ^= VAR.GetHashCode();
-      if (VAS.Length != 0) hash ^= VAS.GetHashCode();
-      if (VAT.Length != 0) hash ^= VAT.GetHashCode();
-      if (VAU.Length != 0) hash ^= VAU.GetHashCode();
-      if (VAV.Length != 0) hash ^= VAV.GetHashCode();
+      if (UserName.Length != 0) hash ^= UserName.GetHashCode();
+      if (Password.Length != 0) hash ^= Password.GetHashCode();
+      if (DiskVolumeSerialNumber.Length != 0) hash ^= DiskVolumeSerialNumber.GetHashCode();
+      if (DeviceId.Length != 0) hash ^= DeviceId.GetHashCode();
+      if (CpuProcessorId.Length != 0) hash ^= CpuProcessorId.GetHashCode();
+      if (MotherboardSerialNumber.Length != 0) hash ^= MotherboardSerialNumber.GetHashCode();
+      if (SystemUuid.Length != 0) hash ^= SystemUuid.GetHashCode();
+      if (MacAddress.Length != 0) hash ^= MacAddress.GetHashCode();
       if (VAW) hash ^= VAW.GetHashCode();
       if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
       return hash;
     }
     public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
     public void WriteTo(pb::CodedOutputStream output) {
-      if (VAO.Length != 0) { output.WriteRawTag(10); output.WriteString(VAO); }
-      if (VAP.Length != 0) { output.WriteRawTag(18); output.WriteString(VAP); }
-      if (VAQ.Length != 0) { output.WriteRawTag(26); output.WriteString(VAQ); }
-      if (VAR.Length != 0) { output.WriteRawTag(34); output.WriteString(VAR); }
-      if (VAS.Length != 0) { output.WriteRawTag(42); output.WriteString(VAS); }
-      if (VAT.Length != 0) { output.WriteRawTag(50); output.WriteString(VAT); }
-      if (VAU.Length != 0) { output.WriteRawTag(58); output.WriteString(VAU); }
-      if (VAV.Length != 0) { output.WriteRawTag(66); output.WriteString(VAV); }
+      if (UserName.Length != 0) { output.WriteRawTag(10); output.WriteString(UserName); }
+      if (Password.Length != 0) { output.WriteRawTag(18); output.WriteString(Password); }
+      if (DiskVolumeSerialNumber.Length != 0) { output.WriteRawTag(26); output.WriteString(DiskVolumeSerialNumber); }
+      if (DeviceId.Length != 0) { output.WriteRawTag(34); output.WriteString(DeviceId); }
+      if (CpuProcessorId.Length != 0) { output.WriteRawTag(42); output.WriteString(CpuProcessorId); }
+      if (MotherboardSerialNumber.Length != 0) { output.WriteRawTag(50); output.WriteString(MotherboardSerialNumber); }
+      if (SystemUuid.Length != 0) { output.WriteRawTag(58); output.WriteString(SystemUuid); }
+      if (MacAddress.Length != 0) { output.WriteRawTag(66); output.WriteString(MacAddress); }
       if (VAW) { output.WriteRawTag(72); output.WriteBool(VAW); }
       if (_unknownFields != null) _unknownFields.WriteTo(output);
     }
     public int CalculateSize() {
       int size = 0;
-      if (VAO.Length != 0) size += 1 + pb::CodedOutputStream.ComputeStringSize(VAO);
-      if (VAP.Length != 0) size += 1 + pb::CodedOutputStream.ComputeStringSize(VAP);
-      if (VAQ.Length != 0) size += 1 + pb::CodedOutputStream.ComputeStringSize(VAQ);
-      if (VAR.Length != 0) size += 1 + pb::CodedOutputStream.ComputeStringSize(VAR);
-      if (VAS.Length != 0) size += 1 + pb::CodedOutputStream.ComputeStringSize(VAS);
-      if (VAT.Length != 0) size += 1 + pb::CodedOutputStream.ComputeStringSize(VAT);
-      if (VAU.Length != 0) size += 1 + pb::CodedOutputStream.ComputeStringSize(VAU);
-      if (VAV.Length != 0) size += 1 + pb::CodedOutputStream.ComputeStringSize(VAV);
+      if (UserName.Length != 0) size += 1 + pb::CodedOutputStream.ComputeStringSize(UserName);
+      if (Password.Length != 0) size += 1 + pb::CodedOutputStream.ComputeStringSize(Password);
+      if (DiskVolumeSerialNumber.Length != 0) size += 1 + pb::CodedOutputStream.ComputeStringSize(DiskVolumeSerialNumber);
+      if (DeviceId.Length != 0) size += 1 + pb::CodedOutputStream.ComputeStringSize(DeviceId);
+      if (CpuProcessorId.Length != 0) size += 1 + pb::CodedOutputStream.ComputeStringSize(CpuProcessorId);
+      if (MotherboardSerialNumber.Length != 0) size += 1 + pb::CodedOutputStream.ComputeStringSize(MotherboardSerialNumber);
+      if (SystemUuid.Length != 0) size += 1 + pb::CodedOutputStream.ComputeStringSize(SystemUuid);
+      if (MacAddress.Length != 0) size += 1 + pb::CodedOutputStream.ComputeStringSize(MacAddress);
       if (VAW) size += 2;
       if (_unknownFields != null) size += _unknownFields.CalculateSize();
       return size;
     }
     public void MergeFrom(R other) {
       if (other == null) return;
-      if (other.VAO.Length != 0) VAO = other.VAO;
-      if (other.VAP.Length != 0) VAP = other.VAP;
-      if (other.VAQ.Length != 0) VAQ = other.VAQ;
-      if (other.VAR.Length != 0) VAR = other.VAR;
-      if (other.VAS.Length != 0) VAS = other.VAS;
-      if (other.VAT.Length != 0) VAT = other.VAT;
-      if (other.VAU.Length != 0) VAU = other.VAU;
-      if (other.VAV.Length != 0) VAV = other.VAV;
+      if (other.UserName.Length != 0) UserName = other.UserName;
+      if (other.Password.Length != 0) Password = other.Password;
+      if (other.DiskVolumeSerialNumber.Length != 0) DiskVolumeSerialNumber = other.DiskVolumeSerialNumber;
+      if (other.DeviceId.Length != 0) DeviceId = other.DeviceId;
+      if (other.CpuProcessorId.Length != 0) CpuProcessorId = other.CpuProcessorId;
+      if (other.MotherboardSerialNumber.Length != 0) MotherboardSerialNumber = other.MotherboardSerialNumber;
+      if (other.SystemUuid.Length != 0) SystemUuid = other.SystemUuid;
+      if (other.MacAddress.Length != 0) MacAddress = other.MacAddress;
       if (other.VAW) VAW = other.VAW;
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -454,14 +454,14 @@ namespace A {
       while ((tag = input.ReadTag()) != 0) {
         switch (tag) {
           default: _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input); break;
-          case 10: VAO = input.ReadString(); break;
-          case 18: VAP = input.ReadString(); break;
-          case 26: VAQ = input.ReadString(); break;
-          case 34: VAR = input.ReadString(); break;
-          case 42: VAS = input.ReadString(); break;
-          case 50: VAT = input.ReadString(); break;
-          case 58: VAU = input.ReadString(); break;
-          case 66: VAV = input.ReadString(); break;
+          case 10: UserName = input.ReadString(); break;
+          case 18: Password = input.ReadString(); break;
+          case 26: DiskVolumeSerialNumber = input.ReadString(); break;
+          case 34: DeviceId = input.ReadString(); break;
+          case 42: CpuProcessorId = input.ReadString(); break;
+          case 50: MotherboardSerialNumber = input.ReadString(); break;
+          case 58: SystemUuid = input.ReadString(); break;
+          case 66: MacAddress = input.ReadString(); break;
           case 72: VAW = input.ReadBool(); break;
         }
       }

@@ -9,7 +9,7 @@ namespace B {
   internal sealed class BB : pb::IMessage<BB> {
     private static readonly pb::MessageParser<BB> _parser = new pb::MessageParser<BB>(() => new BB());
     private pb::UnknownFieldSet _unknownFields;
-    public static pb::MessageParser<BB> VDQ { get { return _parser; } }
+    public static pb::MessageParser<BB> Parser { get { return _parser; } }
     public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[23]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public BB() { }

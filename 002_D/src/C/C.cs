@@ -8,7 +8,7 @@ namespace C {
   internal sealed class CQ : pb::IMessage<CQ> {
     private static readonly pb::MessageParser<CQ> _parser = new pb::MessageParser<CQ>(() => new CQ());
     private pb::UnknownFieldSet _unknownFields;
-    public static pb::MessageParser<CQ> VUF { get { return _parser; } }
+    public static pb::MessageParser<CQ> Parser { get { return _parser; } }
     public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[64]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public CQ() { }
@@ -34,7 +34,7 @@ namespace C {
   internal sealed class CR : pb::IMessage<CR> {
     private static readonly pb::MessageParser<CR> _parser = new pb::MessageParser<CR>(() => new CR());
     private pb::UnknownFieldSet _unknownFields;
-    public static pb::MessageParser<CR> VUR { get { return _parser; } }
+    public static pb::MessageParser<CR> Parser { get { return _parser; } }
     public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[65]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public CR() { }
@@ -60,7 +60,7 @@ namespace C {
   internal sealed class CS : pb::IMessage<CS> {
     private static readonly pb::MessageParser<CS> _parser = new pb::MessageParser<CS>(() => new CS());
     private pb::UnknownFieldSet _unknownFields;
-    public static pb::MessageParser<CS> VVE { get { return _parser; } }
+    public static pb::MessageParser<CS> Parser { get { return _parser; } }
     public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[66]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public CS() { }
@@ -86,7 +86,7 @@ namespace C {
   internal sealed class CT : pb::IMessage<CT> {
     private static readonly pb::MessageParser<CT> _parser = new pb::MessageParser<CT>(() => new CT());
     private pb::UnknownFieldSet _unknownFields;
-    public static pb::MessageParser<CT> VVM { get { return _parser; } }
+    public static pb::MessageParser<CT> Parser { get { return _parser; } }
     public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[67]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public CT() { }
@@ -112,7 +112,7 @@ namespace C {
   internal sealed class CU : pb::IMessage<CU> {
     private static readonly pb::MessageParser<CU> _parser = new pb::MessageParser<CU>(() => new CU());
     private pb::UnknownFieldSet _unknownFields;
-    public static pb::MessageParser<CU> VVU { get { return _parser; } }
+    public static pb::MessageParser<CU> Parser { get { return _parser; } }
     public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[68]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public CU() { }
@@ -138,7 +138,7 @@ namespace C {
   internal sealed class CV : pb::IMessage<CV> {
     private static readonly pb::MessageParser<CV> _parser = new pb::MessageParser<CV>(() => new CV());
     private pb::UnknownFieldSet _unknownFields;
-    public static pb::MessageParser<CV> VWC { get { return _parser; } }
+    public static pb::MessageParser<CV> Parser { get { return _parser; } }
     public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[69]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public CV() { }
@@ -164,7 +164,7 @@ namespace C {
   internal sealed class CW : pb::IMessage<CW> {
     private static readonly pb::MessageParser<CW> _parser = new pb::MessageParser<CW>(() => new CW());
     private pb::UnknownFieldSet _unknownFields;
-    public static pb::MessageParser<CW> VWK { get { return _parser; } }
+    public static pb::MessageParser<CW> Parser { get { return _parser; } }
     public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[70]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public CW() { }
@@ -190,7 +190,7 @@ namespace C {
   internal sealed class CX : pb::IMessage<CX> {
     private static readonly pb::MessageParser<CX> _parser = new pb::MessageParser<CX>(() => new CX());
     private pb::UnknownFieldSet _unknownFields;
-    public static pb::MessageParser<CX> VWS { get { return _parser; } }
+    public static pb::MessageParser<CX> Parser { get { return _parser; } }
     public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[71]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public CX() { }
@@ -216,7 +216,7 @@ namespace C {
   internal sealed class CY : pb::IMessage<CY> {
     private static readonly pb::MessageParser<CY> _parser = new pb::MessageParser<CY>(() => new CY());
     private pb::UnknownFieldSet _unknownFields;
-    public static pb::MessageParser<CY> VXF { get { return _parser; } }
+    public static pb::MessageParser<CY> Parser { get { return _parser; } }
     public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[72]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public CY() { }
@@ -242,7 +242,7 @@ namespace C {
   internal sealed class CZ : pb::IMessage<CZ> {
     private static readonly pb::MessageParser<CZ> _parser = new pb::MessageParser<CZ>(() => new CZ());
     private pb::UnknownFieldSet _unknownFields;
-    public static pb::MessageParser<CZ> VXP { get { return _parser; } }
+    public static pb::MessageParser<CZ> Parser { get { return _parser; } }
     public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[73]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public CZ() { }

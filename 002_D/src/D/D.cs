@@ -11,12 +11,12 @@ namespace D {
 /// </summary>
 internal sealed class DC : pb::IMessage<DC> {
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public static pb::MessageParser<DC> VZG {
+  public static pb::MessageParser<DC> Parser {
     get { return _parser; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public static pbr::MessageDescriptor VZH {
+  public static pbr::MessageDescriptor Descriptor {
     // Index 76 must match this type's position in MessageTypes. A wrong index would give
     // reflection and ToString the descriptor of another message.
     get { return global::A.D.A().MessageTypes[76]; }
@@ -24,7 +24,7 @@ internal sealed class DC : pb::IMessage<DC> {
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
-    get { return VZH; }
+    get { return Descriptor; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -67,11 +67,11 @@ internal sealed class DC : pb::IMessage<DC> {
   /// Field-number constants. They must match the numbers encoded in the tags; for example, 1 gives
   /// tag 10.
   /// </summary>
-  public const int BZV = 1;
+  public const int Field1FieldNumber = 1;
 
   private string field1_ = a.ld.DUG();
 	[global::System.Diagnostics.DebuggerNonUserCode]
-  public string VZJ {
+  public string Field1 {
     get { return field1_; }
     set {
       // Setting null throws ArgumentNullException, so this setter cannot store null. The Length
@@ -80,157 +80,157 @@ internal sealed class DC : pb::IMessage<DC> {
     }
   }
 
-  public const int BZX = 2;
+  public const int Field2FieldNumber = 2;
 
   private string field2_ = a.ld.DUG();
 	[global::System.Diagnostics.DebuggerNonUserCode]
-  public string VZK {
+  public string Field2 {
     get { return field2_; }
     set {
       field2_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
     }
   }
 
-  public const int BZZ = 3;
+  public const int Field3FieldNumber = 3;
 
   private string field3_ = a.ld.DUG();
 	[global::System.Diagnostics.DebuggerNonUserCode]
-  public string VZL {
+  public string Field3 {
     get { return field3_; }
     set {
       field3_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
     }
   }
 
-  public const int CAB = 4;
+  public const int Field4FieldNumber = 4;
 
   private string field4_ = a.ld.DUG();
 	[global::System.Diagnostics.DebuggerNonUserCode]
-  public string VZM {
+  public string Field4 {
     get { return field4_; }
     set {
       field4_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
     }
   }
 
-  public const int CAD = 5;
+  public const int Field5FieldNumber = 5;
 
   private string field5_ = a.ld.DUG();
 	[global::System.Diagnostics.DebuggerNonUserCode]
-  public string VZN {
+  public string Field5 {
     get { return field5_; }
     set {
       field5_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
     }
   }
 
-  public const int CAF = 6;
+  public const int Field6FieldNumber = 6;
 
   private string field6_ = a.ld.DUG();
 	[global::System.Diagnostics.DebuggerNonUserCode]
-  public string VZO {
+  public string Field6 {
     get { return field6_; }
     set {
       field6_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
     }
   }
 
-  public const int CAH = 7;
+  public const int Field7FieldNumber = 7;
 
   private string field7_ = a.ld.DUG();
 	[global::System.Diagnostics.DebuggerNonUserCode]
-  public string VZP {
+  public string Field7 {
     get { return field7_; }
     set {
       field7_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
     }
   }
 
-  public const int CAJ = 8;
+  public const int Field8FieldNumber = 8;
 
 [global::System.Diagnostics.DebuggerNonUserCode]
-  public pbc::RepeatedField<C.CQ> VZQ {
+  public pbc::RepeatedField<C.CQ> Field8 {
     get { return field8_; }
   }
 
-  public const int CAM = 9;
+  public const int Field9FieldNumber = 9;
 
 [global::System.Diagnostics.DebuggerNonUserCode]
-  public pbc::RepeatedField<C.CS> VZR {
+  public pbc::RepeatedField<C.CS> Field9 {
     get { return field9_; }
   }
 
-  public const int CAP = 10;
+  public const int Field10FieldNumber = 10;
 
 [global::System.Diagnostics.DebuggerNonUserCode]
-  public pbc::RepeatedField<C.CR> VZS {
+  public pbc::RepeatedField<C.CR> Field10 {
     get { return field10_; }
   }
 
-  public const int CAS = 11;
+  public const int Field11FieldNumber = 11;
 
 [global::System.Diagnostics.DebuggerNonUserCode]
-  public pbc::RepeatedField<C.CV> VZT {
+  public pbc::RepeatedField<C.CV> Field11 {
     get { return field11_; }
   }
 
-  public const int CAV = 12;
+  public const int Field12FieldNumber = 12;
 
 [global::System.Diagnostics.DebuggerNonUserCode]
-  public pbc::RepeatedField<C.CW> VZU {
+  public pbc::RepeatedField<C.CW> Field12 {
     get { return field12_; }
   }
 
-  public const int CAY = 13;
+  public const int Field13FieldNumber = 13;
 
 [global::System.Diagnostics.DebuggerNonUserCode]
-  public pbc::RepeatedField<C.CT> VZV {
+  public pbc::RepeatedField<C.CT> Field13 {
     get { return field13_; }
   }
 
-  public const int CBB = 14;
+  public const int Field14FieldNumber = 14;
 
 [global::System.Diagnostics.DebuggerNonUserCode]
-  public pbc::RepeatedField<C.CU> VZW {
+  public pbc::RepeatedField<C.CU> Field14 {
     get { return field14_; }
   }
 
-  public const int CBE = 15;
+  public const int Field15FieldNumber = 15;
 
 [global::System.Diagnostics.DebuggerNonUserCode]
-  public pbc::RepeatedField<C.CX> VZX {
+  public pbc::RepeatedField<C.CX> Field15 {
     get { return field15_; }
   }
 
-  public const int CBH = 16;
+  public const int Field16FieldNumber = 16;
 
 [global::System.Diagnostics.DebuggerNonUserCode]
-  public pbc::RepeatedField<C.CY> VZY {
+  public pbc::RepeatedField<C.CY> Field16 {
     get { return field16_; }
   }
 
-  public const int CBK = 17;
+  public const int Field17FieldNumber = 17;
 
   private Ralvirix.Common.Protos.SportTypeProtoEnum field17_ = (Ralvirix.Common.Protos.SportTypeProtoEnum) 0;
 	[global::System.Diagnostics.DebuggerNonUserCode]
-  public Ralvirix.Common.Protos.SportTypeProtoEnum VZZ {
+  public Ralvirix.Common.Protos.SportTypeProtoEnum Field17 {
     get { return field17_; }
     set {
       field17_ = value;
     }
   }
 
-  public const int CBM = 18;
+  public const int Field18FieldNumber = 18;
 
 [global::System.Diagnostics.DebuggerNonUserCode]
-  public pbc::RepeatedField<C.CZ> WAA {
+  public pbc::RepeatedField<C.CZ> Field18 {
     get { return field18_; }
   }
 
-  public const int CBP = 19;
+  public const int Field19FieldNumber = 19;
 
 [global::System.Diagnostics.DebuggerNonUserCode]
-  public pbc::RepeatedField<DA> WAB {
+  public pbc::RepeatedField<DA> Field19 {
     get { return field19_; }
   }
 
@@ -247,13 +247,13 @@ internal sealed class DC : pb::IMessage<DC> {
     if (ReferenceEquals(other, this)) {
       return true;
     }
-    if (VZJ != other.VZJ) return false;
-    if (VZK != other.VZK) return false;
-    if (VZL != other.VZL) return false;
-    if (VZM != other.VZM) return false;
-    if (VZN != other.VZN) return false;
-    if (VZO != other.VZO) return false;
-    if (VZP != other.VZP) return false;
+    if (Field1 != other.Field1) return false;
+    if (Field2 != other.Field2) return false;
+    if (Field3 != other.Field3) return false;
+    if (Field4 != other.Field4) return false;
+    if (Field5 != other.Field5) return false;
+    if (Field6 != other.Field6) return false;
+    if (Field7 != other.Field7) return false;
     if(!field8_.Equals(other.field8_)) return false;
     if(!field9_.Equals(other.field9_)) return false;
     if(!field10_.Equals(other.field10_)) return false;
@@ -263,7 +263,7 @@ internal sealed class DC : pb::IMessage<DC> {
     if(!field14_.Equals(other.field14_)) return false;
     if(!field15_.Equals(other.field15_)) return false;
     if(!field16_.Equals(other.field16_)) return false;
-    if (VZZ != other.VZZ) return false;
+    if (Field17 != other.Field17) return false;
     if(!field18_.Equals(other.field18_)) return false;
     if(!field19_.Equals(other.field19_)) return false;
     // Unknown fields take part in equality. Two messages with the same declared values but
@@ -276,13 +276,13 @@ internal sealed class DC : pb::IMessage<DC> {
     int hash = 1;
     // Empty texts and a zero sport type add nothing to the hash, matching WriteTo, which leaves
     // them out.
-    if (VZJ.Length != 0) hash ^= VZJ.GetHashCode();
-    if (VZK.Length != 0) hash ^= VZK.GetHashCode();
-    if (VZL.Length != 0) hash ^= VZL.GetHashCode();
-    if (VZM.Length != 0) hash ^= VZM.GetHashCode();
-    if (VZN.Length != 0) hash ^= VZN.GetHashCode();
-    if (VZO.Length != 0) hash ^= VZO.GetHashCode();
-    if (VZP.Length != 0) hash ^= VZP.GetHashCode();
+    if (Field1.Length != 0) hash ^= Field1.GetHashCode();
+    if (Field2.Length != 0) hash ^= Field2.GetHashCode();
+    if (Field3.Length != 0) hash ^= Field3.GetHashCode();
+    if (Field4.Length != 0) hash ^= Field4.GetHashCode();
+    if (Field5.Length != 0) hash ^= Field5.GetHashCode();
+    if (Field6.Length != 0) hash ^= Field6.GetHashCode();
+    if (Field7.Length != 0) hash ^= Field7.GetHashCode();
     hash ^= field8_.GetHashCode();
     hash ^= field9_.GetHashCode();
     hash ^= field10_.GetHashCode();
@@ -292,7 +292,7 @@ internal sealed class DC : pb::IMessage<DC> {
     hash ^= field14_.GetHashCode();
     hash ^= field15_.GetHashCode();
     hash ^= field16_.GetHashCode();
-    if (VZZ != (Ralvirix.Common.Protos.SportTypeProtoEnum) 0) hash ^= VZZ.GetHashCode();
+    if (Field17 != (Ralvirix.Common.Protos.SportTypeProtoEnum) 0) hash ^= Field17.GetHashCode();
     hash ^= field18_.GetHashCode();
     hash ^= field19_.GetHashCode();
     if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
@@ -308,33 +308,33 @@ internal sealed class DC : pb::IMessage<DC> {
   public void WriteTo(pb::CodedOutputStream output) {
     // Each text is written only when non-empty. Its tag is field number * 8 + 2; for example,
     // field 7 gives 58.
-    if (VZJ.Length != 0) {
+    if (Field1.Length != 0) {
       output.WriteRawTag(10);
-      output.WriteString(VZJ);
+      output.WriteString(Field1);
     }
-    if (VZK.Length != 0) {
+    if (Field2.Length != 0) {
       output.WriteRawTag(18);
-      output.WriteString(VZK);
+      output.WriteString(Field2);
     }
-    if (VZL.Length != 0) {
+    if (Field3.Length != 0) {
       output.WriteRawTag(26);
-      output.WriteString(VZL);
+      output.WriteString(Field3);
     }
-    if (VZM.Length != 0) {
+    if (Field4.Length != 0) {
       output.WriteRawTag(34);
-      output.WriteString(VZM);
+      output.WriteString(Field4);
     }
-    if (VZN.Length != 0) {
+    if (Field5.Length != 0) {
       output.WriteRawTag(42);
-      output.WriteString(VZN);
+      output.WriteString(Field5);
     }
-    if (VZO.Length != 0) {
+    if (Field6.Length != 0) {
       output.WriteRawTag(50);
-      output.WriteString(VZO);
+      output.WriteString(Field6);
     }
-    if (VZP.Length != 0) {
+    if (Field7.Length != 0) {
       output.WriteRawTag(58);
-      output.WriteString(VZP);
+      output.WriteString(Field7);
     }
     field8_.WriteTo(output, field8Codec);
     field9_.WriteTo(output, field9Codec);
@@ -346,11 +346,11 @@ internal sealed class DC : pb::IMessage<DC> {
     field15_.WriteTo(output, field15Codec);
     field16_.WriteTo(output, field16Codec);
     // Zero is the enum's default and is never written. A reader that finds no field 17 keeps 0.
-    if (VZZ != (Ralvirix.Common.Protos.SportTypeProtoEnum) 0) {
+    if (Field17 != (Ralvirix.Common.Protos.SportTypeProtoEnum) 0) {
       // Field 17 uses wire type 0, so its tag is 17*8+0 = 136. That needs two varint bytes: 136
       // (low seven bits 8, plus the continuation bit) and then 1.
       output.WriteRawTag(136, 1);
-      output.WriteEnum((int) VZZ);
+      output.WriteEnum((int) Field17);
     }
     field18_.WriteTo(output, field18Codec);
     field19_.WriteTo(output, field19Codec);
@@ -364,26 +364,26 @@ internal sealed class DC : pb::IMessage<DC> {
   [global::System.Diagnostics.DebuggerNonUserCode]
   public int CalculateSize() {
     int size = 0;
-    if (VZJ.Length != 0) {
-      size += 1 + pb::CodedOutputStream.ComputeStringSize(VZJ);
+    if (Field1.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Field1);
     }
-    if (VZK.Length != 0) {
-      size += 1 + pb::CodedOutputStream.ComputeStringSize(VZK);
+    if (Field2.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Field2);
     }
-    if (VZL.Length != 0) {
-      size += 1 + pb::CodedOutputStream.ComputeStringSize(VZL);
+    if (Field3.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Field3);
     }
-    if (VZM.Length != 0) {
-      size += 1 + pb::CodedOutputStream.ComputeStringSize(VZM);
+    if (Field4.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Field4);
     }
-    if (VZN.Length != 0) {
-      size += 1 + pb::CodedOutputStream.ComputeStringSize(VZN);
+    if (Field5.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Field5);
     }
-    if (VZO.Length != 0) {
-      size += 1 + pb::CodedOutputStream.ComputeStringSize(VZO);
+    if (Field6.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Field6);
     }
-    if (VZP.Length != 0) {
-      size += 1 + pb::CodedOutputStream.ComputeStringSize(VZP);
+    if (Field7.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Field7);
     }
     size += field8_.CalculateSize(field8Codec);
     size += field9_.CalculateSize(field9Codec);
@@ -394,11 +394,11 @@ internal sealed class DC : pb::IMessage<DC> {
     size += field14_.CalculateSize(field14Codec);
     size += field15_.CalculateSize(field15Codec);
     size += field16_.CalculateSize(field16Codec);
-    if (VZZ != (Ralvirix.Common.Protos.SportTypeProtoEnum) 0) {
+    if (Field17 != (Ralvirix.Common.Protos.SportTypeProtoEnum) 0) {
       // The tag for field 17 takes two bytes (see WriteTo), while fields 1 to 7 take one. The
       // conditions here must stay in step with WriteTo, or the computed size will not match the
       // bytes written.
-      size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) VZZ);
+      size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) Field17);
     }
     size += field18_.CalculateSize(field18Codec);
     size += field19_.CalculateSize(field19Codec);
@@ -417,26 +417,26 @@ internal sealed class DC : pb::IMessage<DC> {
     // Texts and the sport type are copied only when set in the source, so a merge never clears a
     // value here. Lists are appended to, never replaced, so merging the same source twice doubles
     // every list.
-    if (other.VZJ.Length != 0) {
-      VZJ = other.VZJ;
+    if (other.Field1.Length != 0) {
+      Field1 = other.Field1;
     }
-    if (other.VZK.Length != 0) {
-      VZK = other.VZK;
+    if (other.Field2.Length != 0) {
+      Field2 = other.Field2;
     }
-    if (other.VZL.Length != 0) {
-      VZL = other.VZL;
+    if (other.Field3.Length != 0) {
+      Field3 = other.Field3;
     }
-    if (other.VZM.Length != 0) {
-      VZM = other.VZM;
+    if (other.Field4.Length != 0) {
+      Field4 = other.Field4;
     }
-    if (other.VZN.Length != 0) {
-      VZN = other.VZN;
+    if (other.Field5.Length != 0) {
+      Field5 = other.Field5;
     }
-    if (other.VZO.Length != 0) {
-      VZO = other.VZO;
+    if (other.Field6.Length != 0) {
+      Field6 = other.Field6;
     }
-    if (other.VZP.Length != 0) {
-      VZP = other.VZP;
+    if (other.Field7.Length != 0) {
+      Field7 = other.Field7;
     }
     field8_.Add(other.field8_);
     field9_.Add(other.field9_);
@@ -447,8 +447,8 @@ internal sealed class DC : pb::IMessage<DC> {
     field14_.Add(other.field14_);
     field15_.Add(other.field15_);
     field16_.Add(other.field16_);
-    if (other.VZZ != (Ralvirix.Common.Protos.SportTypeProtoEnum) 0) {
-      VZZ = other.VZZ;
+    if (other.Field17 != (Ralvirix.Common.Protos.SportTypeProtoEnum) 0) {
+      Field17 = other.Field17;
     }
     field18_.Add(other.field18_);
     field19_.Add(other.field19_);
@@ -469,31 +469,31 @@ internal sealed class DC : pb::IMessage<DC> {
 _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
         break;
       case 10: {
-        VZJ = input.ReadString();
+        Field1 = input.ReadString();
         break;
       }
       case 18: {
-        VZK = input.ReadString();
+        Field2 = input.ReadString();
         break;
       }
       case 26: {
-        VZL = input.ReadString();
+        Field3 = input.ReadString();
         break;
       }
       case 34: {
-        VZM = input.ReadString();
+        Field4 = input.ReadString();
         break;
       }
       case 42: {
-        VZN = input.ReadString();
+        Field5 = input.ReadString();
         break;
       }
       case 50: {
-        VZO = input.ReadString();
+        Field6 = input.ReadString();
         break;
       }
       case 58: {
-        VZP = input.ReadString();
+        Field7 = input.ReadString();
         break;
       }
       case 66: {
@@ -537,7 +537,7 @@ _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
       // ReadTag returns the whole decoded tag, so the two bytes 136, 1 arrive here as 136. The
       // cast keeps any enum number, including ones the enum does not name.
       case 136: {
-        VZZ = (Ralvirix.Common.Protos.SportTypeProtoEnum) input.ReadEnum();
+        Field17 = (Ralvirix.Common.Protos.SportTypeProtoEnum) input.ReadEnum();
         break;
       }
       case 146: {
@@ -563,41 +563,41 @@ _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
     /// Each codec holds its field's tag (8*8+2 = 66) and the element parser. The same codec writes,
     /// sizes and reads the list, so all three use the same tag.
     /// </summary>
-    private static readonly pb::FieldCodec<C.CQ> field8Codec = pb::FieldCodec.ForMessage(66, C.CQ.VUF);
+    private static readonly pb::FieldCodec<C.CQ> field8Codec = pb::FieldCodec.ForMessage(66, C.CQ.Parser);
     private readonly pbc::RepeatedField<C.CQ> field8_ = new pbc::RepeatedField<C.CQ>();
 
-    private static readonly pb::FieldCodec<C.CS> field9Codec = pb::FieldCodec.ForMessage(74, C.CS.VVE);
+    private static readonly pb::FieldCodec<C.CS> field9Codec = pb::FieldCodec.ForMessage(74, C.CS.Parser);
     private readonly pbc::RepeatedField<C.CS> field9_ = new pbc::RepeatedField<C.CS>();
 
-    private static readonly pb::FieldCodec<C.CR> field10Codec = pb::FieldCodec.ForMessage(82, C.CR.VUR);
+    private static readonly pb::FieldCodec<C.CR> field10Codec = pb::FieldCodec.ForMessage(82, C.CR.Parser);
     private readonly pbc::RepeatedField<C.CR> field10_ = new pbc::RepeatedField<C.CR>();
 
-    private static readonly pb::FieldCodec<C.CV> field11Codec = pb::FieldCodec.ForMessage(90, C.CV.VWC);
+    private static readonly pb::FieldCodec<C.CV> field11Codec = pb::FieldCodec.ForMessage(90, C.CV.Parser);
     private readonly pbc::RepeatedField<C.CV> field11_ = new pbc::RepeatedField<C.CV>();
 
-    private static readonly pb::FieldCodec<C.CW> field12Codec = pb::FieldCodec.ForMessage(98, C.CW.VWK);
+    private static readonly pb::FieldCodec<C.CW> field12Codec = pb::FieldCodec.ForMessage(98, C.CW.Parser);
     private readonly pbc::RepeatedField<C.CW> field12_ = new pbc::RepeatedField<C.CW>();
 
-    private static readonly pb::FieldCodec<C.CT> field13Codec = pb::FieldCodec.ForMessage(106, C.CT.VVM);
+    private static readonly pb::FieldCodec<C.CT> field13Codec = pb::FieldCodec.ForMessage(106, C.CT.Parser);
     private readonly pbc::RepeatedField<C.CT> field13_ = new pbc::RepeatedField<C.CT>();
 
-    private static readonly pb::FieldCodec<C.CU> field14Codec = pb::FieldCodec.ForMessage(114, C.CU.VVU);
+    private static readonly pb::FieldCodec<C.CU> field14Codec = pb::FieldCodec.ForMessage(114, C.CU.Parser);
     private readonly pbc::RepeatedField<C.CU> field14_ = new pbc::RepeatedField<C.CU>();
 
-    private static readonly pb::FieldCodec<C.CX> field15Codec = pb::FieldCodec.ForMessage(122, C.CX.VWS);
+    private static readonly pb::FieldCodec<C.CX> field15Codec = pb::FieldCodec.ForMessage(122, C.CX.Parser);
     private readonly pbc::RepeatedField<C.CX> field15_ = new pbc::RepeatedField<C.CX>();
 
     /// <summary>
     /// The tag given to a codec must equal the case label that reads the field; field 16 with wire
     /// type 2 gives 130.
     /// </summary>
-    private static readonly pb::FieldCodec<C.CY> field16Codec = pb::FieldCodec.ForMessage(130, C.CY.VXF);
+    private static readonly pb::FieldCodec<C.CY> field16Codec = pb::FieldCodec.ForMessage(130, C.CY.Parser);
     private readonly pbc::RepeatedField<C.CY> field16_ = new pbc::RepeatedField<C.CY>();
 
-    private static readonly pb::FieldCodec<C.CZ> field18Codec = pb::FieldCodec.ForMessage(146, C.CZ.VXP);
+    private static readonly pb::FieldCodec<C.CZ> field18Codec = pb::FieldCodec.ForMessage(146, C.CZ.Parser);
     private readonly pbc::RepeatedField<C.CZ> field18_ = new pbc::RepeatedField<C.CZ>();
 
-    private static readonly pb::FieldCodec<DA> field19Codec = pb::FieldCodec.ForMessage(154, DA.VXZ);
+    private static readonly pb::FieldCodec<DA> field19Codec = pb::FieldCodec.ForMessage(154, DA.Parser);
     private readonly pbc::RepeatedField<DA> field19_ = new pbc::RepeatedField<DA>();
 }
 
@@ -606,19 +606,19 @@ _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
 /// </summary>
 internal sealed class DD : pb::IMessage<DD> {
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public static pb::MessageParser<DD> WAC {
+  public static pb::MessageParser<DD> Parser {
     get { return _parser; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public static pbr::MessageDescriptor WAD {
+  public static pbr::MessageDescriptor Descriptor {
     // Index 77 must match this type's position in MessageTypes, just as 76 does for the request.
     get { return global::A.D.A().MessageTypes[77]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
-    get { return WAD; }
+    get { return Descriptor; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -637,22 +637,22 @@ internal sealed class DD : pb::IMessage<DD> {
     return new DD(this);
   }
 
-  public const int CBU = 1;
+  public const int CodeFieldNumber = 1;
 
   private Ralvirix.Common.Protos.ResponseCodeProtoEnum code_ = (Ralvirix.Common.Protos.ResponseCodeProtoEnum) 0;
 	[global::System.Diagnostics.DebuggerNonUserCode]
-  public Ralvirix.Common.Protos.ResponseCodeProtoEnum WAF {
+  public Ralvirix.Common.Protos.ResponseCodeProtoEnum Code {
     get { return code_; }
     set {
       code_ = value;
     }
   }
 
-  public const int CBW = 2;
+  public const int TextFieldNumber = 2;
 
   private string text_ = a.ld.DUG();
 	[global::System.Diagnostics.DebuggerNonUserCode]
-  public string WAG {
+  public string Text {
     get { return text_; }
     set {
       text_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
@@ -672,16 +672,16 @@ internal sealed class DD : pb::IMessage<DD> {
     if (ReferenceEquals(other, this)) {
       return true;
     }
-    if (WAF != other.WAF) return false;
-    if (WAG != other.WAG) return false;
+    if (Code != other.Code) return false;
+    if (Text != other.Text) return false;
     return Equals(_unknownFields, other._unknownFields);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   public override int GetHashCode() {
     int hash = 1;
-    if (WAF != (Ralvirix.Common.Protos.ResponseCodeProtoEnum) 0) hash ^= WAF.GetHashCode();
-    if (WAG.Length != 0) hash ^= WAG.GetHashCode();
+    if (Code != (Ralvirix.Common.Protos.ResponseCodeProtoEnum) 0) hash ^= Code.GetHashCode();
+    if (Text.Length != 0) hash ^= Text.GetHashCode();
     if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
     return hash;
   }
@@ -693,15 +693,15 @@ internal sealed class DD : pb::IMessage<DD> {
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   public void WriteTo(pb::CodedOutputStream output) {
-    if (WAF != (Ralvirix.Common.Protos.ResponseCodeProtoEnum) 0) {
+    if (Code != (Ralvirix.Common.Protos.ResponseCodeProtoEnum) 0) {
       // Field 1 as a varint gives tag 1*8+0 = 8. A zero code is not written, so a reply with code
       // 0 and an empty text writes no bytes apart from unknown fields.
       output.WriteRawTag(8);
-      output.WriteEnum((int) WAF);
+      output.WriteEnum((int) Code);
     }
-    if (WAG.Length != 0) {
+    if (Text.Length != 0) {
       output.WriteRawTag(18);
-      output.WriteString(WAG);
+      output.WriteString(Text);
     }
     if (_unknownFields != null) {
       _unknownFields.WriteTo(output);
@@ -711,11 +711,11 @@ internal sealed class DD : pb::IMessage<DD> {
   [global::System.Diagnostics.DebuggerNonUserCode]
   public int CalculateSize() {
     int size = 0;
-    if (WAF != (Ralvirix.Common.Protos.ResponseCodeProtoEnum) 0) {
-      size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) WAF);
+    if (Code != (Ralvirix.Common.Protos.ResponseCodeProtoEnum) 0) {
+      size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Code);
     }
-    if (WAG.Length != 0) {
-      size += 1 + pb::CodedOutputStream.ComputeStringSize(WAG);
+    if (Text.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Text);
     }
     if (_unknownFields != null) {
       size += _unknownFields.CalculateSize();
@@ -728,11 +728,11 @@ internal sealed class DD : pb::IMessage<DD> {
     if (other == null) {
       return;
     }
-    if (other.WAF != (Ralvirix.Common.Protos.ResponseCodeProtoEnum) 0) {
-      WAF = other.WAF;
+    if (other.Code != (Ralvirix.Common.Protos.ResponseCodeProtoEnum) 0) {
+      Code = other.Code;
     }
-    if (other.WAG.Length != 0) {
-      WAG = other.WAG;
+    if (other.Text.Length != 0) {
+      Text = other.Text;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
   }
@@ -747,11 +747,11 @@ _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
         break;
       case 8: {
         // Code numbers that the enum does not name are kept as they arrive.
-        WAF = (Ralvirix.Common.Protos.ResponseCodeProtoEnum) input.ReadEnum();
+        Code = (Ralvirix.Common.Protos.ResponseCodeProtoEnum) input.ReadEnum();
         break;
       }
       case 18: {
-        WAG = input.ReadString();
+        Text = input.ReadString();
         break;
       }
       }

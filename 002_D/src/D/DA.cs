@@ -8,7 +8,7 @@ namespace D {
   internal sealed class DA : pb::IMessage<DA> {
     private static readonly pb::MessageParser<DA> _parser = new pb::MessageParser<DA>(() => new DA());
     private pb::UnknownFieldSet _unknownFields;
-    public static pb::MessageParser<DA> VXZ { get { return _parser; } }
+    public static pb::MessageParser<DA> Parser { get { return _parser; } }
     public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[74]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public DA() { }
@@ -60,7 +60,7 @@ namespace D {
   internal sealed class DZ : pb::IMessage<DZ> {
     private static readonly pb::MessageParser<DZ> _parser = new pb::MessageParser<DZ>(() => new DZ());
     private pb::UnknownFieldSet _unknownFields;
-    public static pb::MessageParser<DZ> WNF { get { return _parser; } }
+    public static pb::MessageParser<DZ> Parser { get { return _parser; } }
     public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[99]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public DZ() { }

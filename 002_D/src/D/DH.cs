@@ -27,10 +27,10 @@ namespace D {
     private pb::UnknownFieldSet unknownFields;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pb::MessageParser<DH> WBJ { get { return Parser; } }
+    public static pb::MessageParser<DH> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pbr::MessageDescriptor WBK {
+    public static pbr::MessageDescriptor Descriptor {
       // Index into the file descriptor's message list. It must match this type's position there,
       // or reflection and JSON output describe the wrong message.
       get { return global::A.D.A().MessageTypes[81]; }
@@ -38,9 +38,9 @@ namespace D {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return WBK; }
+      get { return Descriptor; }
     }
-    private static readonly pb::MessageParser<DH> Parser = new pb::MessageParser<DH>(() => new DH());
+    private static readonly pb::MessageParser<DH> _parser = new pb::MessageParser<DH>(() => new DH());
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public DH() {
@@ -68,10 +68,10 @@ namespace D {
       return new DH(this);
     }
 
-    public const int CDS = 1;
+    public const int CtrlFieldNumber = 1;
     private string ctrl = a.ld.DUG();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string WBM {
+    public string Ctrl {
       get { return ctrl; }
       set {
         // Null throws here. The Length checks in hashing, sizing, writing and merging rely on
@@ -80,70 +80,70 @@ namespace D {
       }
     }
 
-    public const int CDU = 2;
+    public const int IdentifierFieldNumber = 2;
     private string identifier = a.ld.DUG();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string WBN {
+    public string Identifier {
       get { return identifier; }
       set {
         identifier = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
       }
     }
 
-    public const int CDW = 3;
+    public const int PassportIdFieldNumber = 3;
     private string passportId = a.ld.DUG();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string WBO {
+    public string PassportId {
       get { return passportId; }
       set {
         passportId = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
       }
     }
 
-    public const int CDY = 4;
+    public const int IpFieldNumber = 4;
     private string ip = a.ld.DUG();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string WBP {
+    public string Ip {
       get { return ip; }
       set {
         ip = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
       }
     }
 
-    public const int CEA = 5;
+    public const int AppIdFieldNumber = 5;
     private string appId = a.ld.DUG();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string WBQ {
+    public string AppId {
       get { return appId; }
       set {
         appId = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
       }
     }
 
-    public const int CEC = 6;
+    public const int AppResourceVersionFieldNumber = 6;
     private string appResourceVersion = a.ld.DUG();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string WBR {
+    public string AppResourceVersion {
       get { return appResourceVersion; }
       set {
         appResourceVersion = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
       }
     }
 
-    public const int CEE = 7;
+    public const int DeviceTokenFieldNumber = 7;
     private string deviceToken = a.ld.DUG();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string WBS {
+    public string DeviceToken {
       get { return deviceToken; }
       set {
         deviceToken = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
       }
     }
 
-    public const int CEG = 8;
+    public const int CellTowerInfoFieldNumber = 8;
     private DE cellTowerInfo;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public DE WBT {
+    public DE CellTowerInfo {
       get { return cellTowerInfo; }
       set {
         // Unlike the string setters, null is accepted and means the field is absent. WriteTo then
@@ -152,24 +152,24 @@ namespace D {
       }
     }
 
-    public const int CEI = 9;
+    public const int WifiInfoFieldNumber = 9;
     private DE wifiInfo;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public DE WBU {
+    public DE WifiInfo {
       get { return wifiInfo; }
       set {
         wifiInfo = value;
       }
     }
 
-    public const int CEK = 10;
+    public const int ModFieldNumber = 10;
     /// <summary>
     /// 0 is the default and is never written, so a receiver cannot tell an unset sport type from
     /// one set to 0.
     /// </summary>
     private global::Ralvirix.Common.Protos.SportTypeProtoEnum mod = (global::Ralvirix.Common.Protos.SportTypeProtoEnum) 0;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Ralvirix.Common.Protos.SportTypeProtoEnum WBV {
+    public global::Ralvirix.Common.Protos.SportTypeProtoEnum Mod {
       get { return mod; }
       set {
         mod = value;
@@ -189,17 +189,17 @@ namespace D {
       if (ReferenceEquals(other, this)) {
         return true;
       }
-      if (WBM != other.WBM) return false;
-      if (WBN != other.WBN) return false;
-      if (WBO != other.WBO) return false;
-      if (WBP != other.WBP) return false;
-      if (WBQ != other.WBQ) return false;
-      if (WBR != other.WBR) return false;
-      if (WBS != other.WBS) return false;
+      if (Ctrl != other.Ctrl) return false;
+      if (Identifier != other.Identifier) return false;
+      if (PassportId != other.PassportId) return false;
+      if (Ip != other.Ip) return false;
+      if (AppId != other.AppId) return false;
+      if (AppResourceVersion != other.AppResourceVersion) return false;
+      if (DeviceToken != other.DeviceToken) return false;
       // object.Equals counts two nulls as equal and otherwise calls DE's Equals.
-      if (!object.Equals(WBT, other.WBT)) return false;
-      if (!object.Equals(WBU, other.WBU)) return false;
-      if (WBV != other.WBV) return false;
+      if (!object.Equals(CellTowerInfo, other.CellTowerInfo)) return false;
+      if (!object.Equals(WifiInfo, other.WifiInfo)) return false;
+      if (Mod != other.Mod) return false;
       return Equals(unknownFields, other.unknownFields);
     }
 
@@ -208,16 +208,16 @@ namespace D {
       // Per-field hashes are combined with XOR. A field at its default is skipped, so equal
       // messages hash alike.
       int hash = 1;
-      if (WBM.Length != 0) hash ^= WBM.GetHashCode();
-      if (WBN.Length != 0) hash ^= WBN.GetHashCode();
-      if (WBO.Length != 0) hash ^= WBO.GetHashCode();
-      if (WBP.Length != 0) hash ^= WBP.GetHashCode();
-      if (WBQ.Length != 0) hash ^= WBQ.GetHashCode();
-      if (WBR.Length != 0) hash ^= WBR.GetHashCode();
-      if (WBS.Length != 0) hash ^= WBS.GetHashCode();
-      if (cellTowerInfo != null) hash ^= WBT.GetHashCode();
-      if (wifiInfo != null) hash ^= WBU.GetHashCode();
-      if (WBV != (global::Ralvirix.Common.Protos.SportTypeProtoEnum) 0) hash ^= WBV.GetHashCode();
+      if (Ctrl.Length != 0) hash ^= Ctrl.GetHashCode();
+      if (Identifier.Length != 0) hash ^= Identifier.GetHashCode();
+      if (PassportId.Length != 0) hash ^= PassportId.GetHashCode();
+      if (Ip.Length != 0) hash ^= Ip.GetHashCode();
+      if (AppId.Length != 0) hash ^= AppId.GetHashCode();
+      if (AppResourceVersion.Length != 0) hash ^= AppResourceVersion.GetHashCode();
+      if (DeviceToken.Length != 0) hash ^= DeviceToken.GetHashCode();
+      if (cellTowerInfo != null) hash ^= CellTowerInfo.GetHashCode();
+      if (wifiInfo != null) hash ^= WifiInfo.GetHashCode();
+      if (Mod != (global::Ralvirix.Common.Protos.SportTypeProtoEnum) 0) hash ^= Mod.GetHashCode();
       if (unknownFields != null) hash ^= unknownFields.GetHashCode();
       return hash;
     }
@@ -229,48 +229,48 @@ namespace D {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      if (WBM.Length != 0) {
+      if (Ctrl.Length != 0) {
         // A tag is the field number shifted left three bits, plus the wire type. Here that is 1<<3
         // | 2 (length-delimited) = 10; fields 2–9 follow the same rule, giving 18 through 74.
         output.WriteRawTag(10);
-        output.WriteString(WBM);
+        output.WriteString(Ctrl);
       }
-      if (WBN.Length != 0) {
+      if (Identifier.Length != 0) {
         output.WriteRawTag(18);
-        output.WriteString(WBN);
+        output.WriteString(Identifier);
       }
-      if (WBO.Length != 0) {
+      if (PassportId.Length != 0) {
         output.WriteRawTag(26);
-        output.WriteString(WBO);
+        output.WriteString(PassportId);
       }
-      if (WBP.Length != 0) {
+      if (Ip.Length != 0) {
         output.WriteRawTag(34);
-        output.WriteString(WBP);
+        output.WriteString(Ip);
       }
-      if (WBQ.Length != 0) {
+      if (AppId.Length != 0) {
         output.WriteRawTag(42);
-        output.WriteString(WBQ);
+        output.WriteString(AppId);
       }
-      if (WBR.Length != 0) {
+      if (AppResourceVersion.Length != 0) {
         output.WriteRawTag(50);
-        output.WriteString(WBR);
+        output.WriteString(AppResourceVersion);
       }
-      if (WBS.Length != 0) {
+      if (DeviceToken.Length != 0) {
         output.WriteRawTag(58);
-        output.WriteString(WBS);
+        output.WriteString(DeviceToken);
       }
       if (cellTowerInfo != null) {
         output.WriteRawTag(66);
-        output.WriteMessage(WBT);
+        output.WriteMessage(CellTowerInfo);
       }
       if (wifiInfo != null) {
         output.WriteRawTag(74);
-        output.WriteMessage(WBU);
+        output.WriteMessage(WifiInfo);
       }
-      if (WBV != (global::Ralvirix.Common.Protos.SportTypeProtoEnum) 0) {
+      if (Mod != (global::Ralvirix.Common.Protos.SportTypeProtoEnum) 0) {
         // Enums use wire type 0 (varint): 10<<3 | 0 = 80.
         output.WriteRawTag(80);
-        output.WriteEnum((int) WBV);
+        output.WriteEnum((int) Mod);
       }
       // Unknown fields are written after all known fields.
       if (unknownFields != null) {
@@ -283,37 +283,37 @@ namespace D {
       // This must test exactly the same conditions as WriteTo. When the message is nested, the
       // result becomes its length prefix, so any mismatch corrupts the enclosing stream.
       int size = 0;
-      if (WBM.Length != 0) {
+      if (Ctrl.Length != 0) {
         // The 1 is the tag byte, since every field number here is below 16. For "abc" this gives 1
         // + (1 length byte + 3 bytes) = 5.
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(WBM);
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Ctrl);
       }
-      if (WBN.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(WBN);
+      if (Identifier.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Identifier);
       }
-      if (WBO.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(WBO);
+      if (PassportId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(PassportId);
       }
-      if (WBP.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(WBP);
+      if (Ip.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Ip);
       }
-      if (WBQ.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(WBQ);
+      if (AppId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(AppId);
       }
-      if (WBR.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(WBR);
+      if (AppResourceVersion.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(AppResourceVersion);
       }
-      if (WBS.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(WBS);
+      if (DeviceToken.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(DeviceToken);
       }
       if (cellTowerInfo != null) {
-        size += 1 + pb::CodedOutputStream.ComputeMessageSize(WBT);
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(CellTowerInfo);
       }
       if (wifiInfo != null) {
-        size += 1 + pb::CodedOutputStream.ComputeMessageSize(WBU);
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(WifiInfo);
       }
-      if (WBV != (global::Ralvirix.Common.Protos.SportTypeProtoEnum) 0) {
-        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) WBV);
+      if (Mod != (global::Ralvirix.Common.Protos.SportTypeProtoEnum) 0) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Mod);
       }
       if (unknownFields != null) {
         size += unknownFields.CalculateSize();
@@ -328,43 +328,43 @@ namespace D {
         return;
       }
       // Only non-default values overwrite, so a merge can never reset a field to empty or 0.
-      if (other.WBM.Length != 0) {
-        WBM = other.WBM;
+      if (other.Ctrl.Length != 0) {
+        Ctrl = other.Ctrl;
       }
-      if (other.WBN.Length != 0) {
-        WBN = other.WBN;
+      if (other.Identifier.Length != 0) {
+        Identifier = other.Identifier;
       }
-      if (other.WBO.Length != 0) {
-        WBO = other.WBO;
+      if (other.PassportId.Length != 0) {
+        PassportId = other.PassportId;
       }
-      if (other.WBP.Length != 0) {
-        WBP = other.WBP;
+      if (other.Ip.Length != 0) {
+        Ip = other.Ip;
       }
-      if (other.WBQ.Length != 0) {
-        WBQ = other.WBQ;
+      if (other.AppId.Length != 0) {
+        AppId = other.AppId;
       }
-      if (other.WBR.Length != 0) {
-        WBR = other.WBR;
+      if (other.AppResourceVersion.Length != 0) {
+        AppResourceVersion = other.AppResourceVersion;
       }
-      if (other.WBS.Length != 0) {
-        WBS = other.WBS;
+      if (other.DeviceToken.Length != 0) {
+        DeviceToken = other.DeviceToken;
       }
       // A sub-message is merged field by field rather than replaced. The target DE is created
       // first if it is absent.
       if (other.cellTowerInfo != null) {
         if (cellTowerInfo == null) {
-          WBT = new DE();
+          CellTowerInfo = new DE();
         }
-        WBT.MergeFrom(other.WBT);
+        CellTowerInfo.MergeFrom(other.CellTowerInfo);
       }
       if (other.wifiInfo != null) {
         if (wifiInfo == null) {
-          WBU = new DE();
+          WifiInfo = new DE();
         }
-        WBU.MergeFrom(other.WBU);
+        WifiInfo.MergeFrom(other.WifiInfo);
       }
-      if (other.WBV != (global::Ralvirix.Common.Protos.SportTypeProtoEnum) 0) {
-        WBV = other.WBV;
+      if (other.Mod != (global::Ralvirix.Common.Protos.SportTypeProtoEnum) 0) {
+        Mod = other.Mod;
       }
       unknownFields = pb::UnknownFieldSet.MergeFrom(unknownFields, other.unknownFields);
     }
@@ -382,53 +382,53 @@ namespace D {
             unknownFields = pb::UnknownFieldSet.MergeFieldFrom(unknownFields, input);
             break;
           case 10: {
-            WBM = input.ReadString();
+            Ctrl = input.ReadString();
             break;
           }
           case 18: {
-            WBN = input.ReadString();
+            Identifier = input.ReadString();
             break;
           }
           case 26: {
-            WBO = input.ReadString();
+            PassportId = input.ReadString();
             break;
           }
           case 34: {
-            WBP = input.ReadString();
+            Ip = input.ReadString();
             break;
           }
           case 42: {
-            WBQ = input.ReadString();
+            AppId = input.ReadString();
             break;
           }
           case 50: {
-            WBR = input.ReadString();
+            AppResourceVersion = input.ReadString();
             break;
           }
           case 58: {
-            WBS = input.ReadString();
+            DeviceToken = input.ReadString();
             break;
           }
           case 66: {
             // A repeated occurrence of field 8 merges into the existing DE, whereas a repeated
             // string field simply takes the last value.
             if (cellTowerInfo == null) {
-              WBT = new DE();
+              CellTowerInfo = new DE();
             }
-            input.ReadMessage(WBT);
+            input.ReadMessage(CellTowerInfo);
             break;
           }
           case 74: {
             if (wifiInfo == null) {
-              WBU = new DE();
+              WifiInfo = new DE();
             }
-            input.ReadMessage(WBU);
+            input.ReadMessage(WifiInfo);
             break;
           }
           case 80: {
             // The int is cast without a range check, so numbers the enum does not name are kept as
             // they are.
-            WBV = (global::Ralvirix.Common.Protos.SportTypeProtoEnum) input.ReadEnum();
+            Mod = (global::Ralvirix.Common.Protos.SportTypeProtoEnum) input.ReadEnum();
             break;
           }
         }

@@ -20,19 +20,19 @@ namespace D {
     private pb::UnknownFieldSet unknownFields;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pb::MessageParser<DI> WBW { get { return Parser; } }
+    public static pb::MessageParser<DI> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pbr::MessageDescriptor WBX {
+    public static pbr::MessageDescriptor Descriptor {
       // Must match this type's position in the file descriptor's message list.
       get { return global::A.D.A().MessageTypes[82]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return WBX; }
+      get { return Descriptor; }
     }
-    private static readonly pb::MessageParser<DI> Parser = new pb::MessageParser<DI>(() => new DI());
+    private static readonly pb::MessageParser<DI> _parser = new pb::MessageParser<DI>(() => new DI());
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public DI() {
@@ -50,24 +50,24 @@ namespace D {
       return new DI(this);
     }
 
-    public const int CEO = 1;
+    public const int CodeFieldNumber = 1;
     /// <summary>
     /// 0 is the default and is never written, so a reply with code 0 looks the same on the wire as
     /// one with no code.
     /// </summary>
     private global::Ralvirix.Common.Protos.ResponseCodeProtoEnum code_ = (global::Ralvirix.Common.Protos.ResponseCodeProtoEnum) 0;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Ralvirix.Common.Protos.ResponseCodeProtoEnum WBZ {
+    public global::Ralvirix.Common.Protos.ResponseCodeProtoEnum Code {
       get { return code_; }
       set {
         code_ = value;
       }
     }
 
-    public const int CEQ = 2;
+    public const int MessageFieldNumber = 2;
     private string message = a.ld.DUG();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string WCA {
+    public string Message {
       get { return message; }
       set {
         // Null throws. The Length checks below rely on the text never being null.
@@ -88,16 +88,16 @@ namespace D {
       if (ReferenceEquals(other, this)) {
         return true;
       }
-      if (WBZ != other.WBZ) return false;
-      if (WCA != other.WCA) return false;
+      if (Code != other.Code) return false;
+      if (Message != other.Message) return false;
       return Equals(unknownFields, other.unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (WBZ != (global::Ralvirix.Common.Protos.ResponseCodeProtoEnum) 0) hash ^= WBZ.GetHashCode();
-      if (WCA.Length != 0) hash ^= WCA.GetHashCode();
+      if (Code != (global::Ralvirix.Common.Protos.ResponseCodeProtoEnum) 0) hash ^= Code.GetHashCode();
+      if (Message.Length != 0) hash ^= Message.GetHashCode();
       if (unknownFields != null) hash ^= unknownFields.GetHashCode();
       return hash;
     }
@@ -109,14 +109,14 @@ namespace D {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      if (WBZ != (global::Ralvirix.Common.Protos.ResponseCodeProtoEnum) 0) {
+      if (Code != (global::Ralvirix.Common.Protos.ResponseCodeProtoEnum) 0) {
         // Field 1 as a varint: 1<<3 | 0 = 8. The text is length-delimited: 2<<3 | 2 = 18.
         output.WriteRawTag(8);
-        output.WriteEnum((int) WBZ);
+        output.WriteEnum((int) Code);
       }
-      if (WCA.Length != 0) {
+      if (Message.Length != 0) {
         output.WriteRawTag(18);
-        output.WriteString(WCA);
+        output.WriteString(Message);
       }
       if (unknownFields != null) {
         unknownFields.WriteTo(output);
@@ -126,13 +126,13 @@ namespace D {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (WBZ != (global::Ralvirix.Common.Protos.ResponseCodeProtoEnum) 0) {
+      if (Code != (global::Ralvirix.Common.Protos.ResponseCodeProtoEnum) 0) {
         // These conditions mirror WriteTo. A code below 128 costs 1 + 1 = 2 bytes, while a
         // negative code is sign-extended and its varint takes 10 bytes.
-        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) WBZ);
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Code);
       }
-      if (WCA.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(WCA);
+      if (Message.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Message);
       }
       if (unknownFields != null) {
         size += unknownFields.CalculateSize();
@@ -146,11 +146,11 @@ namespace D {
         return;
       }
       // Only non-default values are copied, so a merge never clears the code or the text.
-      if (other.WBZ != (global::Ralvirix.Common.Protos.ResponseCodeProtoEnum) 0) {
-        WBZ = other.WBZ;
+      if (other.Code != (global::Ralvirix.Common.Protos.ResponseCodeProtoEnum) 0) {
+        Code = other.Code;
       }
-      if (other.WCA.Length != 0) {
-        WCA = other.WCA;
+      if (other.Message.Length != 0) {
+        Message = other.Message;
       }
       unknownFields = pb::UnknownFieldSet.MergeFrom(unknownFields, other.unknownFields);
     }
@@ -166,11 +166,11 @@ namespace D {
           case 8: {
             // Cast without a range check, so codes this build does not name are kept as raw
             // numbers.
-            WBZ = (global::Ralvirix.Common.Protos.ResponseCodeProtoEnum) input.ReadEnum();
+            Code = (global::Ralvirix.Common.Protos.ResponseCodeProtoEnum) input.ReadEnum();
             break;
           }
           case 18: {
-            WCA = input.ReadString();
+            Message = input.ReadString();
             break;
           }
         }

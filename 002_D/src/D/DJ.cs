@@ -25,19 +25,19 @@ namespace D {
     private pb::UnknownFieldSet unknownFields;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pb::MessageParser<DJ> WCB { get { return Parser; } }
+    public static pb::MessageParser<DJ> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pbr::MessageDescriptor WCC {
+    public static pbr::MessageDescriptor Descriptor {
       // Must match this type's position in the file descriptor's message list.
       get { return global::A.D.A().MessageTypes[83]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return WCC; }
+      get { return Descriptor; }
     }
-    private static readonly pb::MessageParser<DJ> Parser = new pb::MessageParser<DJ>(() => new DJ());
+    private static readonly pb::MessageParser<DJ> _parser = new pb::MessageParser<DJ>(() => new DJ());
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public DJ() {
@@ -63,10 +63,10 @@ namespace D {
       return new DJ(this);
     }
 
-    public const int CEU = 1;
+    public const int CtrlFieldNumber = 1;
     private string ctrl = a.ld.DUG();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string WCE {
+    public string Ctrl {
       get { return ctrl; }
       set {
         // Null throws. Hashing, sizing, writing and merging call Length on these strings.
@@ -74,83 +74,83 @@ namespace D {
       }
     }
 
-    public const int CEW = 2;
+    public const int IdentifierFieldNumber = 2;
     private string identifier = a.ld.DUG();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string WCF {
+    public string Identifier {
       get { return identifier; }
       set {
         identifier = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
       }
     }
 
-    public const int CEY = 3;
+    public const int PassportIdFieldNumber = 3;
     private string passportId = a.ld.DUG();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string WCG {
+    public string PassportId {
       get { return passportId; }
       set {
         passportId = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
       }
     }
 
-    public const int CFA = 4;
+    public const int IpFieldNumber = 4;
     private string ip = a.ld.DUG();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string WCH {
+    public string Ip {
       get { return ip; }
       set {
         ip = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
       }
     }
 
-    public const int CFC = 5;
+    public const int AppIdFieldNumber = 5;
     private string appId = a.ld.DUG();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string WCI {
+    public string AppId {
       get { return appId; }
       set {
         appId = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
       }
     }
 
-    public const int CFE = 6;
+    public const int AppResourceVersionFieldNumber = 6;
     private string appResourceVersion = a.ld.DUG();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string WCJ {
+    public string AppResourceVersion {
       get { return appResourceVersion; }
       set {
         appResourceVersion = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
       }
     }
 
-    public const int CFG = 7;
+    public const int DeviceTokenFieldNumber = 7;
     private string deviceToken = a.ld.DUG();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string WCK {
+    public string DeviceToken {
       get { return deviceToken; }
       set {
         deviceToken = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
       }
     }
 
-    public const int CFI = 8;
+    public const int CellTowerInfoFieldNumber = 8;
     private DE cellTowerInfo;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public DE WCL {
+    public DE CellTowerInfo {
       get { return cellTowerInfo; }
       set {
         cellTowerInfo = value;
       }
     }
 
-    public const int CFK = 9;
+    public const int ModFieldNumber = 9;
     /// <summary>
     /// 0 is the default and is never written.
     /// </summary>
     private global::Ralvirix.Common.Protos.SportTypeProtoEnum mod = (global::Ralvirix.Common.Protos.SportTypeProtoEnum) 0;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Ralvirix.Common.Protos.SportTypeProtoEnum WCM {
+    public global::Ralvirix.Common.Protos.SportTypeProtoEnum Mod {
       get { return mod; }
       set {
         mod = value;
@@ -170,30 +170,30 @@ namespace D {
       if (ReferenceEquals(other, this)) {
         return true;
       }
-      if (WCE != other.WCE) return false;
-      if (WCF != other.WCF) return false;
-      if (WCG != other.WCG) return false;
-      if (WCH != other.WCH) return false;
-      if (WCI != other.WCI) return false;
-      if (WCJ != other.WCJ) return false;
-      if (WCK != other.WCK) return false;
-      if (!object.Equals(WCL, other.WCL)) return false;
-      if (WCM != other.WCM) return false;
+      if (Ctrl != other.Ctrl) return false;
+      if (Identifier != other.Identifier) return false;
+      if (PassportId != other.PassportId) return false;
+      if (Ip != other.Ip) return false;
+      if (AppId != other.AppId) return false;
+      if (AppResourceVersion != other.AppResourceVersion) return false;
+      if (DeviceToken != other.DeviceToken) return false;
+      if (!object.Equals(CellTowerInfo, other.CellTowerInfo)) return false;
+      if (Mod != other.Mod) return false;
       return Equals(unknownFields, other.unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (WCE.Length != 0) hash ^= WCE.GetHashCode();
-      if (WCF.Length != 0) hash ^= WCF.GetHashCode();
-      if (WCG.Length != 0) hash ^= WCG.GetHashCode();
-      if (WCH.Length != 0) hash ^= WCH.GetHashCode();
-      if (WCI.Length != 0) hash ^= WCI.GetHashCode();
-      if (WCJ.Length != 0) hash ^= WCJ.GetHashCode();
-      if (WCK.Length != 0) hash ^= WCK.GetHashCode();
-      if (cellTowerInfo != null) hash ^= WCL.GetHashCode();
-      if (WCM != (global::Ralvirix.Common.Protos.SportTypeProtoEnum) 0) hash ^= WCM.GetHashCode();
+      if (Ctrl.Length != 0) hash ^= Ctrl.GetHashCode();
+      if (Identifier.Length != 0) hash ^= Identifier.GetHashCode();
+      if (PassportId.Length != 0) hash ^= PassportId.GetHashCode();
+      if (Ip.Length != 0) hash ^= Ip.GetHashCode();
+      if (AppId.Length != 0) hash ^= AppId.GetHashCode();
+      if (AppResourceVersion.Length != 0) hash ^= AppResourceVersion.GetHashCode();
+      if (DeviceToken.Length != 0) hash ^= DeviceToken.GetHashCode();
+      if (cellTowerInfo != null) hash ^= CellTowerInfo.GetHashCode();
+      if (Mod != (global::Ralvirix.Common.Protos.SportTypeProtoEnum) 0) hash ^= Mod.GetHashCode();
       if (unknownFields != null) hash ^= unknownFields.GetHashCode();
       return hash;
     }
@@ -205,43 +205,43 @@ namespace D {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      if (WCE.Length != 0) {
+      if (Ctrl.Length != 0) {
         output.WriteRawTag(10);
-        output.WriteString(WCE);
+        output.WriteString(Ctrl);
       }
-      if (WCF.Length != 0) {
+      if (Identifier.Length != 0) {
         output.WriteRawTag(18);
-        output.WriteString(WCF);
+        output.WriteString(Identifier);
       }
-      if (WCG.Length != 0) {
+      if (PassportId.Length != 0) {
         output.WriteRawTag(26);
-        output.WriteString(WCG);
+        output.WriteString(PassportId);
       }
-      if (WCH.Length != 0) {
+      if (Ip.Length != 0) {
         output.WriteRawTag(34);
-        output.WriteString(WCH);
+        output.WriteString(Ip);
       }
-      if (WCI.Length != 0) {
+      if (AppId.Length != 0) {
         output.WriteRawTag(42);
-        output.WriteString(WCI);
+        output.WriteString(AppId);
       }
-      if (WCJ.Length != 0) {
+      if (AppResourceVersion.Length != 0) {
         output.WriteRawTag(50);
-        output.WriteString(WCJ);
+        output.WriteString(AppResourceVersion);
       }
-      if (WCK.Length != 0) {
+      if (DeviceToken.Length != 0) {
         output.WriteRawTag(58);
-        output.WriteString(WCK);
+        output.WriteString(DeviceToken);
       }
       if (cellTowerInfo != null) {
         output.WriteRawTag(66);
-        output.WriteMessage(WCL);
+        output.WriteMessage(CellTowerInfo);
       }
-      if (WCM != (global::Ralvirix.Common.Protos.SportTypeProtoEnum) 0) {
+      if (Mod != (global::Ralvirix.Common.Protos.SportTypeProtoEnum) 0) {
         // Field 9 as a varint: 9<<3 | 0 = 72. Tag 74, which DH uses for a DE at field 9, has no
         // case here and ends up in unknown fields.
         output.WriteRawTag(72);
-        output.WriteEnum((int) WCM);
+        output.WriteEnum((int) Mod);
       }
       if (unknownFields != null) {
         unknownFields.WriteTo(output);
@@ -253,34 +253,34 @@ namespace D {
       // This must test the same conditions as WriteTo, because the result is used as the length
       // prefix when the message is nested.
       int size = 0;
-      if (WCE.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(WCE);
+      if (Ctrl.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Ctrl);
       }
-      if (WCF.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(WCF);
+      if (Identifier.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Identifier);
       }
-      if (WCG.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(WCG);
+      if (PassportId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(PassportId);
       }
-      if (WCH.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(WCH);
+      if (Ip.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Ip);
       }
-      if (WCI.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(WCI);
+      if (AppId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(AppId);
       }
-      if (WCJ.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(WCJ);
+      if (AppResourceVersion.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(AppResourceVersion);
       }
-      if (WCK.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(WCK);
+      if (DeviceToken.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(DeviceToken);
       }
       if (cellTowerInfo != null) {
         // ComputeMessageSize counts DE's length prefix plus its body. A 5-byte DE costs 1 + 1 + 5
         // = 7 bytes.
-        size += 1 + pb::CodedOutputStream.ComputeMessageSize(WCL);
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(CellTowerInfo);
       }
-      if (WCM != (global::Ralvirix.Common.Protos.SportTypeProtoEnum) 0) {
-        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) WCM);
+      if (Mod != (global::Ralvirix.Common.Protos.SportTypeProtoEnum) 0) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Mod);
       }
       if (unknownFields != null) {
         size += unknownFields.CalculateSize();
@@ -295,36 +295,36 @@ namespace D {
         return;
       }
       // Only non-default values overwrite, so a merge cannot reset a field to empty or 0.
-      if (other.WCE.Length != 0) {
-        WCE = other.WCE;
+      if (other.Ctrl.Length != 0) {
+        Ctrl = other.Ctrl;
       }
-      if (other.WCF.Length != 0) {
-        WCF = other.WCF;
+      if (other.Identifier.Length != 0) {
+        Identifier = other.Identifier;
       }
-      if (other.WCG.Length != 0) {
-        WCG = other.WCG;
+      if (other.PassportId.Length != 0) {
+        PassportId = other.PassportId;
       }
-      if (other.WCH.Length != 0) {
-        WCH = other.WCH;
+      if (other.Ip.Length != 0) {
+        Ip = other.Ip;
       }
-      if (other.WCI.Length != 0) {
-        WCI = other.WCI;
+      if (other.AppId.Length != 0) {
+        AppId = other.AppId;
       }
-      if (other.WCJ.Length != 0) {
-        WCJ = other.WCJ;
+      if (other.AppResourceVersion.Length != 0) {
+        AppResourceVersion = other.AppResourceVersion;
       }
-      if (other.WCK.Length != 0) {
-        WCK = other.WCK;
+      if (other.DeviceToken.Length != 0) {
+        DeviceToken = other.DeviceToken;
       }
       // The DE is merged field by field, and created first if absent.
       if (other.cellTowerInfo != null) {
         if (cellTowerInfo == null) {
-          WCL = new DE();
+          CellTowerInfo = new DE();
         }
-        WCL.MergeFrom(other.WCL);
+        CellTowerInfo.MergeFrom(other.CellTowerInfo);
       }
-      if (other.WCM != (global::Ralvirix.Common.Protos.SportTypeProtoEnum) 0) {
-        WCM = other.WCM;
+      if (other.Mod != (global::Ralvirix.Common.Protos.SportTypeProtoEnum) 0) {
+        Mod = other.Mod;
       }
       unknownFields = pb::UnknownFieldSet.MergeFrom(unknownFields, other.unknownFields);
     }
@@ -341,44 +341,44 @@ namespace D {
             unknownFields = pb::UnknownFieldSet.MergeFieldFrom(unknownFields, input);
             break;
           case 10: {
-            WCE = input.ReadString();
+            Ctrl = input.ReadString();
             break;
           }
           case 18: {
-            WCF = input.ReadString();
+            Identifier = input.ReadString();
             break;
           }
           case 26: {
-            WCG = input.ReadString();
+            PassportId = input.ReadString();
             break;
           }
           case 34: {
-            WCH = input.ReadString();
+            Ip = input.ReadString();
             break;
           }
           case 42: {
-            WCI = input.ReadString();
+            AppId = input.ReadString();
             break;
           }
           case 50: {
-            WCJ = input.ReadString();
+            AppResourceVersion = input.ReadString();
             break;
           }
           case 58: {
-            WCK = input.ReadString();
+            DeviceToken = input.ReadString();
             break;
           }
           case 66: {
             // A repeated field 8 merges into the existing DE instead of replacing it.
             if (cellTowerInfo == null) {
-              WCL = new DE();
+              CellTowerInfo = new DE();
             }
-            input.ReadMessage(WCL);
+            input.ReadMessage(CellTowerInfo);
             break;
           }
           case 72: {
             // No range check, so unnamed sport-type numbers are kept.
-            WCM = (global::Ralvirix.Common.Protos.SportTypeProtoEnum) input.ReadEnum();
+            Mod = (global::Ralvirix.Common.Protos.SportTypeProtoEnum) input.ReadEnum();
             break;
           }
         }

@@ -15,32 +15,32 @@ namespace D {
     /// from these constants, so renumbering means editing both. Example: field 3 as fixed 32-bit is
     /// 3*8+5 = 29.
     /// </summary>
-    public const int CWM = 1;
+    public const int Field1FieldNumber = 1;
     private double field1_;
-    public const int CWO = 2;
+    public const int Field2FieldNumber = 2;
     private double field2_;
-    public const int CWQ = 3;
+    public const int Field3FieldNumber = 3;
     private int field3_;
-    public const int CWS = 4;
+    public const int Field4FieldNumber = 4;
     private int field4_;
-    public const int CWU = 5;
+    public const int Field5FieldNumber = 5;
     private int field5_;
-    public const int CWW = 6;
+    public const int Field6FieldNumber = 6;
     private int field6_;
-    public const int CWY = 7;
+    public const int Field7FieldNumber = 7;
     private int field7_;
-    public const int CXA = 8;
+    public const int Field8FieldNumber = 8;
     private int field8_;
-    public const int CXC = 9;
+    public const int Field9FieldNumber = 9;
     private int field9_;
-    public const int CXE = 10;
+    public const int Field10FieldNumber = 10;
     private int field10_;
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public static pb::MessageParser<DX> WLV { get { return _parser; } }
+    public static pb::MessageParser<DX> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public static pbr::MessageDescriptor WLW {
+    public static pbr::MessageDescriptor Descriptor {
       // This is position 97 in the descriptor's message list. It only refers to this type while
       // that list keeps its order.
       get { return global::A.D.A().MessageTypes[97]; }
@@ -48,7 +48,7 @@ namespace D {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return WLW; }
+      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -76,7 +76,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public double WLY {
+    public double Field1 {
       get { return field1_; }
       set {
         field1_ = value;
@@ -84,7 +84,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public double WLZ {
+    public double Field2 {
       get { return field2_; }
       set {
         field2_ = value;
@@ -92,7 +92,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public int WMA {
+    public int Field3 {
       get { return field3_; }
       set {
         field3_ = value;
@@ -100,7 +100,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public int WMB {
+    public int Field4 {
       get { return field4_; }
       set {
         field4_ = value;
@@ -108,7 +108,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public int WMC {
+    public int Field5 {
       get { return field5_; }
       set {
         field5_ = value;
@@ -116,7 +116,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public int WMD {
+    public int Field6 {
       get { return field6_; }
       set {
         field6_ = value;
@@ -124,7 +124,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public int WME {
+    public int Field7 {
       get { return field7_; }
       set {
         field7_ = value;
@@ -132,7 +132,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public int WMF {
+    public int Field8 {
       get { return field8_; }
       set {
         field8_ = value;
@@ -140,7 +140,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public int WMG {
+    public int Field9 {
       get { return field9_; }
       set {
         field9_ = value;
@@ -148,7 +148,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public int WMH {
+    public int Field10 {
       get { return field10_; }
       set {
         field10_ = value;
@@ -170,16 +170,16 @@ namespace D {
       }
       // This comparison is bitwise: a NaN equals a NaN with the same bits, and 0.0 is unequal to
       // -0.0, unlike with ==.
-      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(WLY, other.WLY)) return false;
-      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(WLZ, other.WLZ)) return false;
-      if (WMA != other.WMA) return false;
-      if (WMB != other.WMB) return false;
-      if (WMC != other.WMC) return false;
-      if (WMD != other.WMD) return false;
-      if (WME != other.WME) return false;
-      if (WMF != other.WMF) return false;
-      if (WMG != other.WMG) return false;
-      if (WMH != other.WMH) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Field1, other.Field1)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Field2, other.Field2)) return false;
+      if (Field3 != other.Field3) return false;
+      if (Field4 != other.Field4) return false;
+      if (Field5 != other.Field5) return false;
+      if (Field6 != other.Field6) return false;
+      if (Field7 != other.Field7) return false;
+      if (Field8 != other.Field8) return false;
+      if (Field9 != other.Field9) return false;
+      if (Field10 != other.Field10) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -188,16 +188,16 @@ namespace D {
       // The hash XORs the per-field hashes, skipping zero fields just as the encoder does, so
       // equal records always hash alike.
       int hash = 1;
-      if (WLY != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(WLY);
-      if (WLZ != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(WLZ);
-      if (WMA != 0) hash ^= WMA.GetHashCode();
-      if (WMB != 0) hash ^= WMB.GetHashCode();
-      if (WMC != 0) hash ^= WMC.GetHashCode();
-      if (WMD != 0) hash ^= WMD.GetHashCode();
-      if (WME != 0) hash ^= WME.GetHashCode();
-      if (WMF != 0) hash ^= WMF.GetHashCode();
-      if (WMG != 0) hash ^= WMG.GetHashCode();
-      if (WMH != 0) hash ^= WMH.GetHashCode();
+      if (Field1 != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Field1);
+      if (Field2 != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Field2);
+      if (Field3 != 0) hash ^= Field3.GetHashCode();
+      if (Field4 != 0) hash ^= Field4.GetHashCode();
+      if (Field5 != 0) hash ^= Field5.GetHashCode();
+      if (Field6 != 0) hash ^= Field6.GetHashCode();
+      if (Field7 != 0) hash ^= Field7.GetHashCode();
+      if (Field8 != 0) hash ^= Field8.GetHashCode();
+      if (Field9 != 0) hash ^= Field9.GetHashCode();
+      if (Field10 != 0) hash ^= Field10.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -212,48 +212,48 @@ namespace D {
     [global::System.Diagnostics.DebuggerNonUserCode]
     public void WriteTo(pb::CodedOutputStream output) {
       // In C#, -0.0 == 0D is true, so a negative zero is dropped here and decodes as +0.0.
-      if (WLY != 0D) {
+      if (Field1 != 0D) {
         // Tag 9 is field 1 with wire type 1 (64-bit). The double follows as 8 little-endian bytes.
         output.WriteRawTag(9);
-        output.WriteDouble(WLY);
+        output.WriteDouble(Field1);
       }
-      if (WLZ != 0D) {
+      if (Field2 != 0D) {
         output.WriteRawTag(17);
-        output.WriteDouble(WLZ);
+        output.WriteDouble(Field2);
       }
-      if (WMA != 0) {
+      if (Field3 != 0) {
         // Tag 29 is field 3 with wire type 5 (32-bit). SFixed32 always takes 4 bytes, even for
         // small or negative values.
         output.WriteRawTag(29);
-        output.WriteSFixed32(WMA);
+        output.WriteSFixed32(Field3);
       }
-      if (WMB != 0) {
+      if (Field4 != 0) {
         output.WriteRawTag(37);
-        output.WriteSFixed32(WMB);
+        output.WriteSFixed32(Field4);
       }
-      if (WMC != 0) {
+      if (Field5 != 0) {
         output.WriteRawTag(45);
-        output.WriteSFixed32(WMC);
+        output.WriteSFixed32(Field5);
       }
-      if (WMD != 0) {
+      if (Field6 != 0) {
         output.WriteRawTag(53);
-        output.WriteSFixed32(WMD);
+        output.WriteSFixed32(Field6);
       }
-      if (WME != 0) {
+      if (Field7 != 0) {
         output.WriteRawTag(61);
-        output.WriteSFixed32(WME);
+        output.WriteSFixed32(Field7);
       }
-      if (WMF != 0) {
+      if (Field8 != 0) {
         output.WriteRawTag(69);
-        output.WriteSFixed32(WMF);
+        output.WriteSFixed32(Field8);
       }
-      if (WMG != 0) {
+      if (Field9 != 0) {
         output.WriteRawTag(77);
-        output.WriteSFixed32(WMG);
+        output.WriteSFixed32(Field9);
       }
-      if (WMH != 0) {
+      if (Field10 != 0) {
         output.WriteRawTag(85);
-        output.WriteSFixed32(WMH);
+        output.WriteSFixed32(Field10);
       }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
@@ -263,37 +263,37 @@ namespace D {
     [global::System.Diagnostics.DebuggerNonUserCode]
     public int CalculateSize() {
       // This must mirror WriteTo exactly. All tags here are below 128 and fit in one byte, so a
-      // double costs 1 + 8 and a counter 1 + 4. Example: with only WLY and WMC set, the size is 9
+      // double costs 1 + 8 and a counter 1 + 4. Example: with only Field1 and Field5 set, the size is 9
       // + 5 = 14 bytes plus any unknown fields.
       int size = 0;
-      if (WLY != 0D) {
+      if (Field1 != 0D) {
         size += 1 + 8;
       }
-      if (WLZ != 0D) {
+      if (Field2 != 0D) {
         size += 1 + 8;
       }
-      if (WMA != 0) {
+      if (Field3 != 0) {
         size += 1 + 4;
       }
-      if (WMB != 0) {
+      if (Field4 != 0) {
         size += 1 + 4;
       }
-      if (WMC != 0) {
+      if (Field5 != 0) {
         size += 1 + 4;
       }
-      if (WMD != 0) {
+      if (Field6 != 0) {
         size += 1 + 4;
       }
-      if (WME != 0) {
+      if (Field7 != 0) {
         size += 1 + 4;
       }
-      if (WMF != 0) {
+      if (Field8 != 0) {
         size += 1 + 4;
       }
-      if (WMG != 0) {
+      if (Field9 != 0) {
         size += 1 + 4;
       }
-      if (WMH != 0) {
+      if (Field10 != 0) {
         size += 1 + 4;
       }
       if (_unknownFields != null) {
@@ -310,35 +310,35 @@ namespace D {
       }
       // A zero in the source means "not set", so a merge can never reset a value to zero; only
       // non-zero values overwrite.
-      if (other.WLY != 0D) {
-        WLY = other.WLY;
+      if (other.Field1 != 0D) {
+        Field1 = other.Field1;
       }
-      if (other.WLZ != 0D) {
-        WLZ = other.WLZ;
+      if (other.Field2 != 0D) {
+        Field2 = other.Field2;
       }
-      if (other.WMA != 0) {
-        WMA = other.WMA;
+      if (other.Field3 != 0) {
+        Field3 = other.Field3;
       }
-      if (other.WMB != 0) {
-        WMB = other.WMB;
+      if (other.Field4 != 0) {
+        Field4 = other.Field4;
       }
-      if (other.WMC != 0) {
-        WMC = other.WMC;
+      if (other.Field5 != 0) {
+        Field5 = other.Field5;
       }
-      if (other.WMD != 0) {
-        WMD = other.WMD;
+      if (other.Field6 != 0) {
+        Field6 = other.Field6;
       }
-      if (other.WME != 0) {
-        WME = other.WME;
+      if (other.Field7 != 0) {
+        Field7 = other.Field7;
       }
-      if (other.WMF != 0) {
-        WMF = other.WMF;
+      if (other.Field8 != 0) {
+        Field8 = other.Field8;
       }
-      if (other.WMG != 0) {
-        WMG = other.WMG;
+      if (other.Field9 != 0) {
+        Field9 = other.Field9;
       }
-      if (other.WMH != 0) {
-        WMH = other.WMH;
+      if (other.Field10 != 0) {
+        Field10 = other.Field10;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -348,43 +348,43 @@ namespace D {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
         if(tag == 9) {
-          WLY = input.ReadDouble();
+          Field1 = input.ReadDouble();
           continue;
         }
         if(tag == 17) {
-          WLZ = input.ReadDouble();
+          Field2 = input.ReadDouble();
           continue;
         }
         if(tag == 29) {
-          WMA = input.ReadSFixed32();
+          Field3 = input.ReadSFixed32();
           continue;
         }
         if(tag == 37) {
-          WMB = input.ReadSFixed32();
+          Field4 = input.ReadSFixed32();
           continue;
         }
         if(tag == 45) {
-          WMC = input.ReadSFixed32();
+          Field5 = input.ReadSFixed32();
           continue;
         }
         if(tag == 53) {
-          WMD = input.ReadSFixed32();
+          Field6 = input.ReadSFixed32();
           continue;
         }
         if(tag == 61) {
-          WME = input.ReadSFixed32();
+          Field7 = input.ReadSFixed32();
           continue;
         }
         if(tag == 69) {
-          WMF = input.ReadSFixed32();
+          Field8 = input.ReadSFixed32();
           continue;
         }
         if(tag == 77) {
-          WMG = input.ReadSFixed32();
+          Field9 = input.ReadSFixed32();
           continue;
         }
         if(tag == 85) {
-          WMH = input.ReadSFixed32();
+          Field10 = input.ReadSFixed32();
           continue;
         }
         // Any other tag is kept in the unknown set and written back out by WriteTo. That includes

@@ -14,60 +14,60 @@ namespace D {
     /// Tag 18 is field 2 with wire type 2 (length-delimited). Each list element is written as its
     /// own tagged, length-prefixed record.
     /// </summary>
-    private static readonly pb::FieldCodec<DZ> _itemsCodec = pb::FieldCodec.ForMessage<DZ>(18u, DZ.WNF);
+    private static readonly pb::FieldCodec<DZ> _itemsCodec = pb::FieldCodec.ForMessage<DZ>(18u, DZ.Parser);
     private pb::UnknownFieldSet _unknownFields;
     /// <summary>
     /// These numbers match the literal tags below (tag = number*8 + wire type) but are not used to
     /// build them. Renumbering a field means editing both places.
     /// </summary>
-    public const int CXI = 1;
+    public const int Field1FieldNumber = 1;
     private bool field1_;
     /// <summary>
     /// Field 2 is the list items_, so it has no scalar backing field.
     /// </summary>
-    public const int CXK = 2;
-    public const int CXN = 3;
+    public const int ItemsFieldNumber = 2;
+    public const int Field3FieldNumber = 3;
     private bool field3_;
-    public const int CXP = 4;
+    public const int Field4FieldNumber = 4;
     private bool field4_;
-    public const int CXR = 5;
+    public const int Field5FieldNumber = 5;
     private bool field5_;
-    public const int CXT = 6;
+    public const int Field6FieldNumber = 6;
     private bool field6_;
-    public const int CXV = 7;
+    public const int Field7FieldNumber = 7;
     private bool field7_;
-    public const int CXX = 10;
+    public const int Field10FieldNumber = 10;
     private bool field10_;
-    public const int CXZ = 11;
+    public const int Field11FieldNumber = 11;
     private int field11_;
-    public const int CYB = 12;
+    public const int Field12FieldNumber = 12;
     private int field12_;
-    public const int CYD = 13;
+    public const int Field13FieldNumber = 13;
     private bool field13_;
-    public const int CYF = 14;
+    public const int Field14FieldNumber = 14;
     private bool field14_;
-    public const int CYH = 15;
+    public const int Field15FieldNumber = 15;
     private int field15_;
-    public const int CYJ = 16;
+    public const int Field16FieldNumber = 16;
     private int field16_;
-    public const int CYL = 17;
+    public const int Field17FieldNumber = 17;
     private bool field17_;
-    public const int CYN = 18;
+    public const int Field18FieldNumber = 18;
     private int field18_;
-    public const int CYP = 19;
+    public const int Field19FieldNumber = 19;
     private int field19_;
-    public const int CYR = 20;
+    public const int Field20FieldNumber = 20;
     private bool field20_;
-    public const int CYT = 21;
+    public const int Field21FieldNumber = 21;
     private int field21_;
-    public const int CYV = 22;
+    public const int Field22FieldNumber = 22;
     private bool field22_;
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public static pb::MessageParser<DY> WMI { get { return _parser; } }
+    public static pb::MessageParser<DY> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public static pbr::MessageDescriptor WMJ {
+    public static pbr::MessageDescriptor Descriptor {
       // This is position 98 in the descriptor's message list. It only refers to this type while
       // that list keeps its order.
       get { return global::A.D.A().MessageTypes[98]; }
@@ -75,7 +75,7 @@ namespace D {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return WMJ; }
+      get { return Descriptor; }
     }
 
     /// <summary>
@@ -121,7 +121,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public bool WML {
+    public bool Field1 {
       get { return field1_; }
       set {
         field1_ = value;
@@ -129,12 +129,12 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public pbc::RepeatedField<DZ> WMM {
+    public pbc::RepeatedField<DZ> Items {
       get { return items_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public bool WMN {
+    public bool Field3 {
       get { return field3_; }
       set {
         field3_ = value;
@@ -142,7 +142,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public bool WMO {
+    public bool Field4 {
       get { return field4_; }
       set {
         field4_ = value;
@@ -150,7 +150,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public bool WMP {
+    public bool Field5 {
       get { return field5_; }
       set {
         field5_ = value;
@@ -158,7 +158,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public bool WMQ {
+    public bool Field6 {
       get { return field6_; }
       set {
         field6_ = value;
@@ -166,7 +166,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public bool WMR {
+    public bool Field7 {
       get { return field7_; }
       set {
         field7_ = value;
@@ -174,7 +174,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public bool WMS {
+    public bool Field10 {
       get { return field10_; }
       set {
         field10_ = value;
@@ -182,7 +182,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public int WMT {
+    public int Field11 {
       get { return field11_; }
       set {
         field11_ = value;
@@ -190,7 +190,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public int WMU {
+    public int Field12 {
       get { return field12_; }
       set {
         field12_ = value;
@@ -198,7 +198,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public bool WMV {
+    public bool Field13 {
       get { return field13_; }
       set {
         field13_ = value;
@@ -206,7 +206,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public bool WMW {
+    public bool Field14 {
       get { return field14_; }
       set {
         field14_ = value;
@@ -214,7 +214,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public int WMX {
+    public int Field15 {
       get { return field15_; }
       set {
         field15_ = value;
@@ -222,7 +222,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public int WMY {
+    public int Field16 {
       get { return field16_; }
       set {
         field16_ = value;
@@ -230,7 +230,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public bool WMZ {
+    public bool Field17 {
       get { return field17_; }
       set {
         field17_ = value;
@@ -238,7 +238,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public int WNA {
+    public int Field18 {
       get { return field18_; }
       set {
         field18_ = value;
@@ -246,7 +246,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public int WNB {
+    public int Field19 {
       get { return field19_; }
       set {
         field19_ = value;
@@ -254,7 +254,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public bool WNC {
+    public bool Field20 {
       get { return field20_; }
       set {
         field20_ = value;
@@ -262,7 +262,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public int WND {
+    public int Field21 {
       get { return field21_; }
       set {
         field21_ = value;
@@ -270,7 +270,7 @@ namespace D {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public bool WNE {
+    public bool Field22 {
       get { return field22_; }
       set {
         field22_ = value;
@@ -290,56 +290,56 @@ namespace D {
       if (ReferenceEquals(other, this)) {
         return true;
       }
-      if (WML != other.WML) return false;
+      if (Field1 != other.Field1) return false;
       // The lists are compared element by element in order. The same items in a different order
       // make the records unequal.
       if(!items_.Equals(other.items_)) return false;
-      if (WMN != other.WMN) return false;
-      if (WMO != other.WMO) return false;
-      if (WMP != other.WMP) return false;
-      if (WMQ != other.WMQ) return false;
-      if (WMR != other.WMR) return false;
-      if (WMS != other.WMS) return false;
-      if (WMT != other.WMT) return false;
-      if (WMU != other.WMU) return false;
-      if (WMV != other.WMV) return false;
-      if (WMW != other.WMW) return false;
-      if (WMX != other.WMX) return false;
-      if (WMY != other.WMY) return false;
-      if (WMZ != other.WMZ) return false;
-      if (WNA != other.WNA) return false;
-      if (WNB != other.WNB) return false;
-      if (WNC != other.WNC) return false;
-      if (WND != other.WND) return false;
-      if (WNE != other.WNE) return false;
+      if (Field3 != other.Field3) return false;
+      if (Field4 != other.Field4) return false;
+      if (Field5 != other.Field5) return false;
+      if (Field6 != other.Field6) return false;
+      if (Field7 != other.Field7) return false;
+      if (Field10 != other.Field10) return false;
+      if (Field11 != other.Field11) return false;
+      if (Field12 != other.Field12) return false;
+      if (Field13 != other.Field13) return false;
+      if (Field14 != other.Field14) return false;
+      if (Field15 != other.Field15) return false;
+      if (Field16 != other.Field16) return false;
+      if (Field17 != other.Field17) return false;
+      if (Field18 != other.Field18) return false;
+      if (Field19 != other.Field19) return false;
+      if (Field20 != other.Field20) return false;
+      if (Field21 != other.Field21) return false;
+      if (Field22 != other.Field22) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public override int GetHashCode() {
       int hash = 1;
-      if (WML != false) hash ^= WML.GetHashCode();
+      if (Field1 != false) hash ^= Field1.GetHashCode();
       // The list is hashed even when empty, unlike the scalars. Equals also always compares it, so
       // equal records still hash alike.
       hash ^= items_.GetHashCode();
-      if (WMN != false) hash ^= WMN.GetHashCode();
-      if (WMO != false) hash ^= WMO.GetHashCode();
-      if (WMP != false) hash ^= WMP.GetHashCode();
-      if (WMQ != false) hash ^= WMQ.GetHashCode();
-      if (WMR != false) hash ^= WMR.GetHashCode();
-      if (WMS != false) hash ^= WMS.GetHashCode();
-      if (WMT != 0) hash ^= WMT.GetHashCode();
-      if (WMU != 0) hash ^= WMU.GetHashCode();
-      if (WMV != false) hash ^= WMV.GetHashCode();
-      if (WMW != false) hash ^= WMW.GetHashCode();
-      if (WMX != 0) hash ^= WMX.GetHashCode();
-      if (WMY != 0) hash ^= WMY.GetHashCode();
-      if (WMZ != false) hash ^= WMZ.GetHashCode();
-      if (WNA != 0) hash ^= WNA.GetHashCode();
-      if (WNB != 0) hash ^= WNB.GetHashCode();
-      if (WNC != false) hash ^= WNC.GetHashCode();
-      if (WND != 0) hash ^= WND.GetHashCode();
-      if (WNE != false) hash ^= WNE.GetHashCode();
+      if (Field3 != false) hash ^= Field3.GetHashCode();
+      if (Field4 != false) hash ^= Field4.GetHashCode();
+      if (Field5 != false) hash ^= Field5.GetHashCode();
+      if (Field6 != false) hash ^= Field6.GetHashCode();
+      if (Field7 != false) hash ^= Field7.GetHashCode();
+      if (Field10 != false) hash ^= Field10.GetHashCode();
+      if (Field11 != 0) hash ^= Field11.GetHashCode();
+      if (Field12 != 0) hash ^= Field12.GetHashCode();
+      if (Field13 != false) hash ^= Field13.GetHashCode();
+      if (Field14 != false) hash ^= Field14.GetHashCode();
+      if (Field15 != 0) hash ^= Field15.GetHashCode();
+      if (Field16 != 0) hash ^= Field16.GetHashCode();
+      if (Field17 != false) hash ^= Field17.GetHashCode();
+      if (Field18 != 0) hash ^= Field18.GetHashCode();
+      if (Field19 != 0) hash ^= Field19.GetHashCode();
+      if (Field20 != false) hash ^= Field20.GetHashCode();
+      if (Field21 != 0) hash ^= Field21.GetHashCode();
+      if (Field22 != false) hash ^= Field22.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -354,86 +354,86 @@ namespace D {
     [global::System.Diagnostics.DebuggerNonUserCode]
     public void WriteTo(pb::CodedOutputStream output) {
       // A flag is encoded as a varint: 1 tag byte plus 1 value byte. False is never written.
-      if (WML != false) {
+      if (Field1 != false) {
         output.WriteRawTag(8);
-        output.WriteBool(WML);
+        output.WriteBool(Field1);
       }
       // Every element is written, duplicates included. An empty list writes nothing.
       items_.WriteTo(output, _itemsCodec);
-      if (WMN != false) {
+      if (Field3 != false) {
         output.WriteRawTag(24);
-        output.WriteBool(WMN);
+        output.WriteBool(Field3);
       }
-      if (WMO != false) {
+      if (Field4 != false) {
         output.WriteRawTag(32);
-        output.WriteBool(WMO);
+        output.WriteBool(Field4);
       }
-      if (WMP != false) {
+      if (Field5 != false) {
         output.WriteRawTag(40);
-        output.WriteBool(WMP);
+        output.WriteBool(Field5);
       }
-      if (WMQ != false) {
+      if (Field6 != false) {
         output.WriteRawTag(48);
-        output.WriteBool(WMQ);
+        output.WriteBool(Field6);
       }
-      if (WMR != false) {
+      if (Field7 != false) {
         output.WriteRawTag(56);
-        output.WriteBool(WMR);
+        output.WriteBool(Field7);
       }
-      if (WMS != false) {
+      if (Field10 != false) {
         output.WriteRawTag(80);
-        output.WriteBool(WMS);
+        output.WriteBool(Field10);
       }
-      if (WMT != 0) {
+      if (Field11 != 0) {
         output.WriteRawTag(93);
-        output.WriteSFixed32(WMT);
+        output.WriteSFixed32(Field11);
       }
-      if (WMU != 0) {
+      if (Field12 != 0) {
         output.WriteRawTag(101);
-        output.WriteSFixed32(WMU);
+        output.WriteSFixed32(Field12);
       }
-      if (WMV != false) {
+      if (Field13 != false) {
         output.WriteRawTag(104);
-        output.WriteBool(WMV);
+        output.WriteBool(Field13);
       }
-      if (WMW != false) {
+      if (Field14 != false) {
         output.WriteRawTag(112);
-        output.WriteBool(WMW);
+        output.WriteBool(Field14);
       }
-      if (WMX != 0) {
+      if (Field15 != 0) {
         output.WriteRawTag(125);
-        output.WriteSFixed32(WMX);
+        output.WriteSFixed32(Field15);
       }
-      if (WMY != 0) {
+      if (Field16 != 0) {
         // Field numbers from 16 up give tags of 128 or more, which need two varint bytes. For
         // field 16 as a fixed 32-bit value the tag is 16*8+5 = 133, encoded as 0x85 0x01 and
         // written here as 133, 1.
         output.WriteRawTag(133, 1);
-        output.WriteSFixed32(WMY);
+        output.WriteSFixed32(Field16);
       }
-      if (WMZ != false) {
+      if (Field17 != false) {
         output.WriteRawTag(136, 1);
-        output.WriteBool(WMZ);
+        output.WriteBool(Field17);
       }
-      if (WNA != 0) {
+      if (Field18 != 0) {
         output.WriteRawTag(149, 1);
-        output.WriteSFixed32(WNA);
+        output.WriteSFixed32(Field18);
       }
-      if (WNB != 0) {
+      if (Field19 != 0) {
         output.WriteRawTag(157, 1);
-        output.WriteSFixed32(WNB);
+        output.WriteSFixed32(Field19);
       }
-      if (WNC != false) {
+      if (Field20 != false) {
         output.WriteRawTag(160, 1);
-        output.WriteBool(WNC);
+        output.WriteBool(Field20);
       }
-      if (WND != 0) {
+      if (Field21 != 0) {
         output.WriteRawTag(173, 1);
-        output.WriteSFixed32(WND);
+        output.WriteSFixed32(Field21);
       }
-      if (WNE != false) {
+      if (Field22 != false) {
         output.WriteRawTag(176, 1);
-        output.WriteBool(WNE);
+        output.WriteBool(Field22);
       }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
@@ -443,66 +443,66 @@ namespace D {
     [global::System.Diagnostics.DebuggerNonUserCode]
     public int CalculateSize() {
       int size = 0;
-      if (WML != false) {
+      if (Field1 != false) {
         // This must mirror WriteTo byte for byte. Below field 16, a flag costs 1 + 1 and a counter
         // 1 + 4.
         size += 1 + 1;
       }
       size += items_.CalculateSize(_itemsCodec);
-      if (WMN != false) {
+      if (Field3 != false) {
         size += 1 + 1;
       }
-      if (WMO != false) {
+      if (Field4 != false) {
         size += 1 + 1;
       }
-      if (WMP != false) {
+      if (Field5 != false) {
         size += 1 + 1;
       }
-      if (WMQ != false) {
+      if (Field6 != false) {
         size += 1 + 1;
       }
-      if (WMR != false) {
+      if (Field7 != false) {
         size += 1 + 1;
       }
-      if (WMS != false) {
+      if (Field10 != false) {
         size += 1 + 1;
       }
-      if (WMT != 0) {
+      if (Field11 != 0) {
         size += 1 + 4;
       }
-      if (WMU != 0) {
+      if (Field12 != 0) {
         size += 1 + 4;
       }
-      if (WMV != false) {
+      if (Field13 != false) {
         size += 1 + 1;
       }
-      if (WMW != false) {
+      if (Field14 != false) {
         size += 1 + 1;
       }
-      if (WMX != 0) {
+      if (Field15 != 0) {
         size += 1 + 4;
       }
-      if (WMY != 0) {
+      if (Field16 != 0) {
         // From field 16 on, the tag takes two bytes, so a counter costs 2 + 4 and a flag 2 + 1.
-        // Example: with only WMY and WMZ set, the size is 6 + 3 = 9 bytes.
+        // Example: with only Field16 and Field17 set, the size is 6 + 3 = 9 bytes.
         size += 2 + 4;
       }
-      if (WMZ != false) {
+      if (Field17 != false) {
         size += 2 + 1;
       }
-      if (WNA != 0) {
+      if (Field18 != 0) {
         size += 2 + 4;
       }
-      if (WNB != 0) {
+      if (Field19 != 0) {
         size += 2 + 4;
       }
-      if (WNC != false) {
+      if (Field20 != false) {
         size += 2 + 1;
       }
-      if (WND != 0) {
+      if (Field21 != 0) {
         size += 2 + 4;
       }
-      if (WNE != false) {
+      if (Field22 != false) {
         size += 2 + 1;
       }
       if (_unknownFields != null) {
@@ -518,65 +518,65 @@ namespace D {
       }
       // Only true or non-zero values overwrite. A merge can never turn a flag back to false or a
       // counter back to 0.
-      if (other.WML != false) {
-        WML = other.WML;
+      if (other.Field1 != false) {
+        Field1 = other.Field1;
       }
       // Lists are concatenated, not replaced. Merging a record with 2 items into one with 3 leaves
       // 5.
       items_.Add(other.items_);
-      if (other.WMN != false) {
-        WMN = other.WMN;
+      if (other.Field3 != false) {
+        Field3 = other.Field3;
       }
-      if (other.WMO != false) {
-        WMO = other.WMO;
+      if (other.Field4 != false) {
+        Field4 = other.Field4;
       }
-      if (other.WMP != false) {
-        WMP = other.WMP;
+      if (other.Field5 != false) {
+        Field5 = other.Field5;
       }
-      if (other.WMQ != false) {
-        WMQ = other.WMQ;
+      if (other.Field6 != false) {
+        Field6 = other.Field6;
       }
-      if (other.WMR != false) {
-        WMR = other.WMR;
+      if (other.Field7 != false) {
+        Field7 = other.Field7;
       }
-      if (other.WMS != false) {
-        WMS = other.WMS;
+      if (other.Field10 != false) {
+        Field10 = other.Field10;
       }
-      if (other.WMT != 0) {
-        WMT = other.WMT;
+      if (other.Field11 != 0) {
+        Field11 = other.Field11;
       }
-      if (other.WMU != 0) {
-        WMU = other.WMU;
+      if (other.Field12 != 0) {
+        Field12 = other.Field12;
       }
-      if (other.WMV != false) {
-        WMV = other.WMV;
+      if (other.Field13 != false) {
+        Field13 = other.Field13;
       }
-      if (other.WMW != false) {
-        WMW = other.WMW;
+      if (other.Field14 != false) {
+        Field14 = other.Field14;
       }
-      if (other.WMX != 0) {
-        WMX = other.WMX;
+      if (other.Field15 != 0) {
+        Field15 = other.Field15;
       }
-      if (other.WMY != 0) {
-        WMY = other.WMY;
+      if (other.Field16 != 0) {
+        Field16 = other.Field16;
       }
-      if (other.WMZ != false) {
-        WMZ = other.WMZ;
+      if (other.Field17 != false) {
+        Field17 = other.Field17;
       }
-      if (other.WNA != 0) {
-        WNA = other.WNA;
+      if (other.Field18 != 0) {
+        Field18 = other.Field18;
       }
-      if (other.WNB != 0) {
-        WNB = other.WNB;
+      if (other.Field19 != 0) {
+        Field19 = other.Field19;
       }
-      if (other.WNC != false) {
-        WNC = other.WNC;
+      if (other.Field20 != false) {
+        Field20 = other.Field20;
       }
-      if (other.WND != 0) {
-        WND = other.WND;
+      if (other.Field21 != 0) {
+        Field21 = other.Field21;
       }
-      if (other.WNE != false) {
-        WNE = other.WNE;
+      if (other.Field22 != false) {
+        Field22 = other.Field22;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -589,7 +589,7 @@ namespace D {
       // appears more than once, the last value wins.
       while ((tag = input.ReadTag()) != 0) {
         if(tag == 8) {
-          WML = input.ReadBool();
+          Field1 = input.ReadBool();
           continue;
         }
         if(tag == 18) {
@@ -599,75 +599,75 @@ namespace D {
           continue;
         }
         if(tag == 24) {
-          WMN = input.ReadBool();
+          Field3 = input.ReadBool();
           continue;
         }
         if(tag == 32) {
-          WMO = input.ReadBool();
+          Field4 = input.ReadBool();
           continue;
         }
         if(tag == 40) {
-          WMP = input.ReadBool();
+          Field5 = input.ReadBool();
           continue;
         }
         if(tag == 48) {
-          WMQ = input.ReadBool();
+          Field6 = input.ReadBool();
           continue;
         }
         if(tag == 56) {
-          WMR = input.ReadBool();
+          Field7 = input.ReadBool();
           continue;
         }
         if(tag == 80) {
-          WMS = input.ReadBool();
+          Field10 = input.ReadBool();
           continue;
         }
         if(tag == 93) {
-          WMT = input.ReadSFixed32();
+          Field11 = input.ReadSFixed32();
           continue;
         }
         if(tag == 101) {
-          WMU = input.ReadSFixed32();
+          Field12 = input.ReadSFixed32();
           continue;
         }
         if(tag == 104) {
-          WMV = input.ReadBool();
+          Field13 = input.ReadBool();
           continue;
         }
         if(tag == 112) {
-          WMW = input.ReadBool();
+          Field14 = input.ReadBool();
           continue;
         }
         if(tag == 125) {
-          WMX = input.ReadSFixed32();
+          Field15 = input.ReadSFixed32();
           continue;
         }
         if(tag == 133) {
-          WMY = input.ReadSFixed32();
+          Field16 = input.ReadSFixed32();
           continue;
         }
         if(tag == 136) {
-          WMZ = input.ReadBool();
+          Field17 = input.ReadBool();
           continue;
         }
         if(tag == 149) {
-          WNA = input.ReadSFixed32();
+          Field18 = input.ReadSFixed32();
           continue;
         }
         if(tag == 157) {
-          WNB = input.ReadSFixed32();
+          Field19 = input.ReadSFixed32();
           continue;
         }
         if(tag == 160) {
-          WNC = input.ReadBool();
+          Field20 = input.ReadBool();
           continue;
         }
         if(tag == 173) {
-          WND = input.ReadSFixed32();
+          Field21 = input.ReadSFixed32();
           continue;
         }
         if(tag == 176) {
-          WNE = input.ReadBool();
+          Field22 = input.ReadBool();
           continue;
         }
         // Any other tag lands in the unknown set and WriteTo writes it back out. That includes

@@ -16,20 +16,20 @@ internal sealed class ET : pb::IMessage<ET>
     , pb::IMessage
 {
   /// <summary>
-  /// Each parse through WTB starts from a fresh ET built by this factory.
+  /// Each parse through Parser starts from a fresh ET built by this factory.
   /// </summary>
   private static readonly pb::MessageParser<ET> _parser = new pb::MessageParser<ET>(() => new ET());
   private pb::UnknownFieldSet _unknownFields;
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public static pb::MessageParser<ET> WTB => _parser;
+  public static pb::MessageParser<ET> Parser => _parser;
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public static pbr::MessageDescriptor WTC => global::A.D.A().MessageTypes[119];
+  public static pbr::MessageDescriptor Descriptor => global::A.D.A().MessageTypes[119];
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
-    get { return WTC; }
+    get { return Descriptor; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -72,97 +72,97 @@ internal sealed class ET : pb::IMessage<ET>
     return new ET(this);
   }
 
-  public const int DID = 1;
+  public const int IsAbleToDoubleFieldNumber = 1;
   private bool isAbleToDouble_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public bool WTE {
+  public bool IsAbleToDouble {
     get { return isAbleToDouble_; }
     set {
       isAbleToDouble_ = value;
     }
   }
 
-  public const int DIF = 2;
+  public const int ApprovedOddValueFieldNumber = 2;
   private int approvedOddValue_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public int WTF {
+  public int ApprovedOddValue {
     get { return approvedOddValue_; }
     set {
       approvedOddValue_ = value;
     }
   }
 
-  public const int DIH = 3;
+  public const int ApprovedScoreFieldNumber = 3;
   private int approvedScore_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public int WTG {
+  public int ApprovedScore {
     get { return approvedScore_; }
     set {
       approvedScore_ = value;
     }
   }
 
-  public const int DIJ = 4;
+  public const int ApprovedIsBetRunningFieldNumber = 4;
   private bool approvedIsBetRunning_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public bool WTH {
+  public bool ApprovedIsBetRunning {
     get { return approvedIsBetRunning_; }
     set {
       approvedIsBetRunning_ = value;
     }
   }
 
-  public const int DIL = 5;
+  public const int ApprovedLineFieldNumber = 5;
   private int approvedLine_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public int WTI {
+  public int ApprovedLine {
     get { return approvedLine_; }
     set {
       approvedLine_ = value;
     }
   }
 
-  public const int DIN = 6;
+  public const int ApprovedBetTypeFieldNumber = 6;
   private int approvedBetType_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public int WTJ {
+  public int ApprovedBetType {
     get { return approvedBetType_; }
     set {
       approvedBetType_ = value;
     }
   }
 
-  public const int DIP = 7;
+  public const int CurrentIsBetRunningFieldNumber = 7;
   private bool currentIsBetRunning_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public bool WTK {
+  public bool CurrentIsBetRunning {
     get { return currentIsBetRunning_; }
     set {
       currentIsBetRunning_ = value;
     }
   }
 
-  public const int DIR = 8;
+  public const int ResultSameLineFieldNumber = 8;
   private bool resultSameLine_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public bool WTL {
+  public bool ResultSameLine {
     get { return resultSameLine_; }
     set {
       resultSameLine_ = value;
     }
   }
 
-  public const int DIT = 9;
+  public const int ResultSameOddItemFieldNumber = 9;
   private bool resultSameOddItem_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public bool WTM {
+  public bool ResultSameOddItem {
     get { return resultSameOddItem_; }
     set {
       resultSameOddItem_ = value;
     }
   }
 
-  public const int DIV = 10;
+  public const int UnavailableBetTeamsFieldNumber = 10;
   /// <summary>
   /// Field 10 is written with tag 82 = (10 &lt;&lt; 3) | 2, one length-delimited packed run of
   /// varints. Any int casts to the enum, so numbers outside its named values are kept rather than
@@ -171,19 +171,19 @@ internal sealed class ET : pb::IMessage<ET>
   private static readonly pb::FieldCodec<global::Ralvirix.Common.Protos.SaoHuoBetTeamProtoEnum> _repeated_unavailableBetTeams_codec
       = pb::FieldCodec.ForEnum(82, x => (int) x, x => (global::Ralvirix.Common.Protos.SaoHuoBetTeamProtoEnum) x);
   /// <summary>
-  /// Readonly with a getter only, so WTN is never null. Callers change its contents, not the list
+  /// Readonly with a getter only, so UnavailableBetTeams is never null. Callers change its contents, not the list
   /// itself.
   /// </summary>
   private readonly pbc::RepeatedField<global::Ralvirix.Common.Protos.SaoHuoBetTeamProtoEnum> unavailableBetTeams_ = new pbc::RepeatedField<global::Ralvirix.Common.Protos.SaoHuoBetTeamProtoEnum>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public pbc::RepeatedField<global::Ralvirix.Common.Protos.SaoHuoBetTeamProtoEnum> WTN {
+  public pbc::RepeatedField<global::Ralvirix.Common.Protos.SaoHuoBetTeamProtoEnum> UnavailableBetTeams {
     get { return unavailableBetTeams_; }
   }
 
-  public const int DIY = 11;
+  public const int CurrentMarketRateFieldNumber = 11;
   private EG currentMarketRate_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public EG WTO {
+  public EG CurrentMarketRate {
     get { return currentMarketRate_; }
     set {
       // The setter stores the reference without copying, so a message assigned here stays shared
@@ -192,90 +192,90 @@ internal sealed class ET : pb::IMessage<ET>
     }
   }
 
-  public const int DJA = 12;
+  public const int ApprovedMarketRateFieldNumber = 12;
   private EH approvedMarketRate_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public EH WTP {
+  public EH ApprovedMarketRate {
     get { return approvedMarketRate_; }
     set {
       approvedMarketRate_ = value;
     }
   }
 
-  public const int DJC = 13;
+  public const int CurrentTargetLayStakeFieldNumber = 13;
   private int currentTargetLayStake_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public int WTQ {
+  public int CurrentTargetLayStake {
     get { return currentTargetLayStake_; }
     set {
       currentTargetLayStake_ = value;
     }
   }
 
-  public const int DJE = 14;
+  public const int TargetParlayMatchIdFieldNumber = 14;
   private int targetParlayMatchId_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public int WTR {
+  public int TargetParlayMatchId {
     get { return targetParlayMatchId_; }
     set {
       targetParlayMatchId_ = value;
     }
   }
 
-  public const int DJG = 15;
+  public const int CurrentIsStableFieldNumber = 15;
   private bool currentIsStable_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public bool WTS {
+  public bool CurrentIsStable {
     get { return currentIsStable_; }
     set {
       currentIsStable_ = value;
     }
   }
 
-  public const int DJI = 16;
+  public const int CurrentAutoHandicapFieldNumber = 16;
   private int currentAutoHandicap_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public int WTT {
+  public int CurrentAutoHandicap {
     get { return currentAutoHandicap_; }
     set {
       currentAutoHandicap_ = value;
     }
   }
 
-  public const int DJK = 17;
+  public const int ApprovedAutoHandicapFieldNumber = 17;
   private int approvedAutoHandicap_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public int WTU {
+  public int ApprovedAutoHandicap {
     get { return approvedAutoHandicap_; }
     set {
       approvedAutoHandicap_ = value;
     }
   }
 
-  public const int DJM = 18;
+  public const int ApprovedBetSameLineFieldNumber = 18;
   private bool approvedBetSameLine_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public bool WTV {
+  public bool ApprovedBetSameLine {
     get { return approvedBetSameLine_; }
     set {
       approvedBetSameLine_ = value;
     }
   }
 
-  public const int DJO = 19;
+  public const int BetSameOddItemFieldNumber = 19;
   private bool betSameOddItem_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public bool WTW {
+  public bool BetSameOddItem {
     get { return betSameOddItem_; }
     set {
       betSameOddItem_ = value;
     }
   }
 
-  public const int DJQ = 20;
+  public const int IsMatchScoreSameOddItemFieldNumber = 20;
   private bool isMatchScoreSameOddItem_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public bool WTX {
+  public bool IsMatchScoreSameOddItem {
     get { return isMatchScoreSameOddItem_; }
     set {
       isMatchScoreSameOddItem_ = value;
@@ -299,26 +299,26 @@ internal sealed class ET : pb::IMessage<ET>
     if (ReferenceEquals(other, this)) {
       return true;
     }
-    if (WTE != other.WTE) return false;
-    if (WTF != other.WTF) return false;
-    if (WTG != other.WTG) return false;
-    if (WTH != other.WTH) return false;
-    if (WTI != other.WTI) return false;
-    if (WTJ != other.WTJ) return false;
-    if (WTK != other.WTK) return false;
-    if (WTL != other.WTL) return false;
-    if (WTM != other.WTM) return false;
+    if (IsAbleToDouble != other.IsAbleToDouble) return false;
+    if (ApprovedOddValue != other.ApprovedOddValue) return false;
+    if (ApprovedScore != other.ApprovedScore) return false;
+    if (ApprovedIsBetRunning != other.ApprovedIsBetRunning) return false;
+    if (ApprovedLine != other.ApprovedLine) return false;
+    if (ApprovedBetType != other.ApprovedBetType) return false;
+    if (CurrentIsBetRunning != other.CurrentIsBetRunning) return false;
+    if (ResultSameLine != other.ResultSameLine) return false;
+    if (ResultSameOddItem != other.ResultSameOddItem) return false;
     if(!unavailableBetTeams_.Equals(other.unavailableBetTeams_)) return false;
-    if (!object.Equals(WTO, other.WTO)) return false;
-    if (!object.Equals(WTP, other.WTP)) return false;
-    if (WTQ != other.WTQ) return false;
-    if (WTR != other.WTR) return false;
-    if (WTS != other.WTS) return false;
-    if (WTT != other.WTT) return false;
-    if (WTU != other.WTU) return false;
-    if (WTV != other.WTV) return false;
-    if (WTW != other.WTW) return false;
-    if (WTX != other.WTX) return false;
+    if (!object.Equals(CurrentMarketRate, other.CurrentMarketRate)) return false;
+    if (!object.Equals(ApprovedMarketRate, other.ApprovedMarketRate)) return false;
+    if (CurrentTargetLayStake != other.CurrentTargetLayStake) return false;
+    if (TargetParlayMatchId != other.TargetParlayMatchId) return false;
+    if (CurrentIsStable != other.CurrentIsStable) return false;
+    if (CurrentAutoHandicap != other.CurrentAutoHandicap) return false;
+    if (ApprovedAutoHandicap != other.ApprovedAutoHandicap) return false;
+    if (ApprovedBetSameLine != other.ApprovedBetSameLine) return false;
+    if (BetSameOddItem != other.BetSameOddItem) return false;
+    if (IsMatchScoreSameOddItem != other.IsMatchScoreSameOddItem) return false;
     return Equals(_unknownFields, other._unknownFields);
   }
 
@@ -327,26 +327,26 @@ internal sealed class ET : pb::IMessage<ET>
     // Default values are left out of the hash, as they are left out of WriteTo, so equal messages
     // hash equally.
     int hash = 1;
-    if (WTE != false) hash ^= WTE.GetHashCode();
-    if (WTF != 0) hash ^= WTF.GetHashCode();
-    if (WTG != 0) hash ^= WTG.GetHashCode();
-    if (WTH != false) hash ^= WTH.GetHashCode();
-    if (WTI != 0) hash ^= WTI.GetHashCode();
-    if (WTJ != 0) hash ^= WTJ.GetHashCode();
-    if (WTK != false) hash ^= WTK.GetHashCode();
-    if (WTL != false) hash ^= WTL.GetHashCode();
-    if (WTM != false) hash ^= WTM.GetHashCode();
+    if (IsAbleToDouble != false) hash ^= IsAbleToDouble.GetHashCode();
+    if (ApprovedOddValue != 0) hash ^= ApprovedOddValue.GetHashCode();
+    if (ApprovedScore != 0) hash ^= ApprovedScore.GetHashCode();
+    if (ApprovedIsBetRunning != false) hash ^= ApprovedIsBetRunning.GetHashCode();
+    if (ApprovedLine != 0) hash ^= ApprovedLine.GetHashCode();
+    if (ApprovedBetType != 0) hash ^= ApprovedBetType.GetHashCode();
+    if (CurrentIsBetRunning != false) hash ^= CurrentIsBetRunning.GetHashCode();
+    if (ResultSameLine != false) hash ^= ResultSameLine.GetHashCode();
+    if (ResultSameOddItem != false) hash ^= ResultSameOddItem.GetHashCode();
     hash ^= unavailableBetTeams_.GetHashCode();
-    if (currentMarketRate_ != null) hash ^= WTO.GetHashCode();
-    if (approvedMarketRate_ != null) hash ^= WTP.GetHashCode();
-    if (WTQ != 0) hash ^= WTQ.GetHashCode();
-    if (WTR != 0) hash ^= WTR.GetHashCode();
-    if (WTS != false) hash ^= WTS.GetHashCode();
-    if (WTT != 0) hash ^= WTT.GetHashCode();
-    if (WTU != 0) hash ^= WTU.GetHashCode();
-    if (WTV != false) hash ^= WTV.GetHashCode();
-    if (WTW != false) hash ^= WTW.GetHashCode();
-    if (WTX != false) hash ^= WTX.GetHashCode();
+    if (currentMarketRate_ != null) hash ^= CurrentMarketRate.GetHashCode();
+    if (approvedMarketRate_ != null) hash ^= ApprovedMarketRate.GetHashCode();
+    if (CurrentTargetLayStake != 0) hash ^= CurrentTargetLayStake.GetHashCode();
+    if (TargetParlayMatchId != 0) hash ^= TargetParlayMatchId.GetHashCode();
+    if (CurrentIsStable != false) hash ^= CurrentIsStable.GetHashCode();
+    if (CurrentAutoHandicap != 0) hash ^= CurrentAutoHandicap.GetHashCode();
+    if (ApprovedAutoHandicap != 0) hash ^= ApprovedAutoHandicap.GetHashCode();
+    if (ApprovedBetSameLine != false) hash ^= ApprovedBetSameLine.GetHashCode();
+    if (BetSameOddItem != false) hash ^= BetSameOddItem.GetHashCode();
+    if (IsMatchScoreSameOddItem != false) hash ^= IsMatchScoreSameOddItem.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -365,84 +365,84 @@ internal sealed class ET : pb::IMessage<ET>
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void WriteTo(pb::CodedOutputStream output) {
-    if (WTE != false) {
+    if (IsAbleToDouble != false) {
       output.WriteRawTag(8);
-      output.WriteBool(WTE);
+      output.WriteBool(IsAbleToDouble);
     }
-    if (WTF != 0) {
+    if (ApprovedOddValue != 0) {
       output.WriteRawTag(21);
-      output.WriteSFixed32(WTF);
+      output.WriteSFixed32(ApprovedOddValue);
     }
-    if (WTG != 0) {
+    if (ApprovedScore != 0) {
       output.WriteRawTag(29);
-      output.WriteSFixed32(WTG);
+      output.WriteSFixed32(ApprovedScore);
     }
-    if (WTH != false) {
+    if (ApprovedIsBetRunning != false) {
       output.WriteRawTag(32);
-      output.WriteBool(WTH);
+      output.WriteBool(ApprovedIsBetRunning);
     }
-    if (WTI != 0) {
+    if (ApprovedLine != 0) {
       output.WriteRawTag(45);
-      output.WriteSFixed32(WTI);
+      output.WriteSFixed32(ApprovedLine);
     }
-    if (WTJ != 0) {
+    if (ApprovedBetType != 0) {
       output.WriteRawTag(53);
-      output.WriteSFixed32(WTJ);
+      output.WriteSFixed32(ApprovedBetType);
     }
-    if (WTK != false) {
+    if (CurrentIsBetRunning != false) {
       output.WriteRawTag(56);
-      output.WriteBool(WTK);
+      output.WriteBool(CurrentIsBetRunning);
     }
-    if (WTL != false) {
+    if (ResultSameLine != false) {
       output.WriteRawTag(64);
-      output.WriteBool(WTL);
+      output.WriteBool(ResultSameLine);
     }
-    if (WTM != false) {
+    if (ResultSameOddItem != false) {
       output.WriteRawTag(72);
-      output.WriteBool(WTM);
+      output.WriteBool(ResultSameOddItem);
     }
     unavailableBetTeams_.WriteTo(output, _repeated_unavailableBetTeams_codec);
     if (currentMarketRate_ != null) {
       output.WriteRawTag(90);
-      output.WriteMessage(WTO);
+      output.WriteMessage(CurrentMarketRate);
     }
     if (approvedMarketRate_ != null) {
       output.WriteRawTag(98);
-      output.WriteMessage(WTP);
+      output.WriteMessage(ApprovedMarketRate);
     }
-    if (WTQ != 0) {
+    if (CurrentTargetLayStake != 0) {
       output.WriteRawTag(109);
-      output.WriteSFixed32(WTQ);
+      output.WriteSFixed32(CurrentTargetLayStake);
     }
-    if (WTR != 0) {
+    if (TargetParlayMatchId != 0) {
       output.WriteRawTag(117);
-      output.WriteSFixed32(WTR);
+      output.WriteSFixed32(TargetParlayMatchId);
     }
-    if (WTS != false) {
+    if (CurrentIsStable != false) {
       output.WriteRawTag(120);
-      output.WriteBool(WTS);
+      output.WriteBool(CurrentIsStable);
     }
-    if (WTT != 0) {
+    if (CurrentAutoHandicap != 0) {
       // From field 16 on, the tag exceeds 127 and needs two varint bytes: (16 << 3) | 5 = 133,
       // sent as 0x85 0x01.
       output.WriteRawTag(133, 1);
-      output.WriteSFixed32(WTT);
+      output.WriteSFixed32(CurrentAutoHandicap);
     }
-    if (WTU != 0) {
+    if (ApprovedAutoHandicap != 0) {
       output.WriteRawTag(141, 1);
-      output.WriteSFixed32(WTU);
+      output.WriteSFixed32(ApprovedAutoHandicap);
     }
-    if (WTV != false) {
+    if (ApprovedBetSameLine != false) {
       output.WriteRawTag(144, 1);
-      output.WriteBool(WTV);
+      output.WriteBool(ApprovedBetSameLine);
     }
-    if (WTW != false) {
+    if (BetSameOddItem != false) {
       output.WriteRawTag(152, 1);
-      output.WriteBool(WTW);
+      output.WriteBool(BetSameOddItem);
     }
-    if (WTX != false) {
+    if (IsMatchScoreSameOddItem != false) {
       output.WriteRawTag(160, 1);
-      output.WriteBool(WTX);
+      output.WriteBool(IsMatchScoreSameOddItem);
     }
     if (_unknownFields != null) {
       _unknownFields.WriteTo(output);
@@ -451,69 +451,69 @@ internal sealed class ET : pb::IMessage<ET>
 
   /// <summary>
   /// Must agree byte for byte with WriteTo, so each branch mirrors it: one tag byte plus 4 for
-  /// sfixed32 or 1 for bool. For example, a set WTF adds 1 + 4 = 5. Sub-messages add one tag byte
+  /// sfixed32 or 1 for bool. For example, a set ApprovedOddValue adds 1 + 4 = 5. Sub-messages add one tag byte
   /// plus their length prefix and body.
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
     int size = 0;
-    if (WTE != false) {
+    if (IsAbleToDouble != false) {
       size += 1 + 1;
     }
-    if (WTF != 0) {
+    if (ApprovedOddValue != 0) {
       size += 1 + 4;
     }
-    if (WTG != 0) {
+    if (ApprovedScore != 0) {
       size += 1 + 4;
     }
-    if (WTH != false) {
+    if (ApprovedIsBetRunning != false) {
       size += 1 + 1;
     }
-    if (WTI != 0) {
+    if (ApprovedLine != 0) {
       size += 1 + 4;
     }
-    if (WTJ != 0) {
+    if (ApprovedBetType != 0) {
       size += 1 + 4;
     }
-    if (WTK != false) {
+    if (CurrentIsBetRunning != false) {
       size += 1 + 1;
     }
-    if (WTL != false) {
+    if (ResultSameLine != false) {
       size += 1 + 1;
     }
-    if (WTM != false) {
+    if (ResultSameOddItem != false) {
       size += 1 + 1;
     }
     size += unavailableBetTeams_.CalculateSize(_repeated_unavailableBetTeams_codec);
     if (currentMarketRate_ != null) {
-      size += 1 + pb::CodedOutputStream.ComputeMessageSize(WTO);
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(CurrentMarketRate);
     }
     if (approvedMarketRate_ != null) {
-      size += 1 + pb::CodedOutputStream.ComputeMessageSize(WTP);
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(ApprovedMarketRate);
     }
-    if (WTQ != 0) {
+    if (CurrentTargetLayStake != 0) {
       size += 1 + 4;
     }
-    if (WTR != 0) {
+    if (TargetParlayMatchId != 0) {
       size += 1 + 4;
     }
-    if (WTS != false) {
+    if (CurrentIsStable != false) {
       size += 1 + 1;
     }
-    if (WTT != 0) {
+    if (CurrentAutoHandicap != 0) {
       // Fields 16 to 20 spend two tag bytes, hence 2 + 4 here and 2 + 1 for the bools below.
       size += 2 + 4;
     }
-    if (WTU != 0) {
+    if (ApprovedAutoHandicap != 0) {
       size += 2 + 4;
     }
-    if (WTV != false) {
+    if (ApprovedBetSameLine != false) {
       size += 2 + 1;
     }
-    if (WTW != false) {
+    if (BetSameOddItem != false) {
       size += 2 + 1;
     }
-    if (WTX != false) {
+    if (IsMatchScoreSameOddItem != false) {
       size += 2 + 1;
     }
     if (_unknownFields != null) {
@@ -531,32 +531,32 @@ internal sealed class ET : pb::IMessage<ET>
     if (other == null) {
       return;
     }
-    if (other.WTE != false) {
-      WTE = other.WTE;
+    if (other.IsAbleToDouble != false) {
+      IsAbleToDouble = other.IsAbleToDouble;
     }
-    if (other.WTF != 0) {
-      WTF = other.WTF;
+    if (other.ApprovedOddValue != 0) {
+      ApprovedOddValue = other.ApprovedOddValue;
     }
-    if (other.WTG != 0) {
-      WTG = other.WTG;
+    if (other.ApprovedScore != 0) {
+      ApprovedScore = other.ApprovedScore;
     }
-    if (other.WTH != false) {
-      WTH = other.WTH;
+    if (other.ApprovedIsBetRunning != false) {
+      ApprovedIsBetRunning = other.ApprovedIsBetRunning;
     }
-    if (other.WTI != 0) {
-      WTI = other.WTI;
+    if (other.ApprovedLine != 0) {
+      ApprovedLine = other.ApprovedLine;
     }
-    if (other.WTJ != 0) {
-      WTJ = other.WTJ;
+    if (other.ApprovedBetType != 0) {
+      ApprovedBetType = other.ApprovedBetType;
     }
-    if (other.WTK != false) {
-      WTK = other.WTK;
+    if (other.CurrentIsBetRunning != false) {
+      CurrentIsBetRunning = other.CurrentIsBetRunning;
     }
-    if (other.WTL != false) {
-      WTL = other.WTL;
+    if (other.ResultSameLine != false) {
+      ResultSameLine = other.ResultSameLine;
     }
-    if (other.WTM != false) {
-      WTM = other.WTM;
+    if (other.ResultSameOddItem != false) {
+      ResultSameOddItem = other.ResultSameOddItem;
     }
     // This appends and never replaces, so merging the same source twice lists its teams twice.
     unavailableBetTeams_.Add(other.unavailableBetTeams_);
@@ -564,39 +564,39 @@ internal sealed class ET : pb::IMessage<ET>
     // demand, rather than taking other's reference.
     if (other.currentMarketRate_ != null) {
       if (currentMarketRate_ == null) {
-        WTO = new EG();
+        CurrentMarketRate = new EG();
       }
-      WTO.MergeFrom(other.WTO);
+      CurrentMarketRate.MergeFrom(other.CurrentMarketRate);
     }
     if (other.approvedMarketRate_ != null) {
       if (approvedMarketRate_ == null) {
-        WTP = new EH();
+        ApprovedMarketRate = new EH();
       }
-      WTP.MergeFrom(other.WTP);
+      ApprovedMarketRate.MergeFrom(other.ApprovedMarketRate);
     }
-    if (other.WTQ != 0) {
-      WTQ = other.WTQ;
+    if (other.CurrentTargetLayStake != 0) {
+      CurrentTargetLayStake = other.CurrentTargetLayStake;
     }
-    if (other.WTR != 0) {
-      WTR = other.WTR;
+    if (other.TargetParlayMatchId != 0) {
+      TargetParlayMatchId = other.TargetParlayMatchId;
     }
-    if (other.WTS != false) {
-      WTS = other.WTS;
+    if (other.CurrentIsStable != false) {
+      CurrentIsStable = other.CurrentIsStable;
     }
-    if (other.WTT != 0) {
-      WTT = other.WTT;
+    if (other.CurrentAutoHandicap != 0) {
+      CurrentAutoHandicap = other.CurrentAutoHandicap;
     }
-    if (other.WTU != 0) {
-      WTU = other.WTU;
+    if (other.ApprovedAutoHandicap != 0) {
+      ApprovedAutoHandicap = other.ApprovedAutoHandicap;
     }
-    if (other.WTV != false) {
-      WTV = other.WTV;
+    if (other.ApprovedBetSameLine != false) {
+      ApprovedBetSameLine = other.ApprovedBetSameLine;
     }
-    if (other.WTW != false) {
-      WTW = other.WTW;
+    if (other.BetSameOddItem != false) {
+      BetSameOddItem = other.BetSameOddItem;
     }
-    if (other.WTX != false) {
-      WTX = other.WTX;
+    if (other.IsMatchScoreSameOddItem != false) {
+      IsMatchScoreSameOddItem = other.IsMatchScoreSameOddItem;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
   }
@@ -615,39 +615,39 @@ internal sealed class ET : pb::IMessage<ET>
           _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
           break;
         case 8: {
-          WTE = input.ReadBool();
+          IsAbleToDouble = input.ReadBool();
           break;
         }
         case 21: {
-          WTF = input.ReadSFixed32();
+          ApprovedOddValue = input.ReadSFixed32();
           break;
         }
         case 29: {
-          WTG = input.ReadSFixed32();
+          ApprovedScore = input.ReadSFixed32();
           break;
         }
         case 32: {
-          WTH = input.ReadBool();
+          ApprovedIsBetRunning = input.ReadBool();
           break;
         }
         case 45: {
-          WTI = input.ReadSFixed32();
+          ApprovedLine = input.ReadSFixed32();
           break;
         }
         case 53: {
-          WTJ = input.ReadSFixed32();
+          ApprovedBetType = input.ReadSFixed32();
           break;
         }
         case 56: {
-          WTK = input.ReadBool();
+          CurrentIsBetRunning = input.ReadBool();
           break;
         }
         case 64: {
-          WTL = input.ReadBool();
+          ResultSameLine = input.ReadBool();
           break;
         }
         case 72: {
-          WTM = input.ReadBool();
+          ResultSameOddItem = input.ReadBool();
           break;
         }
         // Both the packed (82) and unpacked (80) encodings of field 10 are accepted, each
@@ -661,50 +661,50 @@ internal sealed class ET : pb::IMessage<ET>
           // A repeated sub-message tag merges into the instance already read instead of replacing
           // it.
           if (currentMarketRate_ == null) {
-            WTO = new EG();
+            CurrentMarketRate = new EG();
           }
-          input.ReadMessage(WTO);
+          input.ReadMessage(CurrentMarketRate);
           break;
         }
         case 98: {
           if (approvedMarketRate_ == null) {
-            WTP = new EH();
+            ApprovedMarketRate = new EH();
           }
-          input.ReadMessage(WTP);
+          input.ReadMessage(ApprovedMarketRate);
           break;
         }
         case 109: {
-          WTQ = input.ReadSFixed32();
+          CurrentTargetLayStake = input.ReadSFixed32();
           break;
         }
         case 117: {
-          WTR = input.ReadSFixed32();
+          TargetParlayMatchId = input.ReadSFixed32();
           break;
         }
         case 120: {
-          WTS = input.ReadBool();
+          CurrentIsStable = input.ReadBool();
           break;
         }
         // CodedInputStream decodes the two-byte varint 0x85 0x01 into 133, so a single case value
         // covers it.
         case 133: {
-          WTT = input.ReadSFixed32();
+          CurrentAutoHandicap = input.ReadSFixed32();
           break;
         }
         case 141: {
-          WTU = input.ReadSFixed32();
+          ApprovedAutoHandicap = input.ReadSFixed32();
           break;
         }
         case 144: {
-          WTV = input.ReadBool();
+          ApprovedBetSameLine = input.ReadBool();
           break;
         }
         case 152: {
-          WTW = input.ReadBool();
+          BetSameOddItem = input.ReadBool();
           break;
         }
         case 160: {
-          WTX = input.ReadBool();
+          IsMatchScoreSameOddItem = input.ReadBool();
           break;
         }
       }

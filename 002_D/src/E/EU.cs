@@ -18,14 +18,14 @@ internal sealed class EU : pb::IMessage<EU>
   private pb::UnknownFieldSet _unknownFields;
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public static pb::MessageParser<EU> WTY => _parser;
+  public static pb::MessageParser<EU> Parser => _parser;
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public static pbr::MessageDescriptor WTZ => global::A.D.A().MessageTypes[120];
+  public static pbr::MessageDescriptor Descriptor => global::A.D.A().MessageTypes[120];
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
-    get { return WTZ; }
+    get { return Descriptor; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -45,10 +45,10 @@ internal sealed class EU : pb::IMessage<EU>
     return new EU(this);
   }
 
-  public const int DJU = 1;
+  public const int SaoHuoRequestFieldNumber = 1;
   private ES saoHuoRequest_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public ES WUB {
+  public ES SaoHuoRequest {
     get { return saoHuoRequest_; }
     set {
       // Stores the reference without copying, so the ES stays shared with any other holder.
@@ -56,10 +56,10 @@ internal sealed class EU : pb::IMessage<EU>
     }
   }
 
-  public const int DJW = 2;
+  public const int SaoHuoInformationFieldNumber = 2;
   private ET saoHuoInformation_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public ET WUC {
+  public ET SaoHuoInformation {
     get { return saoHuoInformation_; }
     set {
       saoHuoInformation_ = value;
@@ -83,16 +83,16 @@ internal sealed class EU : pb::IMessage<EU>
     if (ReferenceEquals(other, this)) {
       return true;
     }
-    if (!object.Equals(WUB, other.WUB)) return false;
-    if (!object.Equals(WUC, other.WUC)) return false;
+    if (!object.Equals(SaoHuoRequest, other.SaoHuoRequest)) return false;
+    if (!object.Equals(SaoHuoInformation, other.SaoHuoInformation)) return false;
     return Equals(_unknownFields, other._unknownFields);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public override int GetHashCode() {
     int hash = 1;
-    if (saoHuoRequest_ != null) hash ^= WUB.GetHashCode();
-    if (saoHuoInformation_ != null) hash ^= WUC.GetHashCode();
+    if (saoHuoRequest_ != null) hash ^= SaoHuoRequest.GetHashCode();
+    if (saoHuoInformation_ != null) hash ^= SaoHuoInformation.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -112,11 +112,11 @@ internal sealed class EU : pb::IMessage<EU>
   public void WriteTo(pb::CodedOutputStream output) {
     if (saoHuoRequest_ != null) {
       output.WriteRawTag(10);
-      output.WriteMessage(WUB);
+      output.WriteMessage(SaoHuoRequest);
     }
     if (saoHuoInformation_ != null) {
       output.WriteRawTag(18);
-      output.WriteMessage(WUC);
+      output.WriteMessage(SaoHuoInformation);
     }
     if (_unknownFields != null) {
       _unknownFields.WriteTo(output);
@@ -127,10 +127,10 @@ internal sealed class EU : pb::IMessage<EU>
   public int CalculateSize() {
     int size = 0;
     if (saoHuoRequest_ != null) {
-      size += 1 + pb::CodedOutputStream.ComputeMessageSize(WUB);
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(SaoHuoRequest);
     }
     if (saoHuoInformation_ != null) {
-      size += 1 + pb::CodedOutputStream.ComputeMessageSize(WUC);
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(SaoHuoInformation);
     }
     if (_unknownFields != null) {
       size += _unknownFields.CalculateSize();
@@ -149,15 +149,15 @@ internal sealed class EU : pb::IMessage<EU>
     }
     if (other.saoHuoRequest_ != null) {
       if (saoHuoRequest_ == null) {
-        WUB = new ES();
+        SaoHuoRequest = new ES();
       }
-      WUB.MergeFrom(other.WUB);
+      SaoHuoRequest.MergeFrom(other.SaoHuoRequest);
     }
     if (other.saoHuoInformation_ != null) {
       if (saoHuoInformation_ == null) {
-        WUC = new ET();
+        SaoHuoInformation = new ET();
       }
-      WUC.MergeFrom(other.WUC);
+      SaoHuoInformation.MergeFrom(other.SaoHuoInformation);
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
   }
@@ -173,16 +173,16 @@ internal sealed class EU : pb::IMessage<EU>
         case 10: {
           // Another occurrence of tag 10 merges into the ES already read instead of replacing it.
           if (saoHuoRequest_ == null) {
-            WUB = new ES();
+            SaoHuoRequest = new ES();
           }
-          input.ReadMessage(WUB);
+          input.ReadMessage(SaoHuoRequest);
           break;
         }
         case 18: {
           if (saoHuoInformation_ == null) {
-            WUC = new ET();
+            SaoHuoInformation = new ET();
           }
-          input.ReadMessage(WUC);
+          input.ReadMessage(SaoHuoInformation);
           break;
         }
       }

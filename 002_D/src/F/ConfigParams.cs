@@ -102,7 +102,7 @@ namespace F {
     /// WiFi开关
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool WWN {
+    public bool WifiSwitch {
       get { return wifiSwitch_; }
       set {
         wifiSwitch_ = value;
@@ -116,7 +116,7 @@ namespace F {
     /// 休眠模式起始时间
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public int WWO {
+    public int SleepModeBeginTime {
       get { return sleepModeBeginTime_; }
       set {
         sleepModeBeginTime_ = value;
@@ -130,7 +130,7 @@ namespace F {
     /// 休眠模式结束时间
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public int WWP {
+    public int SleepModeEndTime {
       get { return sleepModeEndTime_; }
       set {
         sleepModeEndTime_ = value;
@@ -148,7 +148,7 @@ namespace F {
     /// 限速阈值, 单位为十进制的Kbps, 0代表表示无限速
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public int WWQ {
+    public int SpeedLimit {
       get { return speedLimit_; }
       set {
         speedLimit_ = value;
@@ -162,7 +162,7 @@ namespace F {
     /// 静默WIFI周期
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public int WWR {
+    public int DeauthFreq {
       get { return deauthFreq_; }
       set {
         deauthFreq_ = value;
@@ -176,7 +176,7 @@ namespace F {
     /// 房间锁定模式与AP锁定模式
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool WWS {
+    public bool RoomLockEnable {
       get { return roomLockEnable_; }
       set {
         roomLockEnable_ = value;
@@ -192,7 +192,7 @@ namespace F {
     /// 流量计算维度，true：按总设备速度计算流量，看电视时上行数据有变化，仅限速组件开启；false：按设备数计算流量
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool WWU {
+    public bool SpeedLimitOffMbb {
       get { return speedLimitOffMbb_; }
       set {
         speedLimitOffMbb_ = value;
@@ -208,7 +208,7 @@ namespace F {
     /// 展示AC按钮
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool WWW {
+    public bool AcShowConfig {
       get { return acShowConfig_; }
       set {
         acShowConfig_ = value;
@@ -225,7 +225,7 @@ namespace F {
     /// 蓝牙小夜灯展示列表
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::D.RangeValues WWX {
+    public global::D.RangeValues BluetoothList {
       get { return bluetoothList_; }
       set {
         bluetoothList_ = value;
@@ -236,7 +236,7 @@ namespace F {
     public const int EsBluetoothListFieldNumber = 26;
     private global::D.RangeValues esBluetoothList_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::D.RangeValues WWY {
+    public global::D.RangeValues EsBluetoothList {
       get { return esBluetoothList_; }
       set {
         esBluetoothList_ = value;
@@ -250,7 +250,7 @@ namespace F {
     /// 小号加载超时时间
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Google.Protobuf.WellKnownTypes.Duration WWZ {
+    public global::Google.Protobuf.WellKnownTypes.Duration ModalProcessTimeout {
       get { return modalProcessTimeout_; }
       set {
         modalProcessTimeout_ = value;
@@ -268,7 +268,7 @@ namespace F {
     /// 刷新按钮开关
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Ralvirix.Common.Protos.WebsiteRefreshPolicyProtoEnum WXA {
+    public global::Ralvirix.Common.Protos.WebsiteRefreshPolicyProtoEnum RefreshPolicy {
       get { return refreshPolicy_; }
       set {
         refreshPolicy_ = value;
@@ -279,7 +279,7 @@ namespace F {
     public const int MiniProgramHaoBridgeEnableFieldNumber = 29;
     private bool miniProgramHaoBridgeEnable_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool WXB {
+    public bool MiniProgramHaoBridgeEnable {
       get { return miniProgramHaoBridgeEnable_; }
       set {
         miniProgramHaoBridgeEnable_ = value;
@@ -293,7 +293,7 @@ namespace F {
     /// 灰度-小猴灯速度差异化
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool WXC {
+    public bool GrayLightDepartureInfo {
       get { return grayLightDepartureInfo_; }
       set {
         grayLightDepartureInfo_ = value;
@@ -304,7 +304,7 @@ namespace F {
     public const int LayoutPosConfigFieldNumber = 32;
     private int layoutPosConfig_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public int WXD {
+    public int LayoutPosConfig {
       get { return layoutPosConfig_; }
       set {
         layoutPosConfig_ = value;
@@ -318,7 +318,7 @@ namespace F {
     /// 网络诊断 v0 免费版 v1 专家版
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string WXE {
+    public string NetworkDiagnosisVersion {
       get { return networkDiagnosisVersion_; }
       set {
         // Null is rejected with ArgumentNullException; the same holds for the other string
@@ -335,7 +335,7 @@ namespace F {
     /// 限速入口开关
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public int WXF {
+    public int SpeedLimit011Button {
       get { return speedLimit011Button_; }
       set {
         speedLimit011Button_ = value;
@@ -346,7 +346,7 @@ namespace F {
     public const int DefaultSportLevelFieldNumber = 35;
     private string defaultSportLevel_ = a.ld.DUG();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string WXG {
+    public string DefaultSportLevel {
       get { return defaultSportLevel_; }
       set {
         defaultSportLevel_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
@@ -357,7 +357,7 @@ namespace F {
     public const int HomeAmountFieldNumber = 36;
     private string homeAmount_ = a.ld.DUG();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string WXH {
+    public string HomeAmount {
       get { return homeAmount_; }
       set {
         homeAmount_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
@@ -371,7 +371,7 @@ namespace F {
     /// dns重定向广告开关
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool WXI {
+    public bool DnsRedirectAdEnable {
       get { return dnsRedirectAdEnable_; }
       set {
         dnsRedirectAdEnable_ = value;
@@ -394,7 +394,7 @@ namespace F {
     /// 小猴灯版本、性能等级组件对应的开关和默认值列表
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::MapField<string, global::D.DP> WXJ {
+    public pbc::MapField<string, global::D.DP> ComponentConfig {
       get { return componentConfig_; }
     }
 
@@ -405,7 +405,7 @@ namespace F {
     /// 设备组-是否展示管理员密码设置
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool WXK {
+    public bool RouterTestNpsDisable {
       get { return routerTestNpsDisable_; }
       set {
         routerTestNpsDisable_ = value;
@@ -416,7 +416,7 @@ namespace F {
     public const int HasCableAndWifiFieldNumber = 40;
     private bool hasCableAndWifi_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool WXL {
+    public bool HasCableAndWifi {
       get { return hasCableAndWifi_; }
       set {
         hasCableAndWifi_ = value;
@@ -427,7 +427,7 @@ namespace F {
     public const int TomtomEventCreateToastFieldNumber = 41;
     private bool tomtomEventCreateToast_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool WXM {
+    public bool TomtomEventCreateToast {
       get { return tomtomEventCreateToast_; }
       set {
         tomtomEventCreateToast_ = value;
@@ -438,7 +438,7 @@ namespace F {
     public const int TomtomEventSubmitToastFieldNumber = 42;
     private bool tomtomEventSubmitToast_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool WXN {
+    public bool TomtomEventSubmitToast {
       get { return tomtomEventSubmitToast_; }
       set {
         tomtomEventSubmitToast_ = value;
@@ -452,7 +452,7 @@ namespace F {
     /// 是否开启IP维度耗电
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool WXO {
+    public bool EnableIpuse {
       get { return enableIpuse_; }
       set {
         enableIpuse_ = value;
@@ -466,7 +466,7 @@ namespace F {
     /// 银河小猴灯2.0设备组-大转盘活动
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool WXP {
+    public bool GalaxyShouldShowLuckyTurnTable {
       get { return galaxyShouldShowLuckyTurnTable_; }
       set {
         galaxyShouldShowLuckyTurnTable_ = value;
@@ -480,7 +480,7 @@ namespace F {
     /// 银河小猴灯2.0设备组-组网活动
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool WXQ {
+    public bool GalaxyShouldShowPairActivity {
       get { return galaxyShouldShowPairActivity_; }
       set {
         galaxyShouldShowPairActivity_ = value;
@@ -494,7 +494,7 @@ namespace F {
     /// 银河小猴灯2.0路由器周报
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool WXR {
+    public bool GalaxyRouterWeeklyReport {
       get { return galaxyRouterWeeklyReport_; }
       set {
         galaxyRouterWeeklyReport_ = value;
@@ -508,7 +508,7 @@ namespace F {
     /// 小号有鉴权的功能
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool WXS {
+    public bool MpHaoCert {
       get { return mpHaoCert_; }
       set {
         mpHaoCert_ = value;
@@ -522,7 +522,7 @@ namespace F {
     /// 商品详情页-设备&amp;流量使用时长榜活动
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool WXT {
+    public bool DeviceUseDurationActivity {
       get { return deviceUseDurationActivity_; }
       set {
         deviceUseDurationActivity_ = value;
@@ -533,7 +533,7 @@ namespace F {
     public const int ResetWifiConfigFieldNumber = 49;
     private global::E.EV resetWifiConfig_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::E.EV WXU {
+    public global::E.EV ResetWifiConfig {
       get { return resetWifiConfig_; }
       set {
         resetWifiConfig_ = value;
@@ -544,7 +544,7 @@ namespace F {
     public const int TomtomGameRankLinkFieldNumber = 50;
     private string tomtomGameRankLink_ = a.ld.DUG();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string WXV {
+    public string TomtomGameRankLink {
       get { return tomtomGameRankLink_; }
       set {
         tomtomGameRankLink_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
@@ -555,7 +555,7 @@ namespace F {
     public const int ModelBanSwitchFieldNumber = 51;
     private global::F.FC modelBanSwitch_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::F.FC WXW {
+    public global::F.FC ModelBanSwitch {
       get { return modelBanSwitch_; }
       set {
         modelBanSwitch_ = value;
@@ -569,7 +569,7 @@ namespace F {
     /// 是否需要将ap家长控制转成ap家长控制首页
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool WXX {
+    public bool NeedConverApToApiOnlyHomePage {
       get { return needConverApToApiOnlyHomePage_; }
       set {
         needConverApToApiOnlyHomePage_ = value;
@@ -587,7 +587,7 @@ namespace F {
     /// 长按徽标运动类型
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Ralvirix.Common.Protos.SportTypeProtoEnum WXY {
+    public global::Ralvirix.Common.Protos.SportTypeProtoEnum SportType {
       get { return sportType_; }
       set {
         sportType_ = value;
@@ -601,7 +601,7 @@ namespace F {
     /// 运动类型展示列表
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::F.FE WXZ {
+    public global::F.FE SportList {
       get { return sportList_; }
       set {
         sportList_ = value;
@@ -615,7 +615,7 @@ namespace F {
     /// 首页的弹窗的展示优先级
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::K.KQ WYA {
+    public global::K.KQ HomepageNotification {
       get { return homepageNotification_; }
       set {
         homepageNotification_ = value;
@@ -629,7 +629,7 @@ namespace F {
     /// 限速列表
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::K.KS WYB {
+    public global::K.KS LimitSpeed {
       get { return limitSpeed_; }
       set {
         limitSpeed_ = value;
@@ -646,7 +646,7 @@ namespace F {
     /// 灰度-降级列表
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::Ralvirix.Common.Protos.HomeStartUpPageProtoEnum> WWT {
+    public pbc::RepeatedField<global::Ralvirix.Common.Protos.HomeStartUpPageProtoEnum> GrayMembershipDowngradeList {
       get { return grayMembershipDowngradeList_; }
     }
 
@@ -654,7 +654,7 @@ namespace F {
         = pb::FieldCodec.ForEnum(178, x => (int) x, x => (global::Ralvirix.Common.Protos.SimpleMenuProtoEnum) x);
     private readonly pbc::RepeatedField<global::Ralvirix.Common.Protos.SimpleMenuProtoEnum> simpleMenuList_ = new pbc::RepeatedField<global::Ralvirix.Common.Protos.SimpleMenuProtoEnum>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::Ralvirix.Common.Protos.SimpleMenuProtoEnum> WWV {
+    public pbc::RepeatedField<global::Ralvirix.Common.Protos.SimpleMenuProtoEnum> SimpleMenuList {
       get { return simpleMenuList_; }
     }
 
@@ -675,47 +675,47 @@ namespace F {
       if (ReferenceEquals(other, this)) {
         return true;
       }
-      if (WWN != other.WWN) return false;
-      if (WWO != other.WWO) return false;
-      if (WWP != other.WWP) return false;
-      if (WWQ != other.WWQ) return false;
-      if (WWR != other.WWR) return false;
-      if (WWS != other.WWS) return false;
+      if (WifiSwitch != other.WifiSwitch) return false;
+      if (SleepModeBeginTime != other.SleepModeBeginTime) return false;
+      if (SleepModeEndTime != other.SleepModeEndTime) return false;
+      if (SpeedLimit != other.SpeedLimit) return false;
+      if (DeauthFreq != other.DeauthFreq) return false;
+      if (RoomLockEnable != other.RoomLockEnable) return false;
       if(!grayMembershipDowngradeList_.Equals(other.grayMembershipDowngradeList_)) return false;
-      if (WWU != other.WWU) return false;
+      if (SpeedLimitOffMbb != other.SpeedLimitOffMbb) return false;
       if(!simpleMenuList_.Equals(other.simpleMenuList_)) return false;
-      if (WWW != other.WWW) return false;
-      if (!object.Equals(WWX, other.WWX)) return false;
-      if (!object.Equals(WWY, other.WWY)) return false;
-      if (!object.Equals(WWZ, other.WWZ)) return false;
-      if (WXA != other.WXA) return false;
-      if (WXB != other.WXB) return false;
-      if (WXC != other.WXC) return false;
-      if (WXD != other.WXD) return false;
-      if (WXE != other.WXE) return false;
-      if (WXF != other.WXF) return false;
-      if (WXG != other.WXG) return false;
-      if (WXH != other.WXH) return false;
-      if (WXI != other.WXI) return false;
-      if(!WXJ.Equals(other.WXJ)) return false;
-      if (WXK != other.WXK) return false;
-      if (WXL != other.WXL) return false;
-      if (WXM != other.WXM) return false;
-      if (WXN != other.WXN) return false;
-      if (WXO != other.WXO) return false;
-      if (WXP != other.WXP) return false;
-      if (WXQ != other.WXQ) return false;
-      if (WXR != other.WXR) return false;
-      if (WXS != other.WXS) return false;
-      if (WXT != other.WXT) return false;
-      if (!object.Equals(WXU, other.WXU)) return false;
-      if (WXV != other.WXV) return false;
-      if (!object.Equals(WXW, other.WXW)) return false;
-      if (WXX != other.WXX) return false;
-      if (WXY != other.WXY) return false;
-      if (!object.Equals(WXZ, other.WXZ)) return false;
-      if (!object.Equals(WYA, other.WYA)) return false;
-      if (!object.Equals(WYB, other.WYB)) return false;
+      if (AcShowConfig != other.AcShowConfig) return false;
+      if (!object.Equals(BluetoothList, other.BluetoothList)) return false;
+      if (!object.Equals(EsBluetoothList, other.EsBluetoothList)) return false;
+      if (!object.Equals(ModalProcessTimeout, other.ModalProcessTimeout)) return false;
+      if (RefreshPolicy != other.RefreshPolicy) return false;
+      if (MiniProgramHaoBridgeEnable != other.MiniProgramHaoBridgeEnable) return false;
+      if (GrayLightDepartureInfo != other.GrayLightDepartureInfo) return false;
+      if (LayoutPosConfig != other.LayoutPosConfig) return false;
+      if (NetworkDiagnosisVersion != other.NetworkDiagnosisVersion) return false;
+      if (SpeedLimit011Button != other.SpeedLimit011Button) return false;
+      if (DefaultSportLevel != other.DefaultSportLevel) return false;
+      if (HomeAmount != other.HomeAmount) return false;
+      if (DnsRedirectAdEnable != other.DnsRedirectAdEnable) return false;
+      if(!ComponentConfig.Equals(other.ComponentConfig)) return false;
+      if (RouterTestNpsDisable != other.RouterTestNpsDisable) return false;
+      if (HasCableAndWifi != other.HasCableAndWifi) return false;
+      if (TomtomEventCreateToast != other.TomtomEventCreateToast) return false;
+      if (TomtomEventSubmitToast != other.TomtomEventSubmitToast) return false;
+      if (EnableIpuse != other.EnableIpuse) return false;
+      if (GalaxyShouldShowLuckyTurnTable != other.GalaxyShouldShowLuckyTurnTable) return false;
+      if (GalaxyShouldShowPairActivity != other.GalaxyShouldShowPairActivity) return false;
+      if (GalaxyRouterWeeklyReport != other.GalaxyRouterWeeklyReport) return false;
+      if (MpHaoCert != other.MpHaoCert) return false;
+      if (DeviceUseDurationActivity != other.DeviceUseDurationActivity) return false;
+      if (!object.Equals(ResetWifiConfig, other.ResetWifiConfig)) return false;
+      if (TomtomGameRankLink != other.TomtomGameRankLink) return false;
+      if (!object.Equals(ModelBanSwitch, other.ModelBanSwitch)) return false;
+      if (NeedConverApToApiOnlyHomePage != other.NeedConverApToApiOnlyHomePage) return false;
+      if (SportType != other.SportType) return false;
+      if (!object.Equals(SportList, other.SportList)) return false;
+      if (!object.Equals(HomepageNotification, other.HomepageNotification)) return false;
+      if (!object.Equals(LimitSpeed, other.LimitSpeed)) return false;
       // Two messages with identical known fields still differ if one carries unknown fields the
       // other lacks.
       return Equals(_unknownFields, other._unknownFields);
@@ -729,48 +729,48 @@ namespace F {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (WWN != false) hash ^= WWN.GetHashCode();
-      if (WWO != 0) hash ^= WWO.GetHashCode();
-      if (WWP != 0) hash ^= WWP.GetHashCode();
-      if (WWQ != 0) hash ^= WWQ.GetHashCode();
-      if (WWR != 0) hash ^= WWR.GetHashCode();
-      if (WWS != false) hash ^= WWS.GetHashCode();
+      if (WifiSwitch != false) hash ^= WifiSwitch.GetHashCode();
+      if (SleepModeBeginTime != 0) hash ^= SleepModeBeginTime.GetHashCode();
+      if (SleepModeEndTime != 0) hash ^= SleepModeEndTime.GetHashCode();
+      if (SpeedLimit != 0) hash ^= SpeedLimit.GetHashCode();
+      if (DeauthFreq != 0) hash ^= DeauthFreq.GetHashCode();
+      if (RoomLockEnable != false) hash ^= RoomLockEnable.GetHashCode();
       hash ^= grayMembershipDowngradeList_.GetHashCode();
-      if (WWU != false) hash ^= WWU.GetHashCode();
+      if (SpeedLimitOffMbb != false) hash ^= SpeedLimitOffMbb.GetHashCode();
       hash ^= simpleMenuList_.GetHashCode();
-      if (WWW != false) hash ^= WWW.GetHashCode();
+      if (AcShowConfig != false) hash ^= AcShowConfig.GetHashCode();
       // The null test is on the backing field, so a null nested message adds nothing to the hash.
-      if (bluetoothList_ != null) hash ^= WWX.GetHashCode();
-      if (esBluetoothList_ != null) hash ^= WWY.GetHashCode();
-      if (modalProcessTimeout_ != null) hash ^= WWZ.GetHashCode();
-      if (WXA != global::Ralvirix.Common.Protos.WebsiteRefreshPolicyProtoEnum.Unspecified) hash ^= WXA.GetHashCode();
-      if (WXB != false) hash ^= WXB.GetHashCode();
-      if (WXC != false) hash ^= WXC.GetHashCode();
-      if (WXD != 0) hash ^= WXD.GetHashCode();
-      if (WXE.Length != 0) hash ^= WXE.GetHashCode();
-      if (WXF != 0) hash ^= WXF.GetHashCode();
-      if (WXG.Length != 0) hash ^= WXG.GetHashCode();
-      if (WXH.Length != 0) hash ^= WXH.GetHashCode();
-      if (WXI != false) hash ^= WXI.GetHashCode();
-      hash ^= WXJ.GetHashCode();
-      if (WXK != false) hash ^= WXK.GetHashCode();
-      if (WXL != false) hash ^= WXL.GetHashCode();
-      if (WXM != false) hash ^= WXM.GetHashCode();
-      if (WXN != false) hash ^= WXN.GetHashCode();
-      if (WXO != false) hash ^= WXO.GetHashCode();
-      if (WXP != false) hash ^= WXP.GetHashCode();
-      if (WXQ != false) hash ^= WXQ.GetHashCode();
-      if (WXR != false) hash ^= WXR.GetHashCode();
-      if (WXS != false) hash ^= WXS.GetHashCode();
-      if (WXT != false) hash ^= WXT.GetHashCode();
-      if (resetWifiConfig_ != null) hash ^= WXU.GetHashCode();
-      if (WXV.Length != 0) hash ^= WXV.GetHashCode();
-      if (modelBanSwitch_ != null) hash ^= WXW.GetHashCode();
-      if (WXX != false) hash ^= WXX.GetHashCode();
-      if (WXY != global::Ralvirix.Common.Protos.SportTypeProtoEnum.SportTypeNone) hash ^= WXY.GetHashCode();
-      if (sportList_ != null) hash ^= WXZ.GetHashCode();
-      if (homepageNotification_ != null) hash ^= WYA.GetHashCode();
-      if (limitSpeed_ != null) hash ^= WYB.GetHashCode();
+      if (bluetoothList_ != null) hash ^= BluetoothList.GetHashCode();
+      if (esBluetoothList_ != null) hash ^= EsBluetoothList.GetHashCode();
+      if (modalProcessTimeout_ != null) hash ^= ModalProcessTimeout.GetHashCode();
+      if (RefreshPolicy != global::Ralvirix.Common.Protos.WebsiteRefreshPolicyProtoEnum.Unspecified) hash ^= RefreshPolicy.GetHashCode();
+      if (MiniProgramHaoBridgeEnable != false) hash ^= MiniProgramHaoBridgeEnable.GetHashCode();
+      if (GrayLightDepartureInfo != false) hash ^= GrayLightDepartureInfo.GetHashCode();
+      if (LayoutPosConfig != 0) hash ^= LayoutPosConfig.GetHashCode();
+      if (NetworkDiagnosisVersion.Length != 0) hash ^= NetworkDiagnosisVersion.GetHashCode();
+      if (SpeedLimit011Button != 0) hash ^= SpeedLimit011Button.GetHashCode();
+      if (DefaultSportLevel.Length != 0) hash ^= DefaultSportLevel.GetHashCode();
+      if (HomeAmount.Length != 0) hash ^= HomeAmount.GetHashCode();
+      if (DnsRedirectAdEnable != false) hash ^= DnsRedirectAdEnable.GetHashCode();
+      hash ^= ComponentConfig.GetHashCode();
+      if (RouterTestNpsDisable != false) hash ^= RouterTestNpsDisable.GetHashCode();
+      if (HasCableAndWifi != false) hash ^= HasCableAndWifi.GetHashCode();
+      if (TomtomEventCreateToast != false) hash ^= TomtomEventCreateToast.GetHashCode();
+      if (TomtomEventSubmitToast != false) hash ^= TomtomEventSubmitToast.GetHashCode();
+      if (EnableIpuse != false) hash ^= EnableIpuse.GetHashCode();
+      if (GalaxyShouldShowLuckyTurnTable != false) hash ^= GalaxyShouldShowLuckyTurnTable.GetHashCode();
+      if (GalaxyShouldShowPairActivity != false) hash ^= GalaxyShouldShowPairActivity.GetHashCode();
+      if (GalaxyRouterWeeklyReport != false) hash ^= GalaxyRouterWeeklyReport.GetHashCode();
+      if (MpHaoCert != false) hash ^= MpHaoCert.GetHashCode();
+      if (DeviceUseDurationActivity != false) hash ^= DeviceUseDurationActivity.GetHashCode();
+      if (resetWifiConfig_ != null) hash ^= ResetWifiConfig.GetHashCode();
+      if (TomtomGameRankLink.Length != 0) hash ^= TomtomGameRankLink.GetHashCode();
+      if (modelBanSwitch_ != null) hash ^= ModelBanSwitch.GetHashCode();
+      if (NeedConverApToApiOnlyHomePage != false) hash ^= NeedConverApToApiOnlyHomePage.GetHashCode();
+      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.SportTypeNone) hash ^= SportType.GetHashCode();
+      if (sportList_ != null) hash ^= SportList.GetHashCode();
+      if (homepageNotification_ != null) hash ^= HomepageNotification.GetHashCode();
+      if (limitSpeed_ != null) hash ^= LimitSpeed.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -789,171 +789,171 @@ namespace F {
       // member, or null for a nested message. A reader therefore cannot tell a default apart from
       // an absent field. Fields go out in ascending field-number order, and unknown fields go
       // last.
-      if (WWN != false) {
+      if (WifiSwitch != false) {
         output.WriteRawTag(16);
-        output.WriteBool(WWN);
+        output.WriteBool(WifiSwitch);
       }
-      if (WWO != 0) {
+      if (SleepModeBeginTime != 0) {
         // Field 3 with wire type 5 gives the tag 3*8 + 5 = 29, which fits in one byte. SFixed32
         // always takes four bytes, so negative or large values cost the same as small ones.
         output.WriteRawTag(29);
-        output.WriteSFixed32(WWO);
+        output.WriteSFixed32(SleepModeBeginTime);
       }
-      if (WWP != 0) {
+      if (SleepModeEndTime != 0) {
         output.WriteRawTag(37);
-        output.WriteSFixed32(WWP);
+        output.WriteSFixed32(SleepModeEndTime);
       }
-      if (WWQ != 0) {
+      if (SpeedLimit != 0) {
         output.WriteRawTag(45);
-        output.WriteSFixed32(WWQ);
+        output.WriteSFixed32(SpeedLimit);
       }
-      if (WWR != 0) {
+      if (DeauthFreq != 0) {
         output.WriteRawTag(53);
-        output.WriteSFixed32(WWR);
+        output.WriteSFixed32(DeauthFreq);
       }
-      if (WWS != false) {
+      if (RoomLockEnable != false) {
         output.WriteRawTag(56);
-        output.WriteBool(WWS);
+        output.WriteBool(RoomLockEnable);
       }
       // Writes the whole list packed under tag 162; an empty list writes nothing.
       grayMembershipDowngradeList_.WriteTo(output, _repeated_grayMembershipDowngradeList_codec);
-      if (WWU != false) {
+      if (SpeedLimitOffMbb != false) {
         // For field 21, 21*8 = 168 = 40 + 128, so the varint bytes are 40|0x80 = 168 and then 1.
         output.WriteRawTag(168, 1);
-        output.WriteBool(WWU);
+        output.WriteBool(SpeedLimitOffMbb);
       }
       simpleMenuList_.WriteTo(output, _repeated_simpleMenuList_codec);
-      if (WWW != false) {
+      if (AcShowConfig != false) {
         output.WriteRawTag(184, 1);
-        output.WriteBool(WWW);
+        output.WriteBool(AcShowConfig);
       }
       if (bluetoothList_ != null) {
         output.WriteRawTag(202, 1);
-        output.WriteMessage(WWX);
+        output.WriteMessage(BluetoothList);
       }
       if (esBluetoothList_ != null) {
         output.WriteRawTag(210, 1);
-        output.WriteMessage(WWY);
+        output.WriteMessage(EsBluetoothList);
       }
       if (modalProcessTimeout_ != null) {
         output.WriteRawTag(218, 1);
-        output.WriteMessage(WWZ);
+        output.WriteMessage(ModalProcessTimeout);
       }
-      if (WXA != global::Ralvirix.Common.Protos.WebsiteRefreshPolicyProtoEnum.Unspecified) {
+      if (RefreshPolicy != global::Ralvirix.Common.Protos.WebsiteRefreshPolicyProtoEnum.Unspecified) {
         output.WriteRawTag(224, 1);
-        output.WriteEnum((int) WXA);
+        output.WriteEnum((int) RefreshPolicy);
       }
-      if (WXB != false) {
+      if (MiniProgramHaoBridgeEnable != false) {
         output.WriteRawTag(232, 1);
-        output.WriteBool(WXB);
+        output.WriteBool(MiniProgramHaoBridgeEnable);
       }
-      if (WXC != false) {
+      if (GrayLightDepartureInfo != false) {
         output.WriteRawTag(248, 1);
-        output.WriteBool(WXC);
+        output.WriteBool(GrayLightDepartureInfo);
       }
-      if (WXD != 0) {
+      if (LayoutPosConfig != 0) {
         // Each tag is written as the raw varint bytes of (field number << 3) | wire type. Field 32
         // as SFixed32 gives 32*8 + 5 = 261. Since 261 = 2*128 + 5, the bytes are 5|0x80 = 133 and
         // then 2, and the reader's case 261 matches the decoded value.
         output.WriteRawTag(133, 2);
-        output.WriteSFixed32(WXD);
+        output.WriteSFixed32(LayoutPosConfig);
       }
-      if (WXE.Length != 0) {
+      if (NetworkDiagnosisVersion.Length != 0) {
         output.WriteRawTag(138, 2);
-        output.WriteString(WXE);
+        output.WriteString(NetworkDiagnosisVersion);
       }
-      if (WXF != 0) {
+      if (SpeedLimit011Button != 0) {
         output.WriteRawTag(149, 2);
-        output.WriteSFixed32(WXF);
+        output.WriteSFixed32(SpeedLimit011Button);
       }
-      if (WXG.Length != 0) {
+      if (DefaultSportLevel.Length != 0) {
         output.WriteRawTag(154, 2);
-        output.WriteString(WXG);
+        output.WriteString(DefaultSportLevel);
       }
-      if (WXH.Length != 0) {
+      if (HomeAmount.Length != 0) {
         output.WriteRawTag(162, 2);
-        output.WriteString(WXH);
+        output.WriteString(HomeAmount);
       }
-      if (WXI != false) {
+      if (DnsRedirectAdEnable != false) {
         output.WriteRawTag(168, 2);
-        output.WriteBool(WXI);
+        output.WriteBool(DnsRedirectAdEnable);
       }
       // Each map entry is written as its own length-delimited record under tag 306, with the key
       // and value inside it. An empty map writes nothing.
-      WXJ.WriteTo(output, _map_componentConfig_codec);
-      if (WXK != false) {
+      ComponentConfig.WriteTo(output, _map_componentConfig_codec);
+      if (RouterTestNpsDisable != false) {
         output.WriteRawTag(184, 2);
-        output.WriteBool(WXK);
+        output.WriteBool(RouterTestNpsDisable);
       }
-      if (WXL != false) {
+      if (HasCableAndWifi != false) {
         output.WriteRawTag(192, 2);
-        output.WriteBool(WXL);
+        output.WriteBool(HasCableAndWifi);
       }
-      if (WXM != false) {
+      if (TomtomEventCreateToast != false) {
         output.WriteRawTag(200, 2);
-        output.WriteBool(WXM);
+        output.WriteBool(TomtomEventCreateToast);
       }
-      if (WXN != false) {
+      if (TomtomEventSubmitToast != false) {
         output.WriteRawTag(208, 2);
-        output.WriteBool(WXN);
+        output.WriteBool(TomtomEventSubmitToast);
       }
-      if (WXO != false) {
+      if (EnableIpuse != false) {
         output.WriteRawTag(216, 2);
-        output.WriteBool(WXO);
+        output.WriteBool(EnableIpuse);
       }
-      if (WXP != false) {
+      if (GalaxyShouldShowLuckyTurnTable != false) {
         output.WriteRawTag(224, 2);
-        output.WriteBool(WXP);
+        output.WriteBool(GalaxyShouldShowLuckyTurnTable);
       }
-      if (WXQ != false) {
+      if (GalaxyShouldShowPairActivity != false) {
         output.WriteRawTag(232, 2);
-        output.WriteBool(WXQ);
+        output.WriteBool(GalaxyShouldShowPairActivity);
       }
-      if (WXR != false) {
+      if (GalaxyRouterWeeklyReport != false) {
         output.WriteRawTag(240, 2);
-        output.WriteBool(WXR);
+        output.WriteBool(GalaxyRouterWeeklyReport);
       }
-      if (WXS != false) {
+      if (MpHaoCert != false) {
         output.WriteRawTag(248, 2);
-        output.WriteBool(WXS);
+        output.WriteBool(MpHaoCert);
       }
-      if (WXT != false) {
+      if (DeviceUseDurationActivity != false) {
         // For field 48, 48*8 = 384 = 3*128 + 0, giving the bytes 128 and 3; the reader sees this
         // as case 384.
         output.WriteRawTag(128, 3);
-        output.WriteBool(WXT);
+        output.WriteBool(DeviceUseDurationActivity);
       }
       if (resetWifiConfig_ != null) {
         output.WriteRawTag(138, 3);
-        output.WriteMessage(WXU);
+        output.WriteMessage(ResetWifiConfig);
       }
-      if (WXV.Length != 0) {
+      if (TomtomGameRankLink.Length != 0) {
         output.WriteRawTag(146, 3);
-        output.WriteString(WXV);
+        output.WriteString(TomtomGameRankLink);
       }
       if (modelBanSwitch_ != null) {
         output.WriteRawTag(154, 3);
-        output.WriteMessage(WXW);
+        output.WriteMessage(ModelBanSwitch);
       }
-      if (WXX != false) {
+      if (NeedConverApToApiOnlyHomePage != false) {
         output.WriteRawTag(160, 3);
-        output.WriteBool(WXX);
+        output.WriteBool(NeedConverApToApiOnlyHomePage);
       }
-      if (WXY != global::Ralvirix.Common.Protos.SportTypeProtoEnum.SportTypeNone) {
+      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.SportTypeNone) {
         output.WriteRawTag(168, 3);
-        output.WriteEnum((int) WXY);
+        output.WriteEnum((int) SportType);
       }
       if (sportList_ != null) {
         output.WriteRawTag(178, 3);
-        output.WriteMessage(WXZ);
+        output.WriteMessage(SportList);
       }
       if (homepageNotification_ != null) {
         output.WriteRawTag(186, 3);
-        output.WriteMessage(WYA);
+        output.WriteMessage(HomepageNotification);
       }
       if (limitSpeed_ != null) {
         output.WriteRawTag(194, 3);
-        output.WriteMessage(WYB);
+        output.WriteMessage(LimitSpeed);
       }
       // Unknown fields read earlier are written after the known ones, so they survive a
       // read-modify-write cycle.
@@ -970,131 +970,131 @@ namespace F {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (WWN != false) {
+      if (WifiSwitch != false) {
         size += 1 + 1;
       }
-      if (WWO != 0) {
+      if (SleepModeBeginTime != 0) {
         // One tag byte plus four fixed bytes for the SFixed32 value.
         size += 1 + 4;
       }
-      if (WWP != 0) {
+      if (SleepModeEndTime != 0) {
         size += 1 + 4;
       }
-      if (WWQ != 0) {
+      if (SpeedLimit != 0) {
         size += 1 + 4;
       }
-      if (WWR != 0) {
+      if (DeauthFreq != 0) {
         size += 1 + 4;
       }
-      if (WWS != false) {
+      if (RoomLockEnable != false) {
         size += 1 + 1;
       }
       // Adds zero for an empty list. Otherwise it adds the tag, the length prefix and one varint
       // per element, matching the packed write.
       size += grayMembershipDowngradeList_.CalculateSize(_repeated_grayMembershipDowngradeList_codec);
-      if (WWU != false) {
+      if (SpeedLimitOffMbb != false) {
         // Field 21 needs a two-byte tag (21*8 = 168, which is at least 128) plus one byte for the
         // bool, giving 3.
         size += 2 + 1;
       }
       size += simpleMenuList_.CalculateSize(_repeated_simpleMenuList_codec);
-      if (WWW != false) {
+      if (AcShowConfig != false) {
         size += 2 + 1;
       }
       if (bluetoothList_ != null) {
-        size += 2 + pb::CodedOutputStream.ComputeMessageSize(WWX);
+        size += 2 + pb::CodedOutputStream.ComputeMessageSize(BluetoothList);
       }
       if (esBluetoothList_ != null) {
-        size += 2 + pb::CodedOutputStream.ComputeMessageSize(WWY);
+        size += 2 + pb::CodedOutputStream.ComputeMessageSize(EsBluetoothList);
       }
       if (modalProcessTimeout_ != null) {
-        size += 2 + pb::CodedOutputStream.ComputeMessageSize(WWZ);
+        size += 2 + pb::CodedOutputStream.ComputeMessageSize(ModalProcessTimeout);
       }
-      if (WXA != global::Ralvirix.Common.Protos.WebsiteRefreshPolicyProtoEnum.Unspecified) {
+      if (RefreshPolicy != global::Ralvirix.Common.Protos.WebsiteRefreshPolicyProtoEnum.Unspecified) {
         // ComputeEnumSize sizes the int as a varint. A negative enum value is sign-extended and
         // takes 10 bytes.
-        size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) WXA);
+        size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) RefreshPolicy);
       }
-      if (WXB != false) {
+      if (MiniProgramHaoBridgeEnable != false) {
         size += 2 + 1;
       }
-      if (WXC != false) {
+      if (GrayLightDepartureInfo != false) {
         size += 2 + 1;
       }
-      if (WXD != 0) {
+      if (LayoutPosConfig != 0) {
         size += 2 + 4;
       }
-      if (WXE.Length != 0) {
+      if (NetworkDiagnosisVersion.Length != 0) {
         // Two tag bytes plus ComputeStringSize, which counts a varint length prefix and the UTF-8
         // bytes. A 3-character ASCII string adds 2 + 1 + 3 = 6.
-        size += 2 + pb::CodedOutputStream.ComputeStringSize(WXE);
+        size += 2 + pb::CodedOutputStream.ComputeStringSize(NetworkDiagnosisVersion);
       }
-      if (WXF != 0) {
+      if (SpeedLimit011Button != 0) {
         size += 2 + 4;
       }
-      if (WXG.Length != 0) {
-        size += 2 + pb::CodedOutputStream.ComputeStringSize(WXG);
+      if (DefaultSportLevel.Length != 0) {
+        size += 2 + pb::CodedOutputStream.ComputeStringSize(DefaultSportLevel);
       }
-      if (WXH.Length != 0) {
-        size += 2 + pb::CodedOutputStream.ComputeStringSize(WXH);
+      if (HomeAmount.Length != 0) {
+        size += 2 + pb::CodedOutputStream.ComputeStringSize(HomeAmount);
       }
-      if (WXI != false) {
+      if (DnsRedirectAdEnable != false) {
         size += 2 + 1;
       }
-      size += WXJ.CalculateSize(_map_componentConfig_codec);
-      if (WXK != false) {
+      size += ComponentConfig.CalculateSize(_map_componentConfig_codec);
+      if (RouterTestNpsDisable != false) {
         size += 2 + 1;
       }
-      if (WXL != false) {
+      if (HasCableAndWifi != false) {
         size += 2 + 1;
       }
-      if (WXM != false) {
+      if (TomtomEventCreateToast != false) {
         size += 2 + 1;
       }
-      if (WXN != false) {
+      if (TomtomEventSubmitToast != false) {
         size += 2 + 1;
       }
-      if (WXO != false) {
+      if (EnableIpuse != false) {
         size += 2 + 1;
       }
-      if (WXP != false) {
+      if (GalaxyShouldShowLuckyTurnTable != false) {
         size += 2 + 1;
       }
-      if (WXQ != false) {
+      if (GalaxyShouldShowPairActivity != false) {
         size += 2 + 1;
       }
-      if (WXR != false) {
+      if (GalaxyRouterWeeklyReport != false) {
         size += 2 + 1;
       }
-      if (WXS != false) {
+      if (MpHaoCert != false) {
         size += 2 + 1;
       }
-      if (WXT != false) {
+      if (DeviceUseDurationActivity != false) {
         size += 2 + 1;
       }
       if (resetWifiConfig_ != null) {
-        size += 2 + pb::CodedOutputStream.ComputeMessageSize(WXU);
+        size += 2 + pb::CodedOutputStream.ComputeMessageSize(ResetWifiConfig);
       }
-      if (WXV.Length != 0) {
-        size += 2 + pb::CodedOutputStream.ComputeStringSize(WXV);
+      if (TomtomGameRankLink.Length != 0) {
+        size += 2 + pb::CodedOutputStream.ComputeStringSize(TomtomGameRankLink);
       }
       if (modelBanSwitch_ != null) {
-        size += 2 + pb::CodedOutputStream.ComputeMessageSize(WXW);
+        size += 2 + pb::CodedOutputStream.ComputeMessageSize(ModelBanSwitch);
       }
-      if (WXX != false) {
+      if (NeedConverApToApiOnlyHomePage != false) {
         size += 2 + 1;
       }
-      if (WXY != global::Ralvirix.Common.Protos.SportTypeProtoEnum.SportTypeNone) {
-        size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) WXY);
+      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.SportTypeNone) {
+        size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) SportType);
       }
       if (sportList_ != null) {
-        size += 2 + pb::CodedOutputStream.ComputeMessageSize(WXZ);
+        size += 2 + pb::CodedOutputStream.ComputeMessageSize(SportList);
       }
       if (homepageNotification_ != null) {
-        size += 2 + pb::CodedOutputStream.ComputeMessageSize(WYA);
+        size += 2 + pb::CodedOutputStream.ComputeMessageSize(HomepageNotification);
       }
       if (limitSpeed_ != null) {
-        size += 2 + pb::CodedOutputStream.ComputeMessageSize(WYB);
+        size += 2 + pb::CodedOutputStream.ComputeMessageSize(LimitSpeed);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -1114,151 +1114,151 @@ namespace F {
         // Merging from null leaves this message unchanged.
         return;
       }
-      if (other.WWN != false) {
-        WWN = other.WWN;
+      if (other.WifiSwitch != false) {
+        WifiSwitch = other.WifiSwitch;
       }
-      if (other.WWO != 0) {
-        WWO = other.WWO;
+      if (other.SleepModeBeginTime != 0) {
+        SleepModeBeginTime = other.SleepModeBeginTime;
       }
-      if (other.WWP != 0) {
-        WWP = other.WWP;
+      if (other.SleepModeEndTime != 0) {
+        SleepModeEndTime = other.SleepModeEndTime;
       }
-      if (other.WWQ != 0) {
-        WWQ = other.WWQ;
+      if (other.SpeedLimit != 0) {
+        SpeedLimit = other.SpeedLimit;
       }
-      if (other.WWR != 0) {
-        WWR = other.WWR;
+      if (other.DeauthFreq != 0) {
+        DeauthFreq = other.DeauthFreq;
       }
-      if (other.WWS != false) {
-        WWS = other.WWS;
+      if (other.RoomLockEnable != false) {
+        RoomLockEnable = other.RoomLockEnable;
       }
       // Entries are appended without de-duplication, so merging the same source twice leaves each
       // entry in the list twice.
       grayMembershipDowngradeList_.Add(other.grayMembershipDowngradeList_);
-      if (other.WWU != false) {
-        WWU = other.WWU;
+      if (other.SpeedLimitOffMbb != false) {
+        SpeedLimitOffMbb = other.SpeedLimitOffMbb;
       }
       simpleMenuList_.Add(other.simpleMenuList_);
-      if (other.WWW != false) {
-        WWW = other.WWW;
+      if (other.AcShowConfig != false) {
+        AcShowConfig = other.AcShowConfig;
       }
       if (other.bluetoothList_ != null) {
         // An empty instance is created and merged into instead of taking other's instance, so this
         // message does not hold other's nested object.
         if (bluetoothList_ == null) {
-          WWX = new global::D.RangeValues();
+          BluetoothList = new global::D.RangeValues();
         }
-        WWX.MergeFrom(other.WWX);
+        BluetoothList.MergeFrom(other.BluetoothList);
       }
       if (other.esBluetoothList_ != null) {
         if (esBluetoothList_ == null) {
-          WWY = new global::D.RangeValues();
+          EsBluetoothList = new global::D.RangeValues();
         }
-        WWY.MergeFrom(other.WWY);
+        EsBluetoothList.MergeFrom(other.EsBluetoothList);
       }
       if (other.modalProcessTimeout_ != null) {
         if (modalProcessTimeout_ == null) {
-          WWZ = new global::Google.Protobuf.WellKnownTypes.Duration();
+          ModalProcessTimeout = new global::Google.Protobuf.WellKnownTypes.Duration();
         }
-        WWZ.MergeFrom(other.WWZ);
+        ModalProcessTimeout.MergeFrom(other.ModalProcessTimeout);
       }
-      if (other.WXA != global::Ralvirix.Common.Protos.WebsiteRefreshPolicyProtoEnum.Unspecified) {
-        WXA = other.WXA;
+      if (other.RefreshPolicy != global::Ralvirix.Common.Protos.WebsiteRefreshPolicyProtoEnum.Unspecified) {
+        RefreshPolicy = other.RefreshPolicy;
       }
-      if (other.WXB != false) {
-        WXB = other.WXB;
+      if (other.MiniProgramHaoBridgeEnable != false) {
+        MiniProgramHaoBridgeEnable = other.MiniProgramHaoBridgeEnable;
       }
-      if (other.WXC != false) {
-        WXC = other.WXC;
+      if (other.GrayLightDepartureInfo != false) {
+        GrayLightDepartureInfo = other.GrayLightDepartureInfo;
       }
-      if (other.WXD != 0) {
-        WXD = other.WXD;
+      if (other.LayoutPosConfig != 0) {
+        LayoutPosConfig = other.LayoutPosConfig;
       }
-      if (other.WXE.Length != 0) {
-        WXE = other.WXE;
+      if (other.NetworkDiagnosisVersion.Length != 0) {
+        NetworkDiagnosisVersion = other.NetworkDiagnosisVersion;
       }
-      if (other.WXF != 0) {
-        WXF = other.WXF;
+      if (other.SpeedLimit011Button != 0) {
+        SpeedLimit011Button = other.SpeedLimit011Button;
       }
-      if (other.WXG.Length != 0) {
-        WXG = other.WXG;
+      if (other.DefaultSportLevel.Length != 0) {
+        DefaultSportLevel = other.DefaultSportLevel;
       }
-      if (other.WXH.Length != 0) {
-        WXH = other.WXH;
+      if (other.HomeAmount.Length != 0) {
+        HomeAmount = other.HomeAmount;
       }
-      if (other.WXI != false) {
-        WXI = other.WXI;
+      if (other.DnsRedirectAdEnable != false) {
+        DnsRedirectAdEnable = other.DnsRedirectAdEnable;
       }
       // Entries from other are added to this map; a key in both takes other's value.
-      WXJ.MergeFrom(other.WXJ);
-      if (other.WXK != false) {
-        WXK = other.WXK;
+      ComponentConfig.MergeFrom(other.ComponentConfig);
+      if (other.RouterTestNpsDisable != false) {
+        RouterTestNpsDisable = other.RouterTestNpsDisable;
       }
-      if (other.WXL != false) {
-        WXL = other.WXL;
+      if (other.HasCableAndWifi != false) {
+        HasCableAndWifi = other.HasCableAndWifi;
       }
-      if (other.WXM != false) {
-        WXM = other.WXM;
+      if (other.TomtomEventCreateToast != false) {
+        TomtomEventCreateToast = other.TomtomEventCreateToast;
       }
-      if (other.WXN != false) {
-        WXN = other.WXN;
+      if (other.TomtomEventSubmitToast != false) {
+        TomtomEventSubmitToast = other.TomtomEventSubmitToast;
       }
-      if (other.WXO != false) {
-        WXO = other.WXO;
+      if (other.EnableIpuse != false) {
+        EnableIpuse = other.EnableIpuse;
       }
-      if (other.WXP != false) {
-        WXP = other.WXP;
+      if (other.GalaxyShouldShowLuckyTurnTable != false) {
+        GalaxyShouldShowLuckyTurnTable = other.GalaxyShouldShowLuckyTurnTable;
       }
-      if (other.WXQ != false) {
-        WXQ = other.WXQ;
+      if (other.GalaxyShouldShowPairActivity != false) {
+        GalaxyShouldShowPairActivity = other.GalaxyShouldShowPairActivity;
       }
-      if (other.WXR != false) {
-        WXR = other.WXR;
+      if (other.GalaxyRouterWeeklyReport != false) {
+        GalaxyRouterWeeklyReport = other.GalaxyRouterWeeklyReport;
       }
-      if (other.WXS != false) {
-        WXS = other.WXS;
+      if (other.MpHaoCert != false) {
+        MpHaoCert = other.MpHaoCert;
       }
-      if (other.WXT != false) {
-        WXT = other.WXT;
+      if (other.DeviceUseDurationActivity != false) {
+        DeviceUseDurationActivity = other.DeviceUseDurationActivity;
       }
       if (other.resetWifiConfig_ != null) {
         if (resetWifiConfig_ == null) {
-          WXU = new global::E.EV();
+          ResetWifiConfig = new global::E.EV();
         }
-        WXU.MergeFrom(other.WXU);
+        ResetWifiConfig.MergeFrom(other.ResetWifiConfig);
       }
-      if (other.WXV.Length != 0) {
-        WXV = other.WXV;
+      if (other.TomtomGameRankLink.Length != 0) {
+        TomtomGameRankLink = other.TomtomGameRankLink;
       }
       if (other.modelBanSwitch_ != null) {
         if (modelBanSwitch_ == null) {
-          WXW = new global::F.FC();
+          ModelBanSwitch = new global::F.FC();
         }
-        WXW.MergeFrom(other.WXW);
+        ModelBanSwitch.MergeFrom(other.ModelBanSwitch);
       }
-      if (other.WXX != false) {
-        WXX = other.WXX;
+      if (other.NeedConverApToApiOnlyHomePage != false) {
+        NeedConverApToApiOnlyHomePage = other.NeedConverApToApiOnlyHomePage;
       }
-      if (other.WXY != global::Ralvirix.Common.Protos.SportTypeProtoEnum.SportTypeNone) {
-        WXY = other.WXY;
+      if (other.SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.SportTypeNone) {
+        SportType = other.SportType;
       }
       if (other.sportList_ != null) {
         if (sportList_ == null) {
-          WXZ = new global::F.FE();
+          SportList = new global::F.FE();
         }
-        WXZ.MergeFrom(other.WXZ);
+        SportList.MergeFrom(other.SportList);
       }
       if (other.homepageNotification_ != null) {
         if (homepageNotification_ == null) {
-          WYA = new global::K.KQ();
+          HomepageNotification = new global::K.KQ();
         }
-        WYA.MergeFrom(other.WYA);
+        HomepageNotification.MergeFrom(other.HomepageNotification);
       }
       if (other.limitSpeed_ != null) {
         if (limitSpeed_ == null) {
-          WYB = new global::K.KS();
+          LimitSpeed = new global::K.KS();
         }
-        WYB.MergeFrom(other.WYB);
+        LimitSpeed.MergeFrom(other.LimitSpeed);
       }
       // The unknown fields of both messages are combined.
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -1284,27 +1284,27 @@ namespace F {
             break;
           // Tag 16 is field 2 (2<<3) with wire type 0, a varint bool.
           case 16: {
-            WWN = input.ReadBool();
+            WifiSwitch = input.ReadBool();
             break;
           }
           case 29: {
-            WWO = input.ReadSFixed32();
+            SleepModeBeginTime = input.ReadSFixed32();
             break;
           }
           case 37: {
-            WWP = input.ReadSFixed32();
+            SleepModeEndTime = input.ReadSFixed32();
             break;
           }
           case 45: {
-            WWQ = input.ReadSFixed32();
+            SpeedLimit = input.ReadSFixed32();
             break;
           }
           case 53: {
-            WWR = input.ReadSFixed32();
+            DeauthFreq = input.ReadSFixed32();
             break;
           }
           case 56: {
-            WWS = input.ReadBool();
+            RoomLockEnable = input.ReadBool();
             break;
           }
           // Field 20 can arrive in two forms. Tag 160 (20<<3 | 0) carries one unpacked varint, and
@@ -1317,7 +1317,7 @@ namespace F {
             break;
           }
           case 168: {
-            WWU = input.ReadBool();
+            SpeedLimitOffMbb = input.ReadBool();
             break;
           }
           // Field 22 follows the same rule: 176 carries one unpacked value and 178 a packed run,
@@ -1328,163 +1328,163 @@ namespace F {
             break;
           }
           case 184: {
-            WWW = input.ReadBool();
+            AcShowConfig = input.ReadBool();
             break;
           }
           // An existing instance is merged into rather than replaced, so a nested message split
           // across several records combines into one.
           case 202: {
             if (bluetoothList_ == null) {
-              WWX = new global::D.RangeValues();
+              BluetoothList = new global::D.RangeValues();
             }
-            input.ReadMessage(WWX);
+            input.ReadMessage(BluetoothList);
             break;
           }
           case 210: {
             if (esBluetoothList_ == null) {
-              WWY = new global::D.RangeValues();
+              EsBluetoothList = new global::D.RangeValues();
             }
-            input.ReadMessage(WWY);
+            input.ReadMessage(EsBluetoothList);
             break;
           }
           case 218: {
             if (modalProcessTimeout_ == null) {
-              WWZ = new global::Google.Protobuf.WellKnownTypes.Duration();
+              ModalProcessTimeout = new global::Google.Protobuf.WellKnownTypes.Duration();
             }
-            input.ReadMessage(WWZ);
+            input.ReadMessage(ModalProcessTimeout);
             break;
           }
           case 224: {
             // The int is cast without a range check, so numbers the enum does not define are kept
             // as they are and written back unchanged.
-            WXA = (global::Ralvirix.Common.Protos.WebsiteRefreshPolicyProtoEnum) input.ReadEnum();
+            RefreshPolicy = (global::Ralvirix.Common.Protos.WebsiteRefreshPolicyProtoEnum) input.ReadEnum();
             break;
           }
           case 232: {
-            WXB = input.ReadBool();
+            MiniProgramHaoBridgeEnable = input.ReadBool();
             break;
           }
           case 248: {
-            WXC = input.ReadBool();
+            GrayLightDepartureInfo = input.ReadBool();
             break;
           }
           // 261 is the decoded value of the bytes 133, 2 written for field 32 (32<<3 | 5, fixed
           // 32-bit).
           case 261: {
-            WXD = input.ReadSFixed32();
+            LayoutPosConfig = input.ReadSFixed32();
             break;
           }
           case 266: {
-            WXE = input.ReadString();
+            NetworkDiagnosisVersion = input.ReadString();
             break;
           }
           case 277: {
-            WXF = input.ReadSFixed32();
+            SpeedLimit011Button = input.ReadSFixed32();
             break;
           }
           case 282: {
-            WXG = input.ReadString();
+            DefaultSportLevel = input.ReadString();
             break;
           }
           case 290: {
-            WXH = input.ReadString();
+            HomeAmount = input.ReadString();
             break;
           }
           case 296: {
-            WXI = input.ReadBool();
+            DnsRedirectAdEnable = input.ReadBool();
             break;
           }
           // Each entry arrives as a separate record, and every record with tag 306 adds to the
           // same map.
           case 306: {
-            WXJ.AddEntriesFrom(input, _map_componentConfig_codec);
+            ComponentConfig.AddEntriesFrom(input, _map_componentConfig_codec);
             break;
           }
           case 312: {
-            WXK = input.ReadBool();
+            RouterTestNpsDisable = input.ReadBool();
             break;
           }
           case 320: {
-            WXL = input.ReadBool();
+            HasCableAndWifi = input.ReadBool();
             break;
           }
           case 328: {
-            WXM = input.ReadBool();
+            TomtomEventCreateToast = input.ReadBool();
             break;
           }
           case 336: {
-            WXN = input.ReadBool();
+            TomtomEventSubmitToast = input.ReadBool();
             break;
           }
           case 344: {
-            WXO = input.ReadBool();
+            EnableIpuse = input.ReadBool();
             break;
           }
           case 352: {
-            WXP = input.ReadBool();
+            GalaxyShouldShowLuckyTurnTable = input.ReadBool();
             break;
           }
           case 360: {
-            WXQ = input.ReadBool();
+            GalaxyShouldShowPairActivity = input.ReadBool();
             break;
           }
           case 368: {
-            WXR = input.ReadBool();
+            GalaxyRouterWeeklyReport = input.ReadBool();
             break;
           }
           case 376: {
-            WXS = input.ReadBool();
+            MpHaoCert = input.ReadBool();
             break;
           }
           case 384: {
-            WXT = input.ReadBool();
+            DeviceUseDurationActivity = input.ReadBool();
             break;
           }
           case 394: {
             if (resetWifiConfig_ == null) {
-              WXU = new global::E.EV();
+              ResetWifiConfig = new global::E.EV();
             }
-            input.ReadMessage(WXU);
+            input.ReadMessage(ResetWifiConfig);
             break;
           }
           case 402: {
-            WXV = input.ReadString();
+            TomtomGameRankLink = input.ReadString();
             break;
           }
           case 410: {
             if (modelBanSwitch_ == null) {
-              WXW = new global::F.FC();
+              ModelBanSwitch = new global::F.FC();
             }
-            input.ReadMessage(WXW);
+            input.ReadMessage(ModelBanSwitch);
             break;
           }
           case 416: {
-            WXX = input.ReadBool();
+            NeedConverApToApiOnlyHomePage = input.ReadBool();
             break;
           }
           case 424: {
-            WXY = (global::Ralvirix.Common.Protos.SportTypeProtoEnum) input.ReadEnum();
+            SportType = (global::Ralvirix.Common.Protos.SportTypeProtoEnum) input.ReadEnum();
             break;
           }
           case 434: {
             if (sportList_ == null) {
-              WXZ = new global::F.FE();
+              SportList = new global::F.FE();
             }
-            input.ReadMessage(WXZ);
+            input.ReadMessage(SportList);
             break;
           }
           case 442: {
             if (homepageNotification_ == null) {
-              WYA = new global::K.KQ();
+              HomepageNotification = new global::K.KQ();
             }
-            input.ReadMessage(WYA);
+            input.ReadMessage(HomepageNotification);
             break;
           }
           case 450: {
             if (limitSpeed_ == null) {
-              WYB = new global::K.KS();
+              LimitSpeed = new global::K.KS();
             }
-            input.ReadMessage(WYB);
+            input.ReadMessage(LimitSpeed);
             break;
           }
         }

@@ -8,7 +8,7 @@ namespace K {
   internal sealed class KE : pb::IMessage<KE> {
     private static readonly pb::MessageParser<KE> _parser = new pb::MessageParser<KE>(() => new KE());
     private pb::UnknownFieldSet _unknownFields;
-    public static pb::MessageParser<KE> YWM { get { return _parser; } }
+    public static pb::MessageParser<KE> Parser { get { return _parser; } }
     public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[260]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public KE() { }

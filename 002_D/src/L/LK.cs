@@ -127,19 +127,19 @@ namespace L
                 // The user name is trimmed; the password is sent as given.
                 var vsr = new A.R
                 {
-                    VAQ = DeviceHelper.GetDiskVolumeSerialNumber(),
-                    VAS = DeviceHelper.GetCPUProcessorId(),
-                    VAR = DeviceHelper.GetDeviceId(),
-                    VAU = DeviceHelper.GetSystemUUID(),
-                    VAV = DeviceHelper.GetMACAddress(),
-                    VAT = DeviceHelper.GetSystemMotherboardSerialNumber(),
-                    VAO = userName.Trim(),
-                    VAP = pwd,
+                    DiskVolumeSerialNumber = DeviceHelper.GetDiskVolumeSerialNumber(),
+                    CpuProcessorId = DeviceHelper.GetCPUProcessorId(),
+                    DeviceId = DeviceHelper.GetDeviceId(),
+                    SystemUuid = DeviceHelper.GetSystemUUID(),
+                    MacAddress = DeviceHelper.GetMACAddress(),
+                    MotherboardSerialNumber = DeviceHelper.GetSystemMotherboardSerialNumber(),
+                    UserName = userName.Trim(),
+                    Password = pwd,
                     VAW =cky
                 };
 
                 // Any failure, including a parse failure, is logged and yields null.
-                return B.BB.VDQ.ParseFrom(HttpHelper.PostByte(xh, A.C.A(vsr), 300000));
+                return B.BB.Parser.ParseFrom(HttpHelper.PostByte(xh, A.C.A(vsr), 300000));
             }
             catch (Exception ex) 
             {

@@ -889,7 +889,7 @@ namespace Evvevex.Protos {
     /// 66 = (8 &lt;&lt; 3) | 2, length-delimited. It must match the case label in MergeFrom and the
     /// tag WriteTo emits.
     /// </summary>
-    private static readonly Google.Protobuf.FieldCodec<global::K.KE> _repeated_accounts_codec = Google.Protobuf.FieldCodec.ForMessage(66, global::K.KE.YWM);
+    private static readonly Google.Protobuf.FieldCodec<global::K.KE> _repeated_accounts_codec = Google.Protobuf.FieldCodec.ForMessage(66, global::K.KE.Parser);
   }
 
   #endregion
