@@ -1,5 +1,5 @@
 // Stand-in for Common.Logging's NLog adapter (Common.Logging.NLog.NLogLoggerFactoryAdapter), which
-// no package here serves; the published one has two one-argument constructors, so LL's
+// no package here serves; the published one has two one-argument constructors, so LogSetup's
 // new NLogLoggerFactoryAdapter(null) needs the single one below. Each Common.Logging logger hands
 // its events to the NLog logger of the same name at the same level.
 using Common.Logging.Configuration;

@@ -26,7 +26,7 @@ namespace Tests
             Registry.LocalMachine.DeleteSubKeyTree(m.nHO, false);
             using (var key = Registry.LocalMachine.CreateSubKey(m.oHO)) key.SetValue(exeName, 7000, RegistryValueKind.DWord);
 
-            LI.SetBrowserEmulationForCurrentProcess();
+            BrowserEmulation.SetBrowserEmulationForCurrentProcess();
 
             foreach (var name in new[] { m.nHO, m.oHO })
             {
@@ -41,24 +41,24 @@ namespace Tests
         public void GetBrowserEmulationVersion_FallsBackToSecondValue_AndRejectsMissingOrOld()
         {
             SetVersion(m.qME, "9.0.1");
-            Assert.Equal(9, LI.GetBrowserEmulationVersion());
+            Assert.Equal(9, BrowserEmulation.GetBrowserEmulationVersion());
 
             SetVersion(null, null);
-            Assert.Throws<ApplicationException>(() => LI.GetBrowserEmulationVersion());
+            Assert.Throws<ApplicationException>(() => BrowserEmulation.GetBrowserEmulationVersion());
 
             Registry.LocalMachine.DeleteSubKeyTree(m.qHO, false);
-            Assert.Throws<ApplicationException>(() => LI.GetBrowserEmulationVersion());
+            Assert.Throws<ApplicationException>(() => BrowserEmulation.GetBrowserEmulationVersion());
 
             SetVersion(m.rHO, "6.0");
-            Assert.Throws<ApplicationException>(() => LI.GetBrowserEmulationVersion());
+            Assert.Throws<ApplicationException>(() => BrowserEmulation.GetBrowserEmulationVersion());
         }
 
         [Fact]
         public void GetBrowserEmulationVersionCode_MapsSevenToElevenAndDefaultsTo11000()
         {
-            Assert.Equal(7000u, LI.GetBrowserEmulationVersionCode(7));
-            Assert.Equal(10000u, LI.GetBrowserEmulationVersionCode(10));
-            Assert.Equal(11000u, LI.GetBrowserEmulationVersionCode(12));
+            Assert.Equal(7000u, BrowserEmulation.GetBrowserEmulationVersionCode(7));
+            Assert.Equal(10000u, BrowserEmulation.GetBrowserEmulationVersionCode(10));
+            Assert.Equal(11000u, BrowserEmulation.GetBrowserEmulationVersionCode(12));
         }
     }
 }

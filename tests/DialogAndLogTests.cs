@@ -13,11 +13,11 @@ namespace Tests
         [Fact]
         public void Start_ShowsDialogAndReturnsDelegatesResult()
         {
-            Assert.Equal("done", LJ.Start("work", () => "done"));
+            Assert.Equal("done", ProgressRunner.Start("work", () => "done"));
         }
     }
 
-    // LL sets NLog's global configuration, so every test touching it shares this collection.
+    // LogSetup sets NLog's global configuration, so every test touching it shares this collection.
     [Collection("NLog configuration")]
     public class LogSetupTests
     {
@@ -52,7 +52,7 @@ namespace Tests
         private static void Configure()
         {
             foreach (var f in Files()) File.Delete(f);
-            LL.ConfigureLog();
+            LogSetup.ConfigureLog();
         }
 
         [Fact]
@@ -61,10 +61,10 @@ namespace Tests
             Configure();
             Assert.Equal("Info", Written());
 
-            LL.SetAllLoggerLevesTo();
+            LogSetup.SetAllLoggerLevelsTo();
             Assert.Equal("Info Warn Error Fatal", Written());
 
-            LL.SetAllLoggerLevesTo(true);
+            LogSetup.SetAllLoggerLevelsTo(true);
             Assert.Equal("Trace Debug Info Warn Error Fatal", Written());
         }
 
@@ -72,7 +72,7 @@ namespace Tests
         public void SetAllLoggerLevesTo_FatalFollowsErrorNotItsOwnFlag()
         {
             Configure();
-            var set = typeof(LL).GetMethod("SetAllLoggerLevesTo", BindingFlags.NonPublic | BindingFlags.Static);
+            var set = typeof(LogSetup).GetMethod("SetAllLoggerLevelsTo", BindingFlags.NonPublic | BindingFlags.Static);
 
             set.Invoke(null, new object[] { (int)(LogLevel.Info | LogLevel.Fatal) });
             Assert.Equal("Info", Written());

@@ -8,10 +8,10 @@ namespace Tests
         [Fact]
         public void GetFnv32Hash_KnownValuesNullAndEmpty()
         {
-            Assert.Equal(0xe40c292cu, LO.GetFnv32Hash("a"));
-            Assert.Equal(0xbf9cf968u, LO.GetFnv32Hash("foobar"));
-            Assert.Equal(0u, LO.GetFnv32Hash(null));
-            Assert.Equal(2166136261u, LO.GetFnv32Hash(""));
+            Assert.Equal(0xe40c292cu, Hash.GetFnv32Hash("a"));
+            Assert.Equal(0xbf9cf968u, Hash.GetFnv32Hash("foobar"));
+            Assert.Equal(0u, Hash.GetFnv32Hash(null));
+            Assert.Equal(2166136261u, Hash.GetFnv32Hash(""));
         }
     }
 }

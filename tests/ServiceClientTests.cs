@@ -55,28 +55,28 @@ namespace Tests
         [Fact]
         public void Probe_KeepsTheSettingsHost_WhenItAnswers()
         {
-            Assert.Equal(ConfigurationManager.AppSettings[a.ld.EBW()], LK.Host);
+            Assert.Equal(ConfigurationManager.AppSettings[a.ld.EBW()], ServiceClient.Host);
             Assert.True(host.Logged("GET /" + a.ld.EBX() + " 200"));
         }
 
         [Fact]
         public void Downloads_GiveTheText_AndEmptyOnFailure()
         {
-            Assert.Equal("1.2.3", LK.GetSystemVersionUrl());
-            Assert.Equal("", LK.DownloadFile(Path.GetTempFileName(), LK.Host + "missing"));
+            Assert.Equal("1.2.3", ServiceClient.GetSystemVersion());
+            Assert.Equal("", ServiceClient.DownloadFile(Path.GetTempFileName(), ServiceClient.Host + "missing"));
         }
 
         [Fact]
         public void Login_KnownUserGetsReply_OthersNull()
         {
-            Assert.NotNull(LK.getV(" alice ", "secret", false, default));
-            Assert.Null(LK.getV("alice", "wrong", false, default));
+            Assert.NotNull(ServiceClient.Login(" alice ", "secret", false, default));
+            Assert.Null(ServiceClient.Login("alice", "wrong", false, default));
         }
 
         [Fact]
         public void DeviceKeyBinding_ReachesHost_AndItsRefusalTheCaller()
         {
-            var ex = Assert.Throws<WebException>(() => LK.BlDeviceSerialKey("SK"));
+            var ex = Assert.Throws<WebException>(() => ServiceClient.BindDeviceSerialKey("SK"));
             using (var response = (HttpWebResponse)ex.Response)
                 Assert.Equal(HttpStatusCode.Forbidden, response.StatusCode);
             Assert.True(host.Logged(m.yRZ + " /" + m.ClX + " 403"));
@@ -89,9 +89,9 @@ namespace Tests
         public void Decode_UndoesEncode_OnlyWithTheSameKey()
         {
             var data = Encoding.UTF8.GetBytes("payload payload payload");
-            var encoded = KV.Encode(data, "key");
-            Assert.Equal(data, KV.Decode(encoded, "key"));
-            Assert.ThrowsAny<Exception>(() => KV.Decode(encoded, "other"));
+            var encoded = PayloadCodec.Encode(data, "key");
+            Assert.Equal(data, PayloadCodec.Decode(encoded, "key"));
+            Assert.ThrowsAny<Exception>(() => PayloadCodec.Decode(encoded, "other"));
         }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for an installed web browser, which this machine lacks: it leaves in the registry
 // (Mono's file-backed one here) the version value that the browser's installer leaves and that
-// L.LI reads, so the client can start. Usage: Browser.exe [version], 11.0.9600 by default.
+// L.BrowserEmulation reads, so the client can start. Usage: Browser.exe [version], 11.0.9600 by
+// default.
 using Microsoft.Win32;
 
 internal static class Browser

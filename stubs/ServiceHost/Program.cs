@@ -1,5 +1,5 @@
 // Stand-in for the service host of 002_D (the product's own server, which can't be had), as the
-// client L/LK.cs calls it. Started as:
+// client L/ServiceClient.cs calls it. Started as:
 //     mono ServiceHost.exe PORT FOLDER USERS
 // it listens on http://127.0.0.1:PORT/ and
 // - answers GET /NAME with the file of FOLDER whose name is the longest that NAME starts with (the

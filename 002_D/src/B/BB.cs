@@ -10,7 +10,7 @@ namespace B {
     private static readonly pb::MessageParser<BB> _parser = new pb::MessageParser<BB>(() => new BB());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<BB> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[23]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[23]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public BB() { }
     public BB(BB other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }

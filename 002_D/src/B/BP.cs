@@ -18,7 +18,7 @@ namespace B {
     public static pbr::MessageDescriptor Descriptor {
       // Index 37 picks this type by its position in the list. BQ and BR use 38 and 39, so these
       // indexes must follow that list's order.
-      get { return global::A.D.A().MessageTypes[37]; }
+      get { return global::A.D.Descriptor.MessageTypes[37]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -347,7 +347,7 @@ namespace B {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::A.D.A().MessageTypes[38]; }
+      get { return global::A.D.Descriptor.MessageTypes[38]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -572,7 +572,7 @@ namespace B {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::A.D.A().MessageTypes[39]; }
+      get { return global::A.D.Descriptor.MessageTypes[39]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

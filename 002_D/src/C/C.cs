@@ -9,7 +9,7 @@ namespace C {
     private static readonly pb::MessageParser<CQ> _parser = new pb::MessageParser<CQ>(() => new CQ());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<CQ> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[64]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[64]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public CQ() { }
     public CQ(CQ other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -35,7 +35,7 @@ namespace C {
     private static readonly pb::MessageParser<CR> _parser = new pb::MessageParser<CR>(() => new CR());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<CR> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[65]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[65]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public CR() { }
     public CR(CR other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -61,7 +61,7 @@ namespace C {
     private static readonly pb::MessageParser<CS> _parser = new pb::MessageParser<CS>(() => new CS());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<CS> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[66]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[66]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public CS() { }
     public CS(CS other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -87,7 +87,7 @@ namespace C {
     private static readonly pb::MessageParser<CT> _parser = new pb::MessageParser<CT>(() => new CT());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<CT> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[67]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[67]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public CT() { }
     public CT(CT other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -113,7 +113,7 @@ namespace C {
     private static readonly pb::MessageParser<CU> _parser = new pb::MessageParser<CU>(() => new CU());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<CU> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[68]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[68]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public CU() { }
     public CU(CU other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -139,7 +139,7 @@ namespace C {
     private static readonly pb::MessageParser<CV> _parser = new pb::MessageParser<CV>(() => new CV());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<CV> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[69]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[69]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public CV() { }
     public CV(CV other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -165,7 +165,7 @@ namespace C {
     private static readonly pb::MessageParser<CW> _parser = new pb::MessageParser<CW>(() => new CW());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<CW> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[70]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[70]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public CW() { }
     public CW(CW other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -191,7 +191,7 @@ namespace C {
     private static readonly pb::MessageParser<CX> _parser = new pb::MessageParser<CX>(() => new CX());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<CX> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[71]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[71]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public CX() { }
     public CX(CX other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -217,7 +217,7 @@ namespace C {
     private static readonly pb::MessageParser<CY> _parser = new pb::MessageParser<CY>(() => new CY());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<CY> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[72]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[72]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public CY() { }
     public CY(CY other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -243,7 +243,7 @@ namespace C {
     private static readonly pb::MessageParser<CZ> _parser = new pb::MessageParser<CZ>(() => new CZ());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<CZ> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[73]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[73]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public CZ() { }
     public CZ(CZ other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }

@@ -19,7 +19,7 @@ internal sealed class DC : pb::IMessage<DC> {
   public static pbr::MessageDescriptor Descriptor {
     // Index 76 must match this type's position in MessageTypes. A wrong index would give
     // reflection and ToString the descriptor of another message.
-    get { return global::A.D.A().MessageTypes[76]; }
+    get { return global::A.D.Descriptor.MessageTypes[76]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -613,7 +613,7 @@ internal sealed class DD : pb::IMessage<DD> {
   [global::System.Diagnostics.DebuggerNonUserCode]
   public static pbr::MessageDescriptor Descriptor {
     // Index 77 must match this type's position in MessageTypes, just as 76 does for the request.
-    get { return global::A.D.A().MessageTypes[77]; }
+    get { return global::A.D.Descriptor.MessageTypes[77]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]

@@ -9,7 +9,7 @@ namespace D {
     private static readonly pb::MessageParser<DA> _parser = new pb::MessageParser<DA>(() => new DA());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<DA> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[74]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[74]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public DA() { }
     public DA(DA other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -35,7 +35,7 @@ namespace D {
     private static readonly pb::MessageParser<DE> _parser = new pb::MessageParser<DE>(() => new DE());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<DE> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[78]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[78]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public DE() { }
     public DE(DE other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -61,7 +61,7 @@ namespace D {
     private static readonly pb::MessageParser<DZ> _parser = new pb::MessageParser<DZ>(() => new DZ());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<DZ> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[99]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[99]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public DZ() { }
     public DZ(DZ other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }

@@ -33,7 +33,7 @@ namespace D {
     public static pbr::MessageDescriptor Descriptor {
       // Index into the file descriptor's message list. It must match this type's position there,
       // or reflection and JSON output describe the wrong message.
-      get { return global::A.D.A().MessageTypes[81]; }
+      get { return global::A.D.Descriptor.MessageTypes[81]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -25,7 +25,7 @@ namespace D {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
       // Must match this type's position in the file descriptor's message list.
-      get { return global::A.D.A().MessageTypes[82]; }
+      get { return global::A.D.Descriptor.MessageTypes[82]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

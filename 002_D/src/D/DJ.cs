@@ -30,7 +30,7 @@ namespace D {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
       // Must match this type's position in the file descriptor's message list.
-      get { return global::A.D.A().MessageTypes[83]; }
+      get { return global::A.D.Descriptor.MessageTypes[83]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -43,7 +43,7 @@ namespace D {
     public static pbr::MessageDescriptor Descriptor {
       // This is position 97 in the descriptor's message list. It only refers to this type while
       // that list keeps its order.
-      get { return global::A.D.A().MessageTypes[97]; }
+      get { return global::A.D.Descriptor.MessageTypes[97]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

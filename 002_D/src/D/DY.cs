@@ -70,7 +70,7 @@ namespace D {
     public static pbr::MessageDescriptor Descriptor {
       // This is position 98 in the descriptor's message list. It only refers to this type while
       // that list keeps its order.
-      get { return global::A.D.A().MessageTypes[98]; }
+      get { return global::A.D.Descriptor.MessageTypes[98]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

@@ -9,7 +9,7 @@ namespace E {
     private static readonly pb::MessageParser<EA> _parser = new pb::MessageParser<EA>(() => new EA());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<EA> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[100]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[100]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public EA() { }
     public EA(EA other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -35,7 +35,7 @@ namespace E {
     private static readonly pb::MessageParser<EC> _parser = new pb::MessageParser<EC>(() => new EC());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<EC> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[102]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[102]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public EC() { }
     public EC(EC other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -61,7 +61,7 @@ namespace E {
     private static readonly pb::MessageParser<ED> _parser = new pb::MessageParser<ED>(() => new ED());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<ED> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[103]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[103]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public ED() { }
     public ED(ED other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -87,7 +87,7 @@ namespace E {
     private static readonly pb::MessageParser<EG> _parser = new pb::MessageParser<EG>(() => new EG());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<EG> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[106]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[106]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public EG() { }
     public EG(EG other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -113,7 +113,7 @@ namespace E {
     private static readonly pb::MessageParser<EH> _parser = new pb::MessageParser<EH>(() => new EH());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<EH> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[107]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[107]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public EH() { }
     public EH(EH other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -139,7 +139,7 @@ namespace E {
     private static readonly pb::MessageParser<EJ> _parser = new pb::MessageParser<EJ>(() => new EJ());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<EJ> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[109]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[109]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public EJ() { }
     public EJ(EJ other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -165,7 +165,7 @@ namespace E {
     private static readonly pb::MessageParser<EL> _parser = new pb::MessageParser<EL>(() => new EL());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<EL> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[111]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[111]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public EL() { }
     public EL(EL other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -191,7 +191,7 @@ namespace E {
     private static readonly pb::MessageParser<EM> _parser = new pb::MessageParser<EM>(() => new EM());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<EM> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[112]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[112]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public EM() { }
     public EM(EM other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -217,7 +217,7 @@ namespace E {
     private static readonly pb::MessageParser<EN> _parser = new pb::MessageParser<EN>(() => new EN());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<EN> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[113]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[113]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public EN() { }
     public EN(EN other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -243,7 +243,7 @@ namespace E {
     private static readonly pb::MessageParser<ES> _parser = new pb::MessageParser<ES>(() => new ES());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<ES> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[118]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[118]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public ES() { }
     public ES(ES other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -269,7 +269,7 @@ namespace E {
     private static readonly pb::MessageParser<EV> _parser = new pb::MessageParser<EV>(() => new EV());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<EV> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[121]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[121]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public EV() { }
     public EV(EV other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }

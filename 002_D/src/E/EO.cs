@@ -16,7 +16,7 @@ namespace E
         public static MessageParser<EO> Parser { get; } = new MessageParser<EO>(() => new EO());
 
         [DebuggerNonUserCode]
-        public static MessageDescriptor Descriptor => global::A.D.A().MessageTypes[114];
+        public static MessageDescriptor Descriptor => global::A.D.Descriptor.MessageTypes[114];
 
         [DebuggerNonUserCode]
         MessageDescriptor IMessage.Descriptor => Descriptor;

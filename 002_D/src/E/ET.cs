@@ -25,7 +25,7 @@ internal sealed class ET : pb::IMessage<ET>
   public static pb::MessageParser<ET> Parser => _parser;
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public static pbr::MessageDescriptor Descriptor => global::A.D.A().MessageTypes[119];
+  public static pbr::MessageDescriptor Descriptor => global::A.D.Descriptor.MessageTypes[119];
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   pbr::MessageDescriptor pb::IMessage.Descriptor {

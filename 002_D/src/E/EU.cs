@@ -21,7 +21,7 @@ internal sealed class EU : pb::IMessage<EU>
   public static pb::MessageParser<EU> Parser => _parser;
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public static pbr::MessageDescriptor Descriptor => global::A.D.A().MessageTypes[120];
+  public static pbr::MessageDescriptor Descriptor => global::A.D.Descriptor.MessageTypes[120];
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   pbr::MessageDescriptor pb::IMessage.Descriptor {

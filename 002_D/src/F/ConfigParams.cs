@@ -25,7 +25,7 @@ namespace F {
     public static pbr::MessageDescriptor Descriptor {
       // Index 129 must keep pointing at this message's own descriptor, because ToString and other
       // reflection-based code read field names and numbers through it.
-      get { return global::A.D.A().MessageTypes[129]; }
+      get { return global::A.D.Descriptor.MessageTypes[129]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

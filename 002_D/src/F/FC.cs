@@ -9,7 +9,7 @@ namespace F {
     private static readonly pb::MessageParser<FC> _parser = new pb::MessageParser<FC>(() => new FC());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<FC> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[128]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[128]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public FC() { }
     public FC(FC other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -35,7 +35,7 @@ namespace F {
     private static readonly pb::MessageParser<FE> _parser = new pb::MessageParser<FE>(() => new FE());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<FE> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[130]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[130]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public FE() { }
     public FE(FE other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -61,7 +61,7 @@ namespace F {
     private static readonly pb::MessageParser<FF> _parser = new pb::MessageParser<FF>(() => new FF());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<FF> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[131]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[131]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public FF() { }
     public FF(FF other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -87,7 +87,7 @@ namespace F {
     private static readonly pb::MessageParser<FK> _parser = new pb::MessageParser<FK>(() => new FK());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<FK> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[136]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[136]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public FK() { }
     public FK(FK other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -113,7 +113,7 @@ namespace F {
     private static readonly pb::MessageParser<FM> _parser = new pb::MessageParser<FM>(() => new FM());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<FM> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[138]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[138]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public FM() { }
     public FM(FM other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -139,7 +139,7 @@ namespace F {
     private static readonly pb::MessageParser<FR> _parser = new pb::MessageParser<FR>(() => new FR());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<FR> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[143]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[143]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public FR() { }
     public FR(FR other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }

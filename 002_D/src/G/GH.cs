@@ -9,7 +9,7 @@ namespace G {
     private static readonly pb::MessageParser<GH> _parser = new pb::MessageParser<GH>(() => new GH());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<GH> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[159]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[159]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public GH() { }
     public GH(GH other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -35,7 +35,7 @@ namespace G {
     private static readonly pb::MessageParser<GJ> _parser = new pb::MessageParser<GJ>(() => new GJ());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<GJ> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[161]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[161]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public GJ() { }
     public GJ(GJ other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -61,7 +61,7 @@ namespace G {
     private static readonly pb::MessageParser<GL> _parser = new pb::MessageParser<GL>(() => new GL());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<GL> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[163]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[163]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public GL() { }
     public GL(GL other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -87,7 +87,7 @@ namespace G {
     private static readonly pb::MessageParser<GR> _parser = new pb::MessageParser<GR>(() => new GR());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<GR> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[169]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[169]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public GR() { }
     public GR(GR other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -113,7 +113,7 @@ namespace G {
     private static readonly pb::MessageParser<GV> _parser = new pb::MessageParser<GV>(() => new GV());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<GV> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[173]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[173]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public GV() { }
     public GV(GV other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }

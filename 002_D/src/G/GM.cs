@@ -20,7 +20,7 @@ namespace G {
       // This index selects the descriptor for this message among the file's message types. It must
       // match this message's position in the schema, or reflection and JSON output will describe a
       // different message.
-      get { return global::A.D.A().MessageTypes[164]; }
+      get { return global::A.D.Descriptor.MessageTypes[164]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

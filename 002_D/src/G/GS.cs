@@ -124,9 +124,9 @@ namespace G {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static pbr::MessageDescriptor Descriptor {
             // The descriptor is found by position 170 in MessageTypes. That index must stay in
-            // step with this message's place in the list A.D.A() returns, or reflection and JSON
-            // formatting will describe another message.
-            get { return global::A.D.A().MessageTypes[170]; }
+            // step with this message's place in the list A.D.Descriptor holds, or reflection and
+            // JSON formatting will describe another message.
+            get { return global::A.D.Descriptor.MessageTypes[170]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -9,7 +9,7 @@ namespace K {
     private static readonly pb::MessageParser<KE> _parser = new pb::MessageParser<KE>(() => new KE());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<KE> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[260]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[260]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public KE() { }
     public KE(KE other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -35,7 +35,7 @@ namespace K {
     private static readonly pb::MessageParser<KQ> _parser = new pb::MessageParser<KQ>(() => new KQ());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<KQ> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[272]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[272]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public KQ() { }
     public KQ(KQ other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }

@@ -18,8 +18,8 @@ namespace K {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
       // The index must stay in step with this message's position in the descriptor list from
-      // A.D.A(). Otherwise reflection and JSON output would describe the wrong type.
-      get { return global::A.D.A().MessageTypes[274]; }
+      // A.D.Descriptor. Otherwise reflection and JSON output would describe the wrong type.
+      get { return global::A.D.Descriptor.MessageTypes[274]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

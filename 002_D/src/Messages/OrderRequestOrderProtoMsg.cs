@@ -25,7 +25,7 @@ namespace Messages {
     public static pbr::MessageDescriptor Descriptor {
       // Index into the descriptor's message list; it has to track this message's position there or
       // reflection returns another message.
-      get { return global::A.D.A().MessageTypes[175]; }
+      get { return global::A.D.Descriptor.MessageTypes[175]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

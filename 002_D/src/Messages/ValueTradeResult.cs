@@ -25,7 +25,7 @@ namespace Messages {
     public static pbr::MessageDescriptor Descriptor {
       // The index must match this message's position in the descriptor's message list; a mismatch
       // makes reflection and JSON output describe another message.
-      get { return global::A.D.A().MessageTypes[174]; }
+      get { return global::A.D.Descriptor.MessageTypes[174]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

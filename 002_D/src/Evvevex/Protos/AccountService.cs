@@ -41,7 +41,7 @@ namespace Evvevex.Protos {
     public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
       // The index picks this type out of the list by position. It has to move in step with any
       // change to the order of message types there.
-      get { return global::A.D.A().MessageTypes[257]; }
+      get { return global::A.D.Descriptor.MessageTypes[257]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -424,7 +424,7 @@ namespace Evvevex.Protos {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
-      get { return global::A.D.A().MessageTypes[258]; }
+      get { return global::A.D.Descriptor.MessageTypes[258]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -598,7 +598,7 @@ namespace Evvevex.Protos {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
-      get { return global::A.D.A().MessageTypes[259]; }
+      get { return global::A.D.Descriptor.MessageTypes[259]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

@@ -6,7 +6,7 @@ namespace Ralvirix.Common
     {
         /// <summary>
         /// The program's logger, taken from Common.Logging's adapter on every call so that it
-        /// follows the adapter LL.ConfigureLog sets.
+        /// follows the adapter LogSetup.ConfigureLog sets.
         /// </summary>
         public static ILog GetLogger()
         {

@@ -9,11 +9,11 @@ namespace Ralvirix.Common
     internal static class SecretHelper
     {
         /// <summary>
-        /// The text's UTF-8 bytes encrypted with the key (K.KX.A), as Base64.
+        /// The text's UTF-8 bytes encrypted with the key (K.AesCipher.Encrypt), as Base64.
         /// </summary>
         public static string Encrypt(string text, string key)
         {
-            return Convert.ToBase64String(K.KX.A(Encoding.UTF8.GetBytes(text), key));
+            return Convert.ToBase64String(K.AesCipher.Encrypt(Encoding.UTF8.GetBytes(text), key));
         }
     }
 }

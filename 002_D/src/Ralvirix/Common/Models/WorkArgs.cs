@@ -3,8 +3,8 @@ using System.ComponentModel;
 namespace Ralvirix.Common.Models
 {
     /// <summary>
-    /// Handed to a WorkStartInfo handler; the handler leaves its result in Result, which LH passes
-    /// on as the worker's result.
+    /// Handed to a WorkStartInfo handler; the handler leaves its result in Result, which
+    /// ProgressDialog passes on as the worker's result.
     /// </summary>
     public class WorkArgs
     {

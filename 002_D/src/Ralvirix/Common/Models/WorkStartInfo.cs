@@ -3,8 +3,8 @@ using System;
 namespace Ralvirix.Common.Models
 {
     /// <summary>
-    /// What LH runs: the handler with its argument, the dialog's title and whether the work can be
-    /// cancelled and the dialog closes itself when it completes.
+    /// What ProgressDialog runs: the handler with its argument, the dialog's title and whether the
+    /// work can be cancelled and the dialog closes itself when it completes.
     /// </summary>
     public class WorkStartInfo
     {

@@ -1,7 +1,7 @@
 namespace Ralvirix.Common.Models
 {
     /// <summary>
-    /// Progress reported to LH's worker; LH shows FormatText in its label.
+    /// Progress reported to ProgressDialog's worker; ProgressDialog shows FormatText in its label.
     /// </summary>
     public class WorkState
     {

@@ -46,7 +46,7 @@ namespace Ralvirix.Common.Protos {
     [pbr::OriginalName("Unspecified")] Unspecified = 0,
   }
 
-  // The login mode LK.getV is given: no caller names a member either.
+  // The login mode ServiceClient.Login is given: no caller names a member either.
   internal enum LoginModeProtoEnum {
     [pbr::OriginalName("Unspecified")] Unspecified = 0,
   }

@@ -9,7 +9,7 @@ namespace Ralvirix.Common.Protos {
     private static readonly pb::MessageParser<WebAccountSettingProtoMessage> _parser = new pb::MessageParser<WebAccountSettingProtoMessage>(() => new WebAccountSettingProtoMessage());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<WebAccountSettingProtoMessage> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[277]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[277]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public WebAccountSettingProtoMessage() { }
     public WebAccountSettingProtoMessage(WebAccountSettingProtoMessage other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -35,7 +35,7 @@ namespace Ralvirix.Common.Protos {
     private static readonly pb::MessageParser<RefreshAnalyticInfoProtoMessage> _parser = new pb::MessageParser<RefreshAnalyticInfoProtoMessage>(() => new RefreshAnalyticInfoProtoMessage());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<RefreshAnalyticInfoProtoMessage> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[278]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[278]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public RefreshAnalyticInfoProtoMessage() { }
     public RefreshAnalyticInfoProtoMessage(RefreshAnalyticInfoProtoMessage other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -61,7 +61,7 @@ namespace Ralvirix.Common.Protos {
     private static readonly pb::MessageParser<PluginAADiffSettingProtoMessage> _parser = new pb::MessageParser<PluginAADiffSettingProtoMessage>(() => new PluginAADiffSettingProtoMessage());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<PluginAADiffSettingProtoMessage> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[279]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[279]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public PluginAADiffSettingProtoMessage() { }
     public PluginAADiffSettingProtoMessage(PluginAADiffSettingProtoMessage other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -87,7 +87,7 @@ namespace Ralvirix.Common.Protos {
     private static readonly pb::MessageParser<PluginABChgOddsSettingProtoMessage> _parser = new pb::MessageParser<PluginABChgOddsSettingProtoMessage>(() => new PluginABChgOddsSettingProtoMessage());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<PluginABChgOddsSettingProtoMessage> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[280]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[280]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public PluginABChgOddsSettingProtoMessage() { }
     public PluginABChgOddsSettingProtoMessage(PluginABChgOddsSettingProtoMessage other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -113,7 +113,7 @@ namespace Ralvirix.Common.Protos {
     private static readonly pb::MessageParser<PluginACChgHdcSettingProtoMessage> _parser = new pb::MessageParser<PluginACChgHdcSettingProtoMessage>(() => new PluginACChgHdcSettingProtoMessage());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<PluginACChgHdcSettingProtoMessage> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[281]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[281]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public PluginACChgHdcSettingProtoMessage() { }
     public PluginACChgHdcSettingProtoMessage(PluginACChgHdcSettingProtoMessage other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -139,7 +139,7 @@ namespace Ralvirix.Common.Protos {
     private static readonly pb::MessageParser<PluginADRangeSettingProtoMessage> _parser = new pb::MessageParser<PluginADRangeSettingProtoMessage>(() => new PluginADRangeSettingProtoMessage());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<PluginADRangeSettingProtoMessage> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[282]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[282]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public PluginADRangeSettingProtoMessage() { }
     public PluginADRangeSettingProtoMessage(PluginADRangeSettingProtoMessage other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -165,7 +165,7 @@ namespace Ralvirix.Common.Protos {
     private static readonly pb::MessageParser<PluginAEAllinSettingProtoMessage> _parser = new pb::MessageParser<PluginAEAllinSettingProtoMessage>(() => new PluginAEAllinSettingProtoMessage());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<PluginAEAllinSettingProtoMessage> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[283]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[283]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public PluginAEAllinSettingProtoMessage() { }
     public PluginAEAllinSettingProtoMessage(PluginAEAllinSettingProtoMessage other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -191,7 +191,7 @@ namespace Ralvirix.Common.Protos {
     private static readonly pb::MessageParser<PluginAFMonSettingProtoMessage> _parser = new pb::MessageParser<PluginAFMonSettingProtoMessage>(() => new PluginAFMonSettingProtoMessage());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<PluginAFMonSettingProtoMessage> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[284]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[284]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public PluginAFMonSettingProtoMessage() { }
     public PluginAFMonSettingProtoMessage(PluginAFMonSettingProtoMessage other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }
@@ -217,7 +217,7 @@ namespace Ralvirix.Common.Protos {
     private static readonly pb::MessageParser<BetProtoMessage> _parser = new pb::MessageParser<BetProtoMessage>(() => new BetProtoMessage());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<BetProtoMessage> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[285]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[285]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public BetProtoMessage() { }
     public BetProtoMessage(BetProtoMessage other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }

@@ -23,7 +23,7 @@ namespace Ralvirix.Common.Protos {
     public static pbr::MessageDescriptor Descriptor {
       // The index is this type's position in the file descriptor's message list and must stay in
       // step with it; the next two types use the following positions.
-      get { return global::A.D.A().MessageTypes[165]; }
+      get { return global::A.D.Descriptor.MessageTypes[165]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -271,7 +271,7 @@ namespace Ralvirix.Common.Protos {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::A.D.A().MessageTypes[166]; }
+      get { return global::A.D.Descriptor.MessageTypes[166]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -654,7 +654,7 @@ namespace Ralvirix.Common.Protos {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::A.D.A().MessageTypes[167]; }
+      get { return global::A.D.Descriptor.MessageTypes[167]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

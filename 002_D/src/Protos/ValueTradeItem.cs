@@ -10,7 +10,7 @@ namespace Protos {
     private static readonly pb::MessageParser<ValueTradeItem> _parser = new pb::MessageParser<ValueTradeItem>(() => new ValueTradeItem());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<ValueTradeItem> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[276]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[276]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public ValueTradeItem() { }
     public ValueTradeItem(ValueTradeItem other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }

@@ -9,7 +9,7 @@ namespace L
     /// <summary>
     /// 浏览器模拟功能模块
     /// </summary>
-    internal class LI
+    internal class BrowserEmulation
     {
         /// <summary>
         /// 按浏览器内核版本来模拟兼容模式

@@ -5,7 +5,7 @@ namespace K {
   /// compared as strings. Being const, each value is copied into every calling assembly at compile
   /// time, so changing one requires rebuilding those callers too.
   /// </summary>
-  internal class KU {
+  internal class StatusCodes {
 
     public const string Code0000 = "0000";
 

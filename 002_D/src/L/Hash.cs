@@ -1,6 +1,6 @@
 namespace L
 {
-    internal sealed class LO
+    internal sealed class Hash
     {
         /// <summary>
         /// 获取Fnv32哈希值.

@@ -35,7 +35,7 @@ namespace D {
         public static pbr::MessageDescriptor Descriptor {
             // Index 87 picks this type from MessageTypes. It must keep pace with the order of
             // message types there, or reflection and ToString will describe a different message.
-            get { return global::A.D.A().MessageTypes[87]; }
+            get { return global::A.D.Descriptor.MessageTypes[87]; }
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -333,7 +333,7 @@ namespace D {
         public static pbr::MessageDescriptor Descriptor {
             // Index 88 must keep pace with the order of MessageTypes, in the same way as the index
             // in FriendTokenRange.
-            get { return global::A.D.A().MessageTypes[88]; }
+            get { return global::A.D.Descriptor.MessageTypes[88]; }
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         pbr::MessageDescriptor pb::IMessage.Descriptor {

@@ -9,7 +9,7 @@ namespace L
     /// Modal dialog that runs the WorkStartInfo handler on a BackgroundWorker and keeps the
     /// completion args so Start can return them after the dialog closes.
     /// </summary>
-    internal class LH : Form
+    internal class ProgressDialog : Form
     {
         private bool _isFinished;
 
@@ -22,7 +22,7 @@ namespace L
             private set { _runWorkerCompletedEventArgs = value; }
         }
 
-        public LH()
+        public ProgressDialog()
         {
             InitializeComponent();
             Icon = IconHelper.GetIcon();
@@ -119,9 +119,9 @@ namespace L
 
         public static RunWorkerCompletedEventArgs Start(WorkStartInfo workStartInfo, Type type)
         {
-            // type must be LH or a subclass with a public parameterless constructor, or the cast
-            // throws; the form is disposed once ShowDialog returns.
-            using (var mainForm = (LH)Activator.CreateInstance(type))
+            // type must be ProgressDialog or a subclass with a public parameterless constructor, or
+            // the cast throws; the form is disposed once ShowDialog returns.
+            using (var mainForm = (ProgressDialog)Activator.CreateInstance(type))
             {
                 mainForm.StartWork(workStartInfo);
                 mainForm.ShowDialog();
@@ -131,7 +131,7 @@ namespace L
 
         public static RunWorkerCompletedEventArgs Start(WorkStartInfo workStartInfo)
         {
-            return Start(workStartInfo, typeof(LH));
+            return Start(workStartInfo, typeof(ProgressDialog));
         }
 
         protected override void Dispose(bool disposing)

@@ -14,10 +14,10 @@ namespace L
     /// <summary>
     /// Probes the service host and builds and sends requests to it.
     /// </summary>
-    internal class LK
+    internal class ServiceClient
     {
-        public static string Ws = m.bS2;
-        public static RequestCachePolicy Rq = new RequestCachePolicy(RequestCacheLevel.BypassCache);
+        public static string UserAgent = m.bS2;
+        public static RequestCachePolicy NoCachePolicy = new RequestCachePolicy(RequestCacheLevel.BypassCache);
         /// <summary>
         /// Starts from the app setting; the static constructor replaces it only with a host that
         /// answered.
@@ -28,20 +28,20 @@ namespace L
         /// Runs once before first use: tries the configured host, then the built-in one; if both
         /// fail Host keeps the configured value, possibly null.
         /// </summary>
-        static LK()
+        static ServiceClient()
         {
             if (AutoDetectionHost(Host))
                 return;
 
-            AutoDetectionHost(Bi());
+            AutoDetectionHost(BuiltInHost());
         }
 
-        private static string Bi()
+        private static string BuiltInHost()
         {
             return "https://update.example/";
         }
 
-        private static string Bv()
+        private static string BuiltInHttpHost()
         {
             return "http://update.example/";
         }
@@ -82,10 +82,9 @@ namespace L
             return Host + m.BzC + DeviceHelper.GetMACAddress();
         }
 
-        public static string GetSystemVersionUrl()
+        public static string GetSystemVersion()
         {
-            // Returns the body downloaded from that URL, not a URL, and an empty string on any
-            // failure.
+            // The text downloaded from the version URL, and an empty string on any failure.
             string versionUrl = GetSystemPrivacyPolicyUrl();
 
             try
@@ -117,15 +116,15 @@ namespace L
             return Host + m.EzC;
         }
 
-        public static B.BB getV(string userName, string pwd, bool cky, LoginModeProtoEnum lmpe)
+        public static B.BB Login(string userName, string pwd, bool cky, LoginModeProtoEnum loginMode)
         {
             try
             {
-                var xh = Host + m.FzC;
-                DeviceHelper.MacV = DeviceHelper.ResolveMacV(lmpe);
-                DeviceHelper.LoginModeProtoEnum = DeviceHelper.ResolveLoginMode(lmpe);
+                var url = Host + m.FzC;
+                DeviceHelper.MacV = DeviceHelper.ResolveMacV(loginMode);
+                DeviceHelper.LoginModeProtoEnum = DeviceHelper.ResolveLoginMode(loginMode);
                 // The user name is trimmed; the password is sent as given.
-                var vsr = new A.R
+                var request = new A.R
                 {
                     DiskVolumeSerialNumber = DeviceHelper.GetDiskVolumeSerialNumber(),
                     CpuProcessorId = DeviceHelper.GetCPUProcessorId(),
@@ -139,7 +138,7 @@ namespace L
                 };
 
                 // Any failure, including a parse failure, is logged and yields null.
-                return B.BB.Parser.ParseFrom(HttpHelper.PostByte(xh, A.C.A(vsr), 300000));
+                return B.BB.Parser.ParseFrom(HttpHelper.PostByte(url, A.RequestEncoder.Encode(request), 300000));
             }
             catch (Exception ex) 
             {
@@ -185,7 +184,7 @@ namespace L
             return string.Empty;
         }
 
-        public static void BlDeviceSerialKey(string sk)
+        public static void BindDeviceSerialKey(string sk)
         {
             if (CheckNetwork())
             {
@@ -193,23 +192,23 @@ namespace L
                 // form body.
                 var key = SecretHelper.Encrypt(DeviceHelper.GetDeviceSerial() + a.ld.BV() + DeviceHelper.GetCPUProcessorId() + a.ld.BV() + DeviceHelper.GetDeviceId() + a.ld.BV() + DeviceHelper.GetSystemUUID() + a.ld.BV() + DeviceHelper.GetMACAddress(), HttpHelper.Cs_Upd);
 
-                byte[] p = Encoding.UTF8.GetBytes(m.ClV + WebUtility.UrlEncode(key) + m.ClW + sk);
+                byte[] body = Encoding.UTF8.GetBytes(m.ClV + WebUtility.UrlEncode(key) + m.ClW + sk);
 
                 var request = WebRequestHelper.GetWebRequest(Host + m.ClX);
                 request.Method = m.yRZ;
-                request.UserAgent = Ws;
-                request.CachePolicy = Rq;
+                request.UserAgent = UserAgent;
+                request.CachePolicy = NoCachePolicy;
                 request.Accept = m.ClY;
                 request.Headers.Add(m.ClZ, m.Cla);
                 request.Headers.Add(m.Clb, m.Clc);
                 request.Headers.Add(m.Cld, m.Cle);
                 request.ContentType = m.Clf;
                 // Must equal the byte count written below.
-                request.ContentLength = p.Length;
+                request.ContentLength = body.Length;
 
                 using (var stream = request.GetRequestStream())
                 {
-                    stream.Write(p, 0, p.Length);
+                    stream.Write(body, 0, body.Length);
                 }
                 // The response is fetched only to complete the request; errors reach the caller
                 // since nothing here catches them.

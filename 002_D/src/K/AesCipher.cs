@@ -5,12 +5,12 @@ using System.Text;
 namespace K
 {
     /// <summary>
-    /// Keyed encryption (A) and its inverse (B): AES in CBC mode under the SHA-256 of the key's
+    /// Keyed encryption and its inverse: AES in CBC mode under the SHA-256 of the key's
     /// UTF-8 bytes, with a fresh IV written before the cipher text.
     /// </summary>
-    internal class KX
+    internal class AesCipher
     {
-        public static byte[] A(byte[] data, string key)
+        public static byte[] Encrypt(byte[] data, string key)
         {
             using (var aes = Aes.Create())
             using (var encryptor = aes.CreateEncryptor(Key(key), aes.IV))
@@ -26,7 +26,7 @@ namespace K
         /// <summary>
         /// Throws where the data was not encrypted with this key and its padding does not read.
         /// </summary>
-        public static byte[] B(byte[] data, string key)
+        public static byte[] Decrypt(byte[] data, string key)
         {
             using (var aes = Aes.Create())
             {

@@ -35,7 +35,7 @@ namespace D {
       // Index 89 picks this type's entry from MessageTypes by position. It has to stay in step
       // with the order of message declarations there, or reflection and JSON output will describe
       // a different type.
-      get { return global::A.D.A().MessageTypes[89]; }
+      get { return global::A.D.Descriptor.MessageTypes[89]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

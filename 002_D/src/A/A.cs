@@ -13,7 +13,7 @@ namespace A {
   internal static partial class D {
     private static pbr::FileDescriptor descriptor;
 
-    public static pbr::FileDescriptor A() { return descriptor; }
+    public static pbr::FileDescriptor Descriptor { get { return descriptor; } }
 
     static D() {
       byte[] data = global::System.Convert.FromBase64String(string.Concat(
@@ -343,7 +343,7 @@ namespace A {
     private static readonly pb::MessageParser<R> _parser = new pb::MessageParser<R>(() => new R());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<R> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[13]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[13]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public R() { }
     public R(R other) : this() {
@@ -473,7 +473,7 @@ namespace A {
     private static readonly pb::MessageParser<H> _parser = new pb::MessageParser<H>(() => new H());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<H> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.A().MessageTypes[3]; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.D.Descriptor.MessageTypes[3]; } }
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public H() { }
     public H(H other) : this() { _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields); }

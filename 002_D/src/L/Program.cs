@@ -12,15 +12,15 @@ namespace L
         [STAThread]
         static void Main(string[] args)
         {
-            LL.ConfigureLog();
-            LL.SetAllLoggerLevesTo();
-            LI.SetBrowserEmulationForCurrentProcess();
+            LogSetup.ConfigureLog();
+            LogSetup.SetAllLoggerLevelsTo();
+            BrowserEmulation.SetBrowserEmulationForCurrentProcess();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Console.WriteLine(LJ.Start(Application.ProductName, LK.GetSystemVersionUrl));
+            Console.WriteLine(ProgressRunner.Start(Application.ProductName, ServiceClient.GetSystemVersion));
             if (args.Length > 1)
             {
-                Console.WriteLine(LJ.Start(Application.ProductName, () => LK.getV(args[0], args[1], false, default)) != null);
+                Console.WriteLine(ProgressRunner.Start(Application.ProductName, () => ServiceClient.Login(args[0], args[1], false, default)) != null);
             }
         }
     }

@@ -5,7 +5,7 @@ using Common.Logging.NLog;
 
 namespace L
 {
-    internal class LL
+    internal class LogSetup
     {
         public static void ConfigureLog()
         {
@@ -45,7 +45,7 @@ namespace L
                 KeepFileOpen = false
             };
 
-            // Both rules start at Info only; SetAllLoggerLevesTo widens them.
+            // Both rules start at Info only; SetAllLoggerLevelsTo widens them.
             config.AddRule(NLog.LogLevel.Info, NLog.LogLevel.Info, errorLfTarget, m.qJ);
             config.AddRule(NLog.LogLevel.Info, NLog.LogLevel.Info, infoLfTarget, m.rJ);
             LogManager.Configuration = config;
@@ -54,7 +54,7 @@ namespace L
                 new NLogLoggerFactoryAdapter(null);
         }
 
-        public static void SetAllLoggerLevesTo(bool d = false)
+        public static void SetAllLoggerLevelsTo(bool d = false)
         {
             var logLevel = Common.Logging.LogLevel.Info | Common.Logging.LogLevel.Warn |
                            Common.Logging.LogLevel.Error | Common.Logging.LogLevel.Fatal;
@@ -65,10 +65,10 @@ namespace L
                 logLevel |= Common.Logging.LogLevel.Trace | Common.Logging.LogLevel.Debug;
             }
 
-            SetAllLoggerLevesTo((int)logLevel);
+            SetAllLoggerLevelsTo((int)logLevel);
         }
 
-        private static void SetAllLoggerLevesTo(int logLevel)
+        private static void SetAllLoggerLevelsTo(int logLevel)
         {
             var level = (Common.Logging.LogLevel)logLevel;
             var config = LogManager.Configuration;
