@@ -36,7 +36,7 @@ namespace Tests
             Assert.Contains("\"message\": \"m\"", RoundTrip(new D.DI { Message = "m" }, D.DI.Parser));
             Assert.Contains("\"cellTowerInfo\": { }", RoundTrip(new D.DJ { Ctrl = "c", CellTowerInfo = new D.DE() }, D.DJ.Parser));
             Assert.Contains("\"secretId\": \"-9\"", RoundTrip(new D.FriendTokenRange { SecretId = -9 }, D.FriendTokenRange.Parser));
-            Assert.Contains("\"rf4\": 4", RoundTrip(new D.RangeValues { rf4 = 4 }, D.RangeValues.Parser));
+            Assert.Contains("\"rf4\": 4", RoundTrip(new D.RangeValues { Rf4 = 4 }, D.RangeValues.Parser));
             var dp = new D.DP { Url = "u", AdBlockRefreshTime = Duration.FromTimeSpan(System.TimeSpan.FromSeconds(2)), TestClasses = { "x" } };
             Assert.Contains("\"adBlockRefreshTime\": \"2s\"", RoundTrip(dp, D.DP.Parser));
             Assert.Contains("\"field1\": 0.5", RoundTrip(new D.DX { Field1 = 0.5, Field10 = 10 }, D.DX.Parser));
@@ -63,7 +63,7 @@ namespace Tests
         [Fact]
         public void F_ConfigParams()
         {
-            var c = new F.ConfigParams { WifiSwitch = true, BluetoothList = new D.RangeValues { rf1 = 1 }, ResetWifiConfig = new E.EV(), HomepageNotification = new K.KQ(), LimitSpeed = new K.KS { ServerName = "s" } };
+            var c = new F.ConfigParams { WifiSwitch = true, BluetoothList = new D.RangeValues { Rf1 = 1 }, ResetWifiConfig = new E.EV(), HomepageNotification = new K.KQ(), LimitSpeed = new K.KS { ServerName = "s" } };
             Assert.Contains("\"bluetoothList\": { \"rf1\": 1 }", RoundTrip(c, F.ConfigParams.Parser));
         }
 
@@ -138,12 +138,12 @@ namespace Tests
         [Fact]
         public void Clone_IsDeep()
         {
-            var a = new G.GM { PluginIds = { "a" }, UiConfig = new F.ConfigParams { BluetoothList = new D.RangeValues { rf1 = 1 } } };
+            var a = new G.GM { PluginIds = { "a" }, UiConfig = new F.ConfigParams { BluetoothList = new D.RangeValues { Rf1 = 1 } } };
             var c = a.Clone();
             c.PluginIds.Add("b");
-            c.UiConfig.BluetoothList.rf1 = 2;
+            c.UiConfig.BluetoothList.Rf1 = 2;
             Assert.Equal(new[] { "a" }, a.PluginIds);
-            Assert.Equal(1, a.UiConfig.BluetoothList.rf1);
+            Assert.Equal(1, a.UiConfig.BluetoothList.Rf1);
         }
 
         [Fact]

@@ -355,28 +355,28 @@ namespace D {
             return new RangeValues(this);
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public int rf1 {
+        public int Rf1 {
             get { return rf1_; }
             set {
                 rf1_ = value;
             }
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public int rf2 {
+        public int Rf2 {
             get { return rf2_; }
             set {
                 rf2_ = value;
             }
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public int rf3 {
+        public int Rf3 {
             get { return rf3_; }
             set {
                 rf3_ = value;
             }
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public int rf4 {
+        public int Rf4 {
             get { return rf4_; }
             set {
                 rf4_ = value;
@@ -394,19 +394,19 @@ namespace D {
             if (ReferenceEquals(other, this)) {
                 return true;
             }
-            if (rf1 != other.rf1) return false;
-            if (rf2 != other.rf2) return false;
-            if (rf3 != other.rf3) return false;
-            if (rf4 != other.rf4) return false;
+            if (Rf1 != other.Rf1) return false;
+            if (Rf2 != other.Rf2) return false;
+            if (Rf3 != other.Rf3) return false;
+            if (Rf4 != other.Rf4) return false;
             return Equals(_unknownFields, other._unknownFields);
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public override int GetHashCode() {
             int hash = 1;
-            if (rf1 != 0) hash ^= rf1.GetHashCode();
-            if (rf2 != 0) hash ^= rf2.GetHashCode();
-            if (rf3 != 0) hash ^= rf3.GetHashCode();
-            if (rf4 != 0) hash ^= rf4.GetHashCode();
+            if (Rf1 != 0) hash ^= Rf1.GetHashCode();
+            if (Rf2 != 0) hash ^= Rf2.GetHashCode();
+            if (Rf3 != 0) hash ^= Rf3.GetHashCode();
+            if (Rf4 != 0) hash ^= Rf4.GetHashCode();
             if (_unknownFields != null) {
                 hash ^= _unknownFields.GetHashCode();
             }
@@ -418,23 +418,23 @@ namespace D {
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public void WriteTo(pb::CodedOutputStream output) {
-            if (rf1 != 0) {
+            if (Rf1 != 0) {
                 // Tags here use wire type 5 (fixed 32-bit): field 1 gives 1*8+5 = 13, up to field
                 // 4 giving 37. These must match the cases in MergeFrom(CodedInputStream).
                 output.WriteRawTag(13);
-                output.WriteSFixed32(rf1);
+                output.WriteSFixed32(Rf1);
             }
-            if (rf2 != 0) {
+            if (Rf2 != 0) {
                 output.WriteRawTag(21);
-                output.WriteSFixed32(rf2);
+                output.WriteSFixed32(Rf2);
             }
-            if (rf3 != 0) {
+            if (Rf3 != 0) {
                 output.WriteRawTag(29);
-                output.WriteSFixed32(rf3);
+                output.WriteSFixed32(Rf3);
             }
-            if (rf4 != 0) {
+            if (Rf4 != 0) {
                 output.WriteRawTag(37);
-                output.WriteSFixed32(rf4);
+                output.WriteSFixed32(Rf4);
             }
             if (_unknownFields != null) {
                 _unknownFields.WriteTo(output);
@@ -443,18 +443,18 @@ namespace D {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public int CalculateSize() {
             int size = 0;
-            if (rf1 != 0) {
+            if (Rf1 != 0) {
                 // One tag byte plus 4 fixed bytes; with all four fields non-zero the known part is
                 // 4 * 5 = 20 bytes. Keep these conditions identical to WriteTo.
                 size += 1 + 4;
             }
-            if (rf2 != 0) {
+            if (Rf2 != 0) {
                 size += 1 + 4;
             }
-            if (rf3 != 0) {
+            if (Rf3 != 0) {
                 size += 1 + 4;
             }
-            if (rf4 != 0) {
+            if (Rf4 != 0) {
                 size += 1 + 4;
             }
             if (_unknownFields != null) {
@@ -468,17 +468,17 @@ namespace D {
                 return;
             }
             // As with the other merge, a zero in other leaves the current value in place.
-            if (other.rf1 != 0) {
-                rf1 = other.rf1;
+            if (other.Rf1 != 0) {
+                Rf1 = other.Rf1;
             }
-            if (other.rf2 != 0) {
-                rf2 = other.rf2;
+            if (other.Rf2 != 0) {
+                Rf2 = other.Rf2;
             }
-            if (other.rf3 != 0) {
-                rf3 = other.rf3;
+            if (other.Rf3 != 0) {
+                Rf3 = other.Rf3;
             }
-            if (other.rf4 != 0) {
-                rf4 = other.rf4;
+            if (other.Rf4 != 0) {
+                Rf4 = other.Rf4;
             }
             _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
@@ -491,19 +491,19 @@ namespace D {
                         _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
                         break;
                     case 13: {
-                        rf1 = input.ReadSFixed32();
+                        Rf1 = input.ReadSFixed32();
                         break;
                     }
                     case 21: {
-                        rf2 = input.ReadSFixed32();
+                        Rf2 = input.ReadSFixed32();
                         break;
                     }
                     case 29: {
-                        rf3 = input.ReadSFixed32();
+                        Rf3 = input.ReadSFixed32();
                         break;
                     }
                     case 37: {
-                        rf4 = input.ReadSFixed32();
+                        Rf4 = input.ReadSFixed32();
                         break;
                     }
                 }
