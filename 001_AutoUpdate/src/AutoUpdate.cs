@@ -163,8 +163,7 @@ namespace AutoUpdate
                 if (exes != null && exes.Length > 0)
                 {
                     var exeFileNames = exes.Select(x => Path.GetFileNameWithoutExtension(x)).ToList();
-                    var pss = Process.GetProcesses();
-                    foreach (var ps in pss)
+                    foreach (var ps in Process.GetProcesses())
                     {
                         if (exeFileNames.Contains(ps.ProcessName))
                         {
@@ -268,9 +267,9 @@ namespace AutoUpdate
                 // No shortcut is made for names containing this text.
                 if (!updatingExe.Contains("喜来刷水工具"))
                 {
-                    var shortcutDesktopPath = Path.Combine(parentPath, updatingExe);
+                    var targetPath = Path.Combine(parentPath, updatingExe);
                     // The shortcut is named after the executable without its ".exe".
-                    ShortcutCreator.CreateShortcutOnDesktop(updatingExe.Replace(".exe", ""), shortcutDesktopPath);
+                    ShortcutCreator.CreateShortcutOnDesktop(updatingExe.Replace(".exe", ""), targetPath);
                 }
             }
             catch (Exception ex)
@@ -282,11 +281,11 @@ namespace AutoUpdate
 
         private void DeleteShortcut(string name)
         {
-            var exe = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), string.Format("{0}.lnk", name));
+            var shortcutPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), string.Format("{0}.lnk", name));
 
-            if (File.Exists(exe))
+            if (File.Exists(shortcutPath))
             {
-                File.Delete(exe);
+                File.Delete(shortcutPath);
             }
         }
 

@@ -14,8 +14,8 @@ namespace L
         /// <summary>
         /// 按浏览器内核版本来模拟兼容模式
         /// </summary>
-        /// <param name="iev"></param>
-        public static void SimulateSystemBR(int iev)
+        /// <param name="ieVersion"></param>
+        public static void SimulateSystemBR(int ieVersion)
         {
             // Skips the work in the forms designer, so opening a form there writes nothing to the
             // registry.
@@ -24,7 +24,7 @@ namespace L
             string exeName = Path.GetFileName(Process.GetCurrentProcess().MainModule.FileName);
 
             //将要写入注册表的IE版本数值
-            uint ieV = GetBrowserEmulationVersionCode(iev);
+            uint ieCode = GetBrowserEmulationVersionCode(ieVersion);
 
             string BE_Key = m.nHO;
             var regKey = Registry.LocalMachine.OpenSubKey(BE_Key);
@@ -33,14 +33,14 @@ namespace L
             var value = regKey?.GetValue(exeName, m.mHO, RegistryValueOptions.None);
             regKey?.Close();
 
-            var registryKey = value?.ToString();
-            var eVersion = ieV.ToString();
+            var storedVersion = value?.ToString();
+            var eVersion = ieCode.ToString();
             // Writes only when the stored value differs, since writes under HKLM usually need
             // elevation.
-            if (registryKey != eVersion)
+            if (storedVersion != eVersion)
             {
                 RegistryKey key = Registry.LocalMachine.CreateSubKey(BE_Key);
-                key.SetValue(exeName, ieV, RegistryValueKind.DWord);
+                key.SetValue(exeName, ieCode, RegistryValueKind.DWord);
                 key.Close();
             }
 
@@ -49,11 +49,11 @@ namespace L
             var regKey2 = Registry.LocalMachine.OpenSubKey(Main_Key);
             var value2 = regKey2?.GetValue(exeName, m.mHO, RegistryValueOptions.None);
             regKey2?.Close();
-            var registryKey2 = value2?.ToString();
-            if (registryKey2 != eVersion)
+            var storedVersion2 = value2?.ToString();
+            if (storedVersion2 != eVersion)
             {
                 RegistryKey key = Registry.LocalMachine.CreateSubKey(Main_Key);
-                key.SetValue(exeName, ieV, RegistryValueKind.DWord);
+                key.SetValue(exeName, ieCode, RegistryValueKind.DWord);
                 key.Close();
             }
 

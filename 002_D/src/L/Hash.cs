@@ -15,7 +15,7 @@ namespace L
                 uint hash = 0;
                 if (text != null)
                 {
-                    hash = (uint)2166136261;
+                    hash = 2166136261;
 
                     foreach (char c in text)
                     {
