@@ -56,7 +56,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ConfigureLog_WritesInfoOnly_SetAllLoggerLevesTo_WidensWithAndWithoutD()
+        public void ConfigureLog_WritesInfoOnly_SetAllLoggerLevelsTo_WidensWithAndWithoutD()
         {
             Configure();
             Assert.Equal("Info", Written());
@@ -69,7 +69,7 @@ namespace Tests
         }
 
         [Fact]
-        public void SetAllLoggerLevesTo_FatalFollowsErrorNotItsOwnFlag()
+        public void SetAllLoggerLevelsTo_FatalFollowsErrorNotItsOwnFlag()
         {
             Configure();
             var set = typeof(LogSetup).GetMethod("SetAllLoggerLevelsTo", BindingFlags.NonPublic | BindingFlags.Static);

@@ -9,7 +9,6 @@ namespace B {
   /// strings are left off the wire.
   /// </summary>
   internal sealed class BP: pb::IMessage<BP>
-      , pb::IMessage
   {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pb::MessageParser<BP> Parser { get { return _parser; } }
@@ -340,7 +339,6 @@ namespace B {
   /// and a download address string (4).
   /// </summary>
   internal sealed class BQ: pb::IMessage<BQ>
-      , pb::IMessage
   {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pb::MessageParser<BQ> Parser { get { return _parser; } }
@@ -565,7 +563,6 @@ namespace B {
   /// to 7 are strings, and PlayState (8) is a bool.
   /// </summary>
   internal sealed class BR: pb::IMessage<BR>
-      , pb::IMessage
   {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pb::MessageParser<BR> Parser { get { return _parser; } }

@@ -5,12 +5,6 @@ using scg = global::System.Collections.Generic;
 #pragma warning disable 1591, 0612, 3021, 8981
 #region Designer generated code
 
-using System;
-using System.Diagnostics;
-using Google.Protobuf;
-using Google.Protobuf.Collections;
-using Google.Protobuf.Reflection;
-
 namespace D {
   /// <summary>
   /// Carries seven string fields (1–7), two DE sub-messages (8, 9) and a sport-type enum (10). A
@@ -18,7 +12,6 @@ namespace D {
   /// entirely.
   /// </summary>
   internal sealed class DH : pb::IMessage<DH>
-      , pb::IMessage
   {
     /// <summary>
     /// Holds fields read under tags this type has no case for, so writing the message back out does

@@ -5,19 +5,13 @@ using scg = global::System.Collections.Generic;
 #pragma warning disable 1591, 0612, 3021, 8981
 #region Designer generated code
 
-using System.Diagnostics;
-using Google.Protobuf;
-using Google.Protobuf.Collections;
-using Google.Protobuf.Reflection;
-
 namespace D {
   /// <summary>
   /// Reply message holding a response-code enum (field 1) and a text (field 2).
   /// </summary>
   internal sealed class DI : pb::IMessage<DI>
-      , pb::IMessage
   {
-    private pb::UnknownFieldSet unknownFields;
+    private pb::UnknownFieldSet _unknownFields;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pb::MessageParser<DI> Parser { get { return _parser; } }
@@ -41,8 +35,8 @@ namespace D {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public DI(DI other) : this() {
       code_ = other.code_;
-      message = other.message;
-      unknownFields = pb::UnknownFieldSet.Clone(other.unknownFields);
+      message_ = other.message_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -65,13 +59,13 @@ namespace D {
     }
 
     public const int MessageFieldNumber = 2;
-    private string message = a.ld.DUG();
+    private string message_ = a.ld.DUG();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public string Message {
-      get { return message; }
+      get { return message_; }
       set {
         // Null throws. The Length checks below rely on the text never being null.
-        message = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
+        message_ = pb::ProtoPreconditions.CheckNotNull(value, a.ld.DUH());
       }
     }
 
@@ -90,7 +84,7 @@ namespace D {
       }
       if (Code != other.Code) return false;
       if (Message != other.Message) return false;
-      return Equals(unknownFields, other.unknownFields);
+      return Equals(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -98,7 +92,7 @@ namespace D {
       int hash = 1;
       if (Code != (global::Ralvirix.Common.Protos.ResponseCodeProtoEnum) 0) hash ^= Code.GetHashCode();
       if (Message.Length != 0) hash ^= Message.GetHashCode();
-      if (unknownFields != null) hash ^= unknownFields.GetHashCode();
+      if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
       return hash;
     }
 
@@ -118,8 +112,8 @@ namespace D {
         output.WriteRawTag(18);
         output.WriteString(Message);
       }
-      if (unknownFields != null) {
-        unknownFields.WriteTo(output);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
       }
     }
 
@@ -134,8 +128,8 @@ namespace D {
       if (Message.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Message);
       }
-      if (unknownFields != null) {
-        size += unknownFields.CalculateSize();
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
       }
       return size;
     }
@@ -152,7 +146,7 @@ namespace D {
       if (other.Message.Length != 0) {
         Message = other.Message;
       }
-      unknownFields = pb::UnknownFieldSet.MergeFrom(unknownFields, other.unknownFields);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -161,7 +155,7 @@ namespace D {
       while ((tag = input.ReadTag()) != 0) {
       switch(tag) {
           default:
-            unknownFields = pb::UnknownFieldSet.MergeFieldFrom(unknownFields, input);
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
           case 8: {
             // Cast without a range check, so codes this build does not name are kept as raw

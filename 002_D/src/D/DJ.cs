@@ -5,19 +5,12 @@ using scg = global::System.Collections.Generic;
 #pragma warning disable 1591, 0612, 3021, 8981
 #region Designer generated code
 
-using System;
-using System.Diagnostics;
-using Google.Protobuf;
-using Google.Protobuf.Collections;
-using Google.Protobuf.Reflection;
-
 namespace D {
   /// <summary>
   /// Same fields as DH up to field 8, but with no wifi sub-message. The sport type is field 9 here
   /// rather than field 10.
   /// </summary>
   internal sealed class DJ : pb::IMessage<DJ>
-      , pb::IMessage
   {
     /// <summary>
     /// Holds fields with tags this type has no case for, so they survive a read and re-write.

@@ -7,7 +7,7 @@ namespace D {
   /// This record has ten scalar fields plus preserved unknown fields. A scalar at zero counts as
   /// absent: it is not written, not sized, not hashed and never copied by a merge.
   /// </summary>
-  internal sealed class DX : pb::IMessage<DX>, pb::IMessage, global::System.IEquatable<DX>, pb::IDeepCloneable<DX> {
+  internal sealed class DX : pb::IMessage<DX> {
     private static readonly pb::MessageParser<DX> _parser = new pb::MessageParser<DX>(() => new DX());
     private pb::UnknownFieldSet _unknownFields;
     /// <summary>

@@ -8,13 +8,13 @@ namespace D {
   /// no fields 8 or 9; data under those numbers is kept only as unknown fields. A false flag or a
   /// zero counter counts as absent: it is not written, not sized, not hashed and not merged.
   /// </summary>
-  internal sealed class DY : pb::IMessage<DY>, pb::IMessage, global::System.IEquatable<DY>, pb::IDeepCloneable<DY> {
+  internal sealed class DY : pb::IMessage<DY> {
     private static readonly pb::MessageParser<DY> _parser = new pb::MessageParser<DY>(() => new DY());
     /// <summary>
     /// Tag 18 is field 2 with wire type 2 (length-delimited). Each list element is written as its
     /// own tagged, length-prefixed record.
     /// </summary>
-    private static readonly pb::FieldCodec<DZ> _itemsCodec = pb::FieldCodec.ForMessage<DZ>(18u, DZ.Parser);
+    private static readonly pb::FieldCodec<DZ> _itemsCodec = pb::FieldCodec.ForMessage(18, DZ.Parser);
     private pb::UnknownFieldSet _unknownFields;
     /// <summary>
     /// These numbers match the literal tags below (tag = number*8 + wire type) but are not used to

@@ -9,9 +9,6 @@ namespace D {
     /// fields kept from parsing.
     /// </summary>
     internal sealed class FriendTokenRange : pb::IMessage<FriendTokenRange>
-        , pb::IMessage
-        , global::System.IEquatable<FriendTokenRange>
-        , pb::IDeepCloneable<FriendTokenRange>
     {
         private pb::UnknownFieldSet _unknownFields;
         public const int FriendIdFieldNumber = 1;
@@ -313,9 +310,6 @@ namespace D {
     /// fields kept from parsing.
     /// </summary>
     internal sealed class RangeValues : pb::IMessage<RangeValues>
-        , pb::IMessage
-        , global::System.IEquatable<RangeValues>
-        , pb::IDeepCloneable<RangeValues>
     {
         private pb::UnknownFieldSet _unknownFields;
         public const int Rf1FieldNumber = 1;

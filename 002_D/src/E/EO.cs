@@ -33,74 +33,74 @@ namespace E
         /// Each constant must agree with the tag bytes used below: tag = (field &lt;&lt; 3) | wire
         /// type, e.g. (4 &lt;&lt; 3) | 2 = 34 for this string.
         /// </summary>
-        public const int FieldNumber_FbCode = 4;
+        public const int FbCodeFieldNumber = 4;
 
         // Field 1: Spring
         private bool spring;
-        public const int FieldNumber_Spring = 1;
+        public const int SpringFieldNumber = 1;
 
         // Field 2: LegWinBet
         private int legWinBet;
-        public const int FieldNumber_LegWinBet = 2;
+        public const int LegWinBetFieldNumber = 2;
 
         // Field 3: PlayType
         private PlayTypeProtoEnum playType;
-        public const int FieldNumber_PlayType = 3;
+        public const int PlayTypeFieldNumber = 3;
 
         // Field 5: MusicalSet
         private SaoHuoBetTeamProtoEnum musicalSet;
-        public const int FieldNumber_MusicalSet = 5;
+        public const int MusicalSetFieldNumber = 5;
 
         // Field 6: WP
         private F.FK wP;
-        public const int FieldNumber_WP = 6;
+        public const int WPFieldNumber = 6;
 
         // Field 7: WP2
         private D.DY wP2;
-        public const int FieldNumber_WP2 = 7;
+        public const int WP2FieldNumber = 7;
 
         // Field 8: SP
         private EA sP;
-        public const int FieldNumber_SP = 8;
+        public const int SPFieldNumber = 8;
 
         // Field 9: SP2
         private ED sP2;
-        public const int FieldNumber_SP2 = 9;
+        public const int SP2FieldNumber = 9;
 
         // Field 10: TP
         private EG tP;
-        public const int FieldNumber_TP = 10;
+        public const int TPFieldNumber = 10;
 
         // Field 11: TP2
         private EH tP2;
-        public const int FieldNumber_TP2 = 11;
+        public const int TP2FieldNumber = 11;
 
         // Field 12: BballCentimeterSet
         private int bballCentimeterSet;
-        public const int FieldNumber_BballCentimeterSet = 12;
+        public const int BballCentimeterSetFieldNumber = 12;
 
         // Field 13: StartVolume
         private int startVolume;
-        public const int FieldNumber_StartVolume = 13;
+        public const int StartVolumeFieldNumber = 13;
 
         // Field 14: BballRadianSet
         private int bballRadianSet;
-        public const int FieldNumber_BballRadianSet = 14;
+        public const int BballRadianSetFieldNumber = 14;
 
         // Field 15: AngleMode
         private AngleModeProtoEnum angleMode;
-        public const int FieldNumber_AngleMode = 15;
+        public const int AngleModeFieldNumber = 15;
 
         // Field 16: UpDownBall
         private EL upDownBall;
-        public const int FieldNumber_UpDownBall = 16;
+        public const int UpDownBallFieldNumber = 16;
 
         // Field 17: FbCode2
         private string fbCode2 = string.Empty;
-        public const int FieldNumber_FbCode2 = 17;
+        public const int FbCode2FieldNumber = 17;
 
         // Field 18: ExchangeTeamSet
-        public const int FieldNumber_ExchangeTeamSet = 18;
+        public const int ExchangeTeamSetFieldNumber = 18;
         /// <summary>
         /// Readonly and exposed without a setter, so callers edit the list in place. Only the copy
         /// constructor assigns a new list.
@@ -115,25 +115,25 @@ namespace E
 
         // Fields 19-24
         private EA pair1;
-        public const int FieldNumber_Pair1 = 19;
+        public const int Pair1FieldNumber = 19;
 
         private EC pair2;
-        public const int FieldNumber_Pair2 = 20;
+        public const int Pair2FieldNumber = 20;
 
         private EJ pair3;
-        public const int FieldNumber_Pair3 = 21;
+        public const int Pair3FieldNumber = 21;
 
         private EM pair4;
         /// <summary>
         /// This is field 23, not 22; 22 belongs to SportTypeSet, declared below.
         /// </summary>
-        public const int FieldNumber_Pair4 = 23;
+        public const int Pair4FieldNumber = 23;
 
         private EN wP3;
-        public const int FieldNumber_WP3 = 24;
+        public const int WP3FieldNumber = 24;
 
         // Field 22: SportTypeSet
-        public const int FieldNumber_SportTypeSet = 22;
+        public const int SportTypeSetFieldNumber = 22;
         private readonly RepeatedField<SportTypeProtoEnum> sportTypeSet = new RepeatedField<SportTypeProtoEnum>();
         /// <summary>
         /// Tag 178 is (22 &lt;&lt; 3) | 2, so this list is also written packed, as for

@@ -13,7 +13,6 @@ namespace E {
 /// be told apart from an unset field.
 /// </summary>
 internal sealed class ET : pb::IMessage<ET>
-    , pb::IMessage
 {
   /// <summary>
   /// Each parse through Parser starts from a fresh ET built by this factory.

@@ -12,7 +12,6 @@ namespace E {
 /// wire.
 /// </summary>
 internal sealed class EU : pb::IMessage<EU>
-    , pb::IMessage
 {
   private static readonly pb::MessageParser<EU> _parser = new pb::MessageParser<EU>(() => new EU());
   private pb::UnknownFieldSet _unknownFields;

@@ -10,8 +10,7 @@ namespace F {
   /// <summary>
   /// 配置参数，下层全局，优先级：小号面板配置参数 &gt; 全局ModalPageConfig &gt; 开发时默认值
   /// </summary>
-  internal sealed class ConfigParams : pb::IMessage<ConfigParams>, pb::IMessage
-      {
+  internal sealed class ConfigParams : pb::IMessage<ConfigParams> {
     /// <summary>
     /// A single parser is shared, and each parse builds a fresh instance through the factory
     /// lambda.

@@ -13,7 +13,6 @@ namespace G {
     /// equality all rely on that rule.
     /// </summary>
     internal sealed class GS : pb::IMessage<GS>
-                    , pb::IDeepCloneable<GS>
     {
         /// <summary>
         /// One parser is shared by all callers. Its factory builds a fresh GS for each parse, so

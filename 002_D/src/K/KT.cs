@@ -35,7 +35,7 @@ namespace K {
       // The maps are always present, so they are cloned without a null check.
       webAccountSetting_ = other.webAccountSetting_.Clone();
       refreshAnalyticInfo_ = other.refreshAnalyticInfo_ != null ? other.refreshAnalyticInfo_.Clone() : null;
-      refreshAnalyticInfo_2 = other.refreshAnalyticInfo_2.Clone();
+      refreshAnalyticInfo2_ = other.refreshAnalyticInfo2_.Clone();
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -73,7 +73,7 @@ namespace K {
     public const int RefreshAnalyticInfo2FieldNumber = 4;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public pbc::MapField<string, global::Ralvirix.Common.Protos.RefreshAnalyticInfoProtoMessage> RefreshAnalyticInfo2 {
-      get { return refreshAnalyticInfo_2; }
+      get { return refreshAnalyticInfo2_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -128,7 +128,7 @@ namespace K {
         output.WriteRawTag(26);
         output.WriteMessage(RefreshAnalyticInfo);
       }
-      refreshAnalyticInfo_2.WriteTo(output, _map_refreshAnalyticInfo_2_codec);
+      refreshAnalyticInfo2_.WriteTo(output, _map_refreshAnalyticInfo2_codec);
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -146,7 +146,7 @@ namespace K {
       if (refreshAnalyticInfo_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(RefreshAnalyticInfo);
       }
-      size += refreshAnalyticInfo_2.CalculateSize(_map_refreshAnalyticInfo_2_codec);
+      size += refreshAnalyticInfo2_.CalculateSize(_map_refreshAnalyticInfo2_codec);
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -174,7 +174,7 @@ namespace K {
         }
         RefreshAnalyticInfo.MergeFrom(other.RefreshAnalyticInfo);
       }
-      refreshAnalyticInfo_2.MergeFrom(other.refreshAnalyticInfo_2);
+      refreshAnalyticInfo2_.MergeFrom(other.refreshAnalyticInfo2_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
@@ -203,7 +203,7 @@ namespace K {
         continue;
       }
       if(tag == 34) {
-        refreshAnalyticInfo_2.AddEntriesFrom(input, _map_refreshAnalyticInfo_2_codec);
+        refreshAnalyticInfo2_.AddEntriesFrom(input, _map_refreshAnalyticInfo2_codec);
         continue;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
@@ -219,11 +219,11 @@ namespace K {
     private static readonly pbc::MapField<string, global::Ralvirix.Common.Protos.WebAccountSettingProtoMessage>.Codec _map_webAccountSetting_codec
         = new pbc::MapField<string, global::Ralvirix.Common.Protos.WebAccountSettingProtoMessage>.Codec(pb::FieldCodec.ForString(10, a.ld.DUG()), pb::FieldCodec.ForMessage(18, global::Ralvirix.Common.Protos.WebAccountSettingProtoMessage.Parser), 18);
 
-    private readonly pbc::MapField<string, global::Ralvirix.Common.Protos.RefreshAnalyticInfoProtoMessage> refreshAnalyticInfo_2 = new pbc::MapField<string, global::Ralvirix.Common.Protos.RefreshAnalyticInfoProtoMessage>();
+    private readonly pbc::MapField<string, global::Ralvirix.Common.Protos.RefreshAnalyticInfoProtoMessage> refreshAnalyticInfo2_ = new pbc::MapField<string, global::Ralvirix.Common.Protos.RefreshAnalyticInfoProtoMessage>();
     /// <summary>
     /// Same entry layout as above. Only the outer tag differs: 34, for field 4.
     /// </summary>
-    private static readonly pbc::MapField<string, global::Ralvirix.Common.Protos.RefreshAnalyticInfoProtoMessage>.Codec _map_refreshAnalyticInfo_2_codec
+    private static readonly pbc::MapField<string, global::Ralvirix.Common.Protos.RefreshAnalyticInfoProtoMessage>.Codec _map_refreshAnalyticInfo2_codec
         = new pbc::MapField<string, global::Ralvirix.Common.Protos.RefreshAnalyticInfoProtoMessage>.Codec(pb::FieldCodec.ForString(10, a.ld.DUG()), pb::FieldCodec.ForMessage(18, global::Ralvirix.Common.Protos.RefreshAnalyticInfoProtoMessage.Parser), 34);
   }
 }

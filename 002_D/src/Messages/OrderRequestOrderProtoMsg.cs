@@ -136,8 +136,8 @@ namespace Messages {
       }
     }
 
-    /// <summary>Field number for the "exfeesquest" field.</summary>
-    public const int ExfeesquestFieldNumber = 8;
+    /// <summary>Field number for the "exfeesquestNo" field.</summary>
+    public const int ExfeesquestNoFieldNumber = 8;
     private string exfeesquestNo_ = "";
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public string ExfeesquestNo {

@@ -194,19 +194,19 @@ namespace Evvevex.Protos {
       // Starts at 1 and XORs in each field that differs from its default, so default fields add
       // nothing and equal messages hash alike. XOR ignores order and position: two fields holding
       // the same string cancel, e.g. Value1 = Value2 = "x" hashes like both empty.
-      int _hash = 1;
-      if (Value1.Length != 0) _hash ^= Value1.GetHashCode();
-      if (Value2.Length != 0) _hash ^= Value2.GetHashCode();
-      if (Value3.Length != 0) _hash ^= Value3.GetHashCode();
-      if (Value4.Length != 0) _hash ^= Value4.GetHashCode();
-      if (Value5.Length != 0) _hash ^= Value5.GetHashCode();
-      if (Value6.Length != 0) _hash ^= Value6.GetHashCode();
-      if (Value7.Length != 0) _hash ^= Value7.GetHashCode();
-      if (Value8.Length != 0) _hash ^= Value8.GetHashCode();
-      if (Value9.Length != 0) _hash ^= Value9.GetHashCode();
-      if (Flag != false) _hash ^= Flag.GetHashCode();
-      if (_unknownFields != null) _hash ^= _unknownFields.GetHashCode();
-      return _hash;
+      int hash = 1;
+      if (Value1.Length != 0) hash ^= Value1.GetHashCode();
+      if (Value2.Length != 0) hash ^= Value2.GetHashCode();
+      if (Value3.Length != 0) hash ^= Value3.GetHashCode();
+      if (Value4.Length != 0) hash ^= Value4.GetHashCode();
+      if (Value5.Length != 0) hash ^= Value5.GetHashCode();
+      if (Value6.Length != 0) hash ^= Value6.GetHashCode();
+      if (Value7.Length != 0) hash ^= Value7.GetHashCode();
+      if (Value8.Length != 0) hash ^= Value8.GetHashCode();
+      if (Value9.Length != 0) hash ^= Value9.GetHashCode();
+      if (Flag != false) hash ^= Flag.GetHashCode();
+      if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
+      return hash;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -266,45 +266,45 @@ namespace Evvevex.Protos {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public int CalculateSize() {
-      int _size = 0;
+      int size = 0;
       if (Value1.Length != 0) {
         // The 1 is the tag byte, since field numbers 1 to 15 keep the tag in a single varint byte.
         // ComputeStringSize counts the length prefix plus the UTF-8 bytes, e.g. "abc" costs 1 + 1
         // + 3 = 5.
-        _size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value1);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value1);
       }
       if (Value2.Length != 0) {
-        _size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value2);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value2);
       }
       if (Value3.Length != 0) {
-        _size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value3);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value3);
       }
       if (Value4.Length != 0) {
-        _size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value4);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value4);
       }
       if (Value5.Length != 0) {
-        _size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value5);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value5);
       }
       if (Value6.Length != 0) {
-        _size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value6);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value6);
       }
       if (Value7.Length != 0) {
-        _size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value7);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value7);
       }
       if (Value8.Length != 0) {
-        _size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value8);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value8);
       }
       if (Value9.Length != 0) {
-        _size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value9);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value9);
       }
       if (Flag != false) {
         // One tag byte plus one byte for the bool varint.
-        _size += 1 + 1;
+        size += 1 + 1;
       }
       if (_unknownFields != null) {
-        _size += _unknownFields.CalculateSize();
+        size += _unknownFields.CalculateSize();
       }
-      return _size;
+      return size;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -402,7 +402,7 @@ namespace Evvevex.Protos {
     /// <summary>
     /// Each parse starts from a fresh empty instance built by this delegate.
     /// </summary>
-    private static readonly Google.Protobuf.MessageParser<AccountRequest> _parser = new Google.Protobuf.MessageParser<AccountRequest>(delegate() { return new AccountRequest(); });
+    private static readonly Google.Protobuf.MessageParser<AccountRequest> _parser = new Google.Protobuf.MessageParser<AccountRequest>(() => new AccountRequest());
   }
 
   /// <summary>
@@ -484,11 +484,11 @@ namespace Evvevex.Protos {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public override int GetHashCode() {
-      int _hash = 1;
-      if (Code != default(global::Ralvirix.Common.Protos.ResponseCodeProtoEnum)) _hash ^= Code.GetHashCode();
-      if (Message.Length != 0) _hash ^= Message.GetHashCode();
-      if (_unknownFields != null) _hash ^= _unknownFields.GetHashCode();
-      return _hash;
+      int hash = 1;
+      if (Code != default(global::Ralvirix.Common.Protos.ResponseCodeProtoEnum)) hash ^= Code.GetHashCode();
+      if (Message.Length != 0) hash ^= Message.GetHashCode();
+      if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
+      return hash;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -514,19 +514,19 @@ namespace Evvevex.Protos {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public int CalculateSize() {
-      int _size = 0;
+      int size = 0;
       if (Code != default(global::Ralvirix.Common.Protos.ResponseCodeProtoEnum)) {
         // Costs the varint length of the number, e.g. 1 byte for 0 to 127 and 10 bytes for any
         // negative value.
-        _size += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int) Code);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int) Code);
       }
       if (Message.Length != 0) {
-        _size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Message);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Message);
       }
       if (_unknownFields != null) {
-        _size += _unknownFields.CalculateSize();
+        size += _unknownFields.CalculateSize();
       }
-      return _size;
+      return size;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -564,7 +564,7 @@ namespace Evvevex.Protos {
       }
     }
 
-    private static readonly Google.Protobuf.MessageParser<AccountResponse> _parser = new Google.Protobuf.MessageParser<AccountResponse>(delegate() { return new AccountResponse(); });
+    private static readonly Google.Protobuf.MessageParser<AccountResponse> _parser = new Google.Protobuf.MessageParser<AccountResponse>(() => new AccountResponse());
   }
 
   /// <summary>
@@ -718,18 +718,18 @@ namespace Evvevex.Protos {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public override int GetHashCode() {
-      int _hash = 1;
-      if (Value1.Length != 0) _hash ^= Value1.GetHashCode();
-      if (Value2.Length != 0) _hash ^= Value2.GetHashCode();
-      if (Value3.Length != 0) _hash ^= Value3.GetHashCode();
-      if (Value4.Length != 0) _hash ^= Value4.GetHashCode();
-      if (Value5.Length != 0) _hash ^= Value5.GetHashCode();
-      if (Value6.Length != 0) _hash ^= Value6.GetHashCode();
-      if (Value7.Length != 0) _hash ^= Value7.GetHashCode();
+      int hash = 1;
+      if (Value1.Length != 0) hash ^= Value1.GetHashCode();
+      if (Value2.Length != 0) hash ^= Value2.GetHashCode();
+      if (Value3.Length != 0) hash ^= Value3.GetHashCode();
+      if (Value4.Length != 0) hash ^= Value4.GetHashCode();
+      if (Value5.Length != 0) hash ^= Value5.GetHashCode();
+      if (Value6.Length != 0) hash ^= Value6.GetHashCode();
+      if (Value7.Length != 0) hash ^= Value7.GetHashCode();
       // Added even when the list is empty, so the list's own hash always takes part.
-      _hash ^= accounts_.GetHashCode();
-      if (_unknownFields != null) _hash ^= _unknownFields.GetHashCode();
-      return _hash;
+      hash ^= accounts_.GetHashCode();
+      if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
+      return hash;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -777,33 +777,33 @@ namespace Evvevex.Protos {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public int CalculateSize() {
-      int _size = 0;
+      int size = 0;
       if (Value1.Length != 0) {
-        _size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value1);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value1);
       }
       if (Value2.Length != 0) {
-        _size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value2);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value2);
       }
       if (Value3.Length != 0) {
-        _size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value3);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value3);
       }
       if (Value4.Length != 0) {
-        _size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value4);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value4);
       }
       if (Value5.Length != 0) {
-        _size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value5);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value5);
       }
       if (Value6.Length != 0) {
-        _size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value6);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value6);
       }
       if (Value7.Length != 0) {
-        _size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value7);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Value7);
       }
-      _size += accounts_.CalculateSize(_repeated_accounts_codec);
+      size += accounts_.CalculateSize(_repeated_accounts_codec);
       if (_unknownFields != null) {
-        _size += _unknownFields.CalculateSize();
+        size += _unknownFields.CalculateSize();
       }
-      return _size;
+      return size;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -884,7 +884,7 @@ namespace Evvevex.Protos {
       }
     }
 
-    private static readonly Google.Protobuf.MessageParser<AccountInfo> _parser = new Google.Protobuf.MessageParser<AccountInfo>(delegate() { return new AccountInfo(); });
+    private static readonly Google.Protobuf.MessageParser<AccountInfo> _parser = new Google.Protobuf.MessageParser<AccountInfo>(() => new AccountInfo());
     /// <summary>
     /// 66 = (8 &lt;&lt; 3) | 2, length-delimited. It must match the case label in MergeFrom and the
     /// tag WriteTo emits.
