@@ -263,8 +263,8 @@ namespace D {
     [global::System.Diagnostics.DebuggerNonUserCode]
     public int CalculateSize() {
       // This must mirror WriteTo exactly. All tags here are below 128 and fit in one byte, so a
-      // double costs 1 + 8 and a counter 1 + 4. Example: with only Field1 and Field5 set, the size is 9
-      // + 5 = 14 bytes plus any unknown fields.
+      // double costs 1 + 8 and a counter 1 + 4. Example: with only Field1 and Field5 set, the size
+      // is 9 + 5 = 14 bytes plus any unknown fields.
       int size = 0;
       if (Field1 != 0D) {
         size += 1 + 8;

@@ -170,8 +170,8 @@ internal sealed class ET : pb::IMessage<ET>
   private static readonly pb::FieldCodec<global::Ralvirix.Common.Protos.SaoHuoBetTeamProtoEnum> _repeated_unavailableBetTeams_codec
       = pb::FieldCodec.ForEnum(82, x => (int) x, x => (global::Ralvirix.Common.Protos.SaoHuoBetTeamProtoEnum) x);
   /// <summary>
-  /// Readonly with a getter only, so UnavailableBetTeams is never null. Callers change its contents, not the list
-  /// itself.
+  /// Readonly with a getter only, so UnavailableBetTeams is never null. Callers change its
+  /// contents, not the list itself.
   /// </summary>
   private readonly pbc::RepeatedField<global::Ralvirix.Common.Protos.SaoHuoBetTeamProtoEnum> unavailableBetTeams_ = new pbc::RepeatedField<global::Ralvirix.Common.Protos.SaoHuoBetTeamProtoEnum>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -450,8 +450,8 @@ internal sealed class ET : pb::IMessage<ET>
 
   /// <summary>
   /// Must agree byte for byte with WriteTo, so each branch mirrors it: one tag byte plus 4 for
-  /// sfixed32 or 1 for bool. For example, a set ApprovedOddValue adds 1 + 4 = 5. Sub-messages add one tag byte
-  /// plus their length prefix and body.
+  /// sfixed32 or 1 for bool. For example, a set ApprovedOddValue adds 1 + 4 = 5. Sub-messages add
+  /// one tag byte plus their length prefix and body.
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
